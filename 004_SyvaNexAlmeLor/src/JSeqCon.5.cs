@@ -564,7 +564,7 @@ namespace SyvaNex.AlmeLor
             if (Environment.Is64BitProcess)
                 reval = _dll_JSCH_Get_BM_Count_x64();
             else
-                reval = _dl_JSCH_Get_BM_Count_x86();
+                reval = _dll_JSCH_Get_BM_Count_x86();
 
             return reval;
         }

@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Threading;
 using System.Windows.Markup;
 using System.Windows.Forms;
-using SyvaNex.JPubSeq;
 using SyvaNex.AlmeLor;
 
 namespace SyvaNex.AlmeLor
@@ -461,8 +460,8 @@ namespace SyvaNex.AlmeLor
         {
             // Unlike the setters, the int result is returned raw, so its codes go straight to the
             // caller.
-            if (true == System.Environment.Is64BitProcess) return JSCH_Get_TM_PickMode_PM_x64(TM_Side, PM_Side);
-            else return JSCH_Get_TM_PickMode_PM_x86(TM_Side, PM_Side);
+            if (true == System.Environment.Is64BitProcess) return _dll_JSCH_Get_TM_PickMode_PM_x64(TM_Side, PM_Side);
+            else return _dll_JSCH_Get_TM_PickMode_PM_x86(TM_Side, PM_Side);
         }
         public static int JSCH_Get_TM_PickMode_BM(int TM_Side, int PM_Side)
         {

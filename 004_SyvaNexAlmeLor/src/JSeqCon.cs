@@ -97,9 +97,9 @@ namespace SyvaNex.AlmeLor
             }
         }
 
-        [DllImport("JI/JSeqCon/JSeqCon.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JAlarm_Find_Point")]
+        [DllImport("JI/JSeqCon/JSeqCon.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JAlarm_Find_Point_Ex")]
         private static extern int _dll_JAlarm_Find_Point_x86(ref int Alarm_Point, [MarshalAs(UnmanagedType.LPStr)] string Module_Name, int Alarm_Little_ID);
-        [DllImport("JI/JSeqCon/JSeqCon_x64.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JAlarm_Find_Point")]
+        [DllImport("JI/JSeqCon/JSeqCon_x64.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JAlarm_Find_Point_Ex")]
         private static extern int _dll_JAlarm_Find_Point_x64(ref int Alarm_Point, [MarshalAs(UnmanagedType.LPStr)] string Module_Name, int Alarm_Little_ID);
         /// <summary>
         /// This overload resolves the point from a module name and an ID within that module, using
@@ -698,9 +698,9 @@ namespace SyvaNex.AlmeLor
         /// This uses the same native entry name as the count with no arguments, limited to levels
         /// between Min_Level and Max_Level.
         /// </summary>
-        [DllImport("JI/JSeqCon/JSeqCon.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JAlarm_Queue_Count")]
+        [DllImport("JI/JSeqCon/JSeqCon.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JAlarm_Queue_Count_Ex")]
         private static extern int _dll_JAlarm_Queue_Count_x86(int Min_Level, int Max_Level);
-        [DllImport("JI/JSeqCon/JSeqCon_x64.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JAlarm_Queue_Count")]
+        [DllImport("JI/JSeqCon/JSeqCon_x64.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JAlarm_Queue_Count_Ex")]
         private static extern int _dll_JAlarm_Queue_Count_x64(int Min_Level, int Max_Level);
         public static int JAlarm_Queue_Count(int Min_Level, int Max_Level) => Environment.Is64BitProcess ? (_dll_JAlarm_Queue_Count_x64(Min_Level, Max_Level)) : (_dll_JAlarm_Queue_Count_x86(Min_Level, Max_Level));
 
@@ -788,7 +788,7 @@ namespace SyvaNex.AlmeLor
         public static string JDigital_Get_Annotation(string IO_Name)
         {
             IOMap map = JIO_Get_Map(IO_Name);
-            if (IO_Type.DIGITAL == map.IO_Type)
+            if (IO_TYPE.IO_D == map.IO_Type)
             {
                 return JDigital_Get_Annotation(map.IO_Point);
             }
@@ -824,7 +824,7 @@ namespace SyvaNex.AlmeLor
         public static string JDigital_Get_Append(string IO_Name)
         {
             IOMap map = JIO_Get_Map(IO_Name);
-            if (IO_Type.DIGITAL == map.IO_Type)
+            if (IO_TYPE.IO_D == map.IO_Type)
             {
                 return JDigital_Get_Append(map.IO_Point);
             }
@@ -892,7 +892,7 @@ namespace SyvaNex.AlmeLor
         public static string JDigital_Get_Tag_Type(string IO_Name)
         {
             IOMap map = JIO_Get_Map(IO_Name);
-            if (IO_Type.DIGITAL == map.IO_Type)
+            if (IO_TYPE.IO_D == map.IO_Type)
             {
                 return JDigital_Get_Tag_Type(map.IO_Point);
             }
@@ -939,7 +939,7 @@ namespace SyvaNex.AlmeLor
         public static bool JDigital_Read_Str(string IO_Name, ref string IO_Value)
         {
             IOMap map = JIO_Get_Map(IO_Name);
-            if (IO_Type.DIGITAL == map.IO_Type)
+            if (IO_TYPE.IO_D == map.IO_Type)
             {
                 return JDigital_Read_Str(map.IO_Point, ref IO_Value);
             }
@@ -958,7 +958,7 @@ namespace SyvaNex.AlmeLor
         public static bool JDigital_Write_Str(string IO_Name, string Write_Value)
         {
             IOMap map = JIO_Get_Map(IO_Name);
-            if (IO_Type.DIGITAL == map.IO_Type)
+            if (IO_TYPE.IO_D == map.IO_Type)
             {
                 return JDigital_Write_Str(map.IO_Point, Write_Value);
             }
