@@ -749,14 +749,14 @@ namespace SyvaNex.AlmeLor
         private static extern int _dll_JFunction_Send_Event_x64(int Func_Point, [MarshalAs(UnmanagedType.LPStr)] string Evt_Param);
 
         [DllImport("JI/JSeqCon/JSeqCon.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JFunction_Set_Abort_Flag")]
-        private static extern void _dll_JFunction_Set_Abort_Flag_x86(byte Param1);
+        private static extern void _dll_JFunction_Set_Abort_Flag_x86(byte Abort_Flag);
         [DllImport("JI/JSeqCon/JSeqCon_x64.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JFunction_Set_Abort_Flag")]
-        private static extern void _dll_JFunction_Set_Abort_Flag_x64(byte Param1);
+        private static extern void _dll_JFunction_Set_Abort_Flag_x64(byte Abort_Flag);
 
         [DllImport("JI/JSeqCon/JSeqCon.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JFunction_Set_Abort_Flag_Ex")]
-        private static extern void _dll_JFunction_Set_Abort_Flag_x86(int Func_Point, byte Param2);
+        private static extern void _dll_JFunction_Set_Abort_Flag_x86(int Func_Point, byte Abort_Flag);
         [DllImport("JI/JSeqCon/JSeqCon_x64.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JFunction_Set_Abort_Flag_Ex")]
-        private static extern void _dll_JFunction_Set_Abort_Flag_x64(int Func_Point, byte Param2);
+        private static extern void _dll_JFunction_Set_Abort_Flag_x64(int Func_Point, byte Abort_Flag);
 
         [DllImport("JI/JSeqCon/JSeqCon.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JFunction_Set_Event_Status")]
         private static extern void _dll_JFunction_Set_Event_Status_x86(FUNC_STATUS Event_Status);
@@ -769,19 +769,19 @@ namespace SyvaNex.AlmeLor
         private static extern void _dll_JFunction_Set_Event_Status_x64(int Func_Point, FUNC_STATUS Event_Status);
 
         [DllImport("JI/JSeqCon/JSeqCon.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JFunction_Set_Exit_Flag")]
-        private static extern void _dll_JFunction_Set_Exit_Flag_x86(byte Param1);
+        private static extern void _dll_JFunction_Set_Exit_Flag_x86(byte Exit_Flag);
         [DllImport("JI/JSeqCon/JSeqCon_x64.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JFunction_Set_Exit_Flag")]
-        private static extern void _dll_JFunction_Set_Exit_Flag_x64(byte Param1);
+        private static extern void _dll_JFunction_Set_Exit_Flag_x64(byte Exit_Flag);
 
         [DllImport("JI/JSeqCon/JSeqCon.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JFunction_Set_Exit_Flag_Ex")]
-        private static extern void _dll_JFunction_Set_Exit_Flag_x86(int Func_Point, byte Param2);
+        private static extern void _dll_JFunction_Set_Exit_Flag_x86(int Func_Point, byte Exit_Flag);
         [DllImport("JI/JSeqCon/JSeqCon_x64.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JFunction_Set_Exit_Flag_Ex")]
-        private static extern void _dll_JFunction_Set_Exit_Flag_x64(int Func_Point, byte Param2);
+        private static extern void _dll_JFunction_Set_Exit_Flag_x64(int Func_Point, byte Exit_Flag);
 
         [DllImport("JI/JSeqCon/JSeqCon.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JFunction_Set_Manual_Flag")]
-        private static extern void _dll_JFunction_Set_Manual_Flag_x86(byte Param1);
+        private static extern void _dll_JFunction_Set_Manual_Flag_x86(byte Manual_Flag);
         [DllImport("JI/JSeqCon/JSeqCon_x64.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JFunction_Set_Manual_Flag")]
-        private static extern void _dll_JFunction_Set_Manual_Flag_x64(byte Param1);
+        private static extern void _dll_JFunction_Set_Manual_Flag_x64(byte Manual_Flag);
 
         [DllImport("JI/JSeqCon/JSeqCon.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JFunction_Set_Parent_Points")]
         private static extern void _dll_JFunction_Set_Parent_Points_x86([MarshalAs(UnmanagedType.LPStr)] string Parent_Points);
@@ -839,9 +839,9 @@ namespace SyvaNex.AlmeLor
         private static extern int _dll_JIO_Find_x64(ref int IO_Point, ref IO_TYPE IO_Type, [MarshalAs(UnmanagedType.LPStr)] string IO_Name);
 
         [DllImport("JI/JSeqCon/JSeqCon.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JIO_Find_Ex")]
-        private static extern int _dll_JIO_Find_x86(ref int IO_Point, ref IO_TYPE IO_Type, byte Param3, [MarshalAs(UnmanagedType.LPStr)] string IO_Name);
+        private static extern int _dll_JIO_Find_x86(ref int IO_Point, ref IO_TYPE IO_Type, byte IgnorePrintError, [MarshalAs(UnmanagedType.LPStr)] string IO_Name);
         [DllImport("JI/JSeqCon/JSeqCon_x64.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JIO_Find_Ex")]
-        private static extern int _dll_JIO_Find_x64(ref int IO_Point, ref IO_TYPE IO_Type, byte Param3, [MarshalAs(UnmanagedType.LPStr)] string IO_Name);
+        private static extern int _dll_JIO_Find_x64(ref int IO_Point, ref IO_TYPE IO_Type, byte IgnorePrintError, [MarshalAs(UnmanagedType.LPStr)] string IO_Name);
 
         [DllImport("JI/JSeqCon/JSeqCon.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JIO_Find_Point")]
         private static extern int _dll_JIO_Find_Point_x86(ref int IO_Point, IO_TYPE IO_Type, [MarshalAs(UnmanagedType.LPStr)] string IO_Name);
@@ -849,9 +849,9 @@ namespace SyvaNex.AlmeLor
         private static extern int _dll_JIO_Find_Point_x64(ref int IO_Point, IO_TYPE IO_Type, [MarshalAs(UnmanagedType.LPStr)] string IO_Name);
 
         [DllImport("JI/JSeqCon/JSeqCon.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JIO_Find_Point_Ex")]
-        private static extern int _dll_JIO_Find_Point_x86(ref int IO_Point, IO_TYPE IO_Type, byte Param3, [MarshalAs(UnmanagedType.LPStr)] string IO_Name);
+        private static extern int _dll_JIO_Find_Point_x86(ref int IO_Point, IO_TYPE IO_Type, byte IgnorePrintError, [MarshalAs(UnmanagedType.LPStr)] string IO_Name);
         [DllImport("JI/JSeqCon/JSeqCon_x64.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JIO_Find_Point_Ex")]
-        private static extern int _dll_JIO_Find_Point_x64(ref int IO_Point, IO_TYPE IO_Type, byte Param3, [MarshalAs(UnmanagedType.LPStr)] string IO_Name);
+        private static extern int _dll_JIO_Find_Point_x64(ref int IO_Point, IO_TYPE IO_Type, byte IgnorePrintError, [MarshalAs(UnmanagedType.LPStr)] string IO_Name);
 
         [DllImport("JI/JSeqCon/JSeqCon.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JIO_Find_Type")]
         private static extern int _dll_JIO_Find_Type_x86(ref IO_TYPE IO_Type, [MarshalAs(UnmanagedType.LPStr)] string IO_Name);
