@@ -181,11 +181,11 @@ namespace SyvaNex.AlmeLor
                 tempRecipe_Item.Content = Marshal.StringToHGlobalAnsi(Recipe.Content);
                 if (Environment.Is64BitProcess)
                 {
-                    _result = _dll_JDB_New_ClusterRecipe_x64(ref tempRecipe_Item);
+                    _result = _dll_JDB_New_ClusterRecipe_x64(ref tempRecipe_Item) == 1;
                 }
                 else
                 {
-                    _result = _dll_JDB_New_ClusterRecipe_x86(ref tempRecipe_Item);
+                    _result = _dll_JDB_New_ClusterRecipe_x86(ref tempRecipe_Item) == 1;
                 }
             }
             catch (Exception ex)

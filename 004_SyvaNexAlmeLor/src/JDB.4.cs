@@ -759,10 +759,10 @@ namespace SyvaNex.AlmeLor
                 ts = StartTime - EndTime;
             }
 
-            // The loop reads one daily table per pass, using <= so the last day is included. For
-            // example, 1st 22:00 to 3rd 01:00 is 2.125 days, so i runs 0, 1 and 2, covering the
-            // 1st, 2nd and 3rd.
-            for (int i = 0; i <= ts.TotalDays; i++)
+            // The loop reads one daily table per pass and counts calendar days, using <= so the
+            // last day is included. For example, 1st 23:00 to 2nd 01:00 spans two dates, so i
+            // runs 0 and 1, covering the 1st and 2nd.
+            for (int i = 0; i <= (EndTime.Date - StartTime.Date).Duration().TotalDays; i++)
             {
                 // Each daily table arrives with its AlarmText untouched; it is reduced to one
                 // language below.

@@ -145,9 +145,9 @@ namespace SyvaNex.AlmeLor
             return ret;
         }
 
-        [DllImport("AlmeLor_x64.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("AlmeLor_x64.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Delete_AlarmLog_Ex")]
         private static extern int _dll_JDB_Delete_AlarmLog_x64(AlarmLog_ItemPtr[] log_Item, Int32 Item_Count);
-        [DllImport("AlmeLor_x86.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("AlmeLor_x86.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Delete_AlarmLog_Ex")]
         private static extern int _dll_JDB_Delete_AlarmLog_x86(AlarmLog_ItemPtr[] log_Item, Int32 Item_Count);
 
         private static bool JDB_Delete_AlarmLog(AlarmLog_ItemPtr[] log_Item, Int32 Item_Count)
@@ -656,9 +656,9 @@ namespace SyvaNex.AlmeLor
         /// <param name="Table_Name">TableName</param>
         /// <param name="log_Item">欲寫入的Log</param>
         /// <returns></returns>
-        [DllImport("AlmeLor_x64.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("AlmeLor_x64.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Add_OpLog_Ex")]
         private static extern int _dll_JDB_Add_OpLog_x64(IntPtr Table_Name, ref OpLog_ItemPtr log_Item);
-        [DllImport("AlmeLor_x86.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("AlmeLor_x86.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl, EntryPoint = "JDB_Add_OpLog_Ex")]
         private static extern int _dll_JDB_Add_OpLog_x86(IntPtr Table_Name, ref OpLog_ItemPtr log_Item);
         private static bool JDB_Add_OpLog(IntPtr Table_Name, ref OpLog_ItemPtr log_Item)
         {

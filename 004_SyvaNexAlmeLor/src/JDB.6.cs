@@ -632,10 +632,9 @@ namespace SyvaNex.AlmeLor
                 Marshal.FreeHGlobal(p_Key_Name);
                 Marshal.FreeHGlobal(p_Table_Name);
 
-                // pData starts as zero, so StructureToPtr with fDeleteOld true is handed a null
-                // destination; the native free then runs with a count of 1 on whatever that call
-                // leaves, not on the buffer that came back in log_ItemPtr.
-                IntPtr pData = IntPtr.Zero;
+                // The record is copied into a block of its own size, so the native free gets it
+                // as a list of one and releases its strings together with the block.
+                IntPtr pData = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(ProcessLog_ItemPtr)));
                 Marshal.StructureToPtr(log_ItemPtr, pData, true);
                 JDB_Free_ProcessLog(ref pData, 1);
             }

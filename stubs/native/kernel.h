@@ -67,6 +67,10 @@ const char *cell_module_id(int kind, int side);
 int cell_alarm_count(void);
 int cell_alarm_base(int kind, int side);
 
+/* Exports of the kernel that the AlmeLor stand-in (almelor.c) uses. */
+const char *JSystem_Get_Database_Path(void);
+int JIO_Find_Ex(int *IO_Point, int *IO_Type, unsigned char Ignore, const char *IO_Name);
+
 void k_print(const char *color, int time_prefix, const char *title, const char *text);
 /* Appends a line to a file in the folder set by JLogSetPath. */
 void k_log_write(const char *file, const char *title, const char *text);
