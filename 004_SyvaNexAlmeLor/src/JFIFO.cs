@@ -325,7 +325,8 @@ namespace SyvaNex.AlmeLor
 
         /// <summary>
         /// Request and reply exchange capped by size. The command goes out NUL-terminated, replies
-        /// are collected until the server closes its end or at least Read_Max_Count bytes are
+        /// are collected until a read comes back short of a whole chunk (the server then waits for
+        /// the acknowledgement), the server closes its end or at least Read_Max_Count bytes are
         /// buffered, and then "&lt;OK&gt;" is sent. Reads use their own mutex cache but the same
         /// mutex names as writes, so a read and a write on one name exclude each other.
         /// </summary>
@@ -373,7 +374,7 @@ namespace SyvaNex.AlmeLor
                         // The cap is only checked after each whole 512-byte chunk, so the result
                         // can exceed Read_Max_Count by up to 511 bytes. Example: a cap of 600
                         // stops after 1024 bytes.
-                        if (stream.Length >= Read_Max_Count)
+                        if (stream.Length >= Read_Max_Count || bytesRead < readBuffer.Length)
                             break;
                     }
 
@@ -522,7 +523,7 @@ namespace SyvaNex.AlmeLor
             {
                 // The pipe name holds the index in brackets, so the server must expose one pipe
                 // per index from 0 to PoolCount-1.
-                pipe_addr  = string.Format("{0}JFIFO_{1}[{2}]", FIFO_LOCAL_ADDR, Pipe_Name, curr_index % PoolCount);
+                pipe_addr  = string.Format("JFIFO_{0}[{1}]", Pipe_Name, curr_index % PoolCount);
                 line_index = curr_index % PoolCount;
 
                 // The mutex name carries the channel index, so each pool channel is locked
@@ -614,6 +615,25 @@ namespace SyvaNex.AlmeLor
             pipeClient.Close();
 
             return true;
+        }
+
+        /// <summary>
+        /// Connects to the server pipe of that whole name and closes at once, sending nothing. A
+        /// server waiting in WaitForConnection wakes up and sees its exit flag.
+        /// </summary>
+        public static void JFIFO_Wake(string Server_Pipe_Name)
+        {
+            try
+            {
+                using (NamedPipeClientStream pipeClient = new NamedPipeClientStream(".", Server_Pipe_Name, PipeDirection.InOut))
+                {
+                    pipeClient.Connect(1000);
+                }
+            }
+            catch (Exception ex)
+            {
+                JPrint.JPrint_Red("JFIFO_Wake", "管道:" + Server_Pipe_Name + " 唤醒失败! [错误信息:" + ex.Message + "]");
+            }
         }
 
 
@@ -734,7 +754,7 @@ namespace SyvaNex.AlmeLor
                     while ((bytesRead = pipeClient.Read(readBuffer, 0, readBuffer.Length)) > 0)
                     {
                         stream.Write(readBuffer, 0, bytesRead);
-                        if (stream.Length >= Read_Max_Count)
+                        if (stream.Length >= Read_Max_Count || bytesRead < readBuffer.Length)
                             break;
                     }
 

@@ -83,7 +83,7 @@ namespace SyvaNex.AlmeLor
         }
         private static JSequence _sequence = null;
 
-        private static System.Threading.EventWaitHandle EXIT_SIGNAL = new System.Threading.EventWaitHandle(false, System.Threading.EventResetMode.ManualReset);
+        internal static System.Threading.EventWaitHandle EXIT_SIGNAL = new System.Threading.EventWaitHandle(false, System.Threading.EventResetMode.ManualReset);
         private class ExistIndex
         {
             public int NewIndex { get; set; }
@@ -296,6 +296,8 @@ namespace SyvaNex.AlmeLor
             // number of entries.
             foreach (var item in _FIFO_THREAD_LIST)
             {
+                // The exit flag is shared, so the other functions end too once woken.
+                item.Value.Set_Exit_Event();
                 double startTime = JTime.JTime_Get();
                 while (true)
                 {

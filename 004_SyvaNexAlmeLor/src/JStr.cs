@@ -225,14 +225,14 @@ namespace SyvaNex.AlmeLor
 
 
         /// <summary>
-        /// Unlike the space split, this one has no count limit and keeps empty fields. Example:
-        /// "a,,b,c" gives "a" and "", and anything past the second field is dropped.
+        /// Unlike the space split, this one keeps empty fields. Example: "a,,b,c" gives "a" and
+        /// ",b,c": the second output keeps the rest after the first delimiter.
         /// </summary>
         public static void JStr_Seperate_Char(string SourceString, char Delimiter, out string ResultString1, out string ResultString2, int ReadMaxCount)
         {
             if (ReadMaxCount < SourceString.Length)
                 SourceString = SourceString.Substring(0, ReadMaxCount);
-            var parts = SourceString.Split(new[] { Delimiter });
+            var parts = SourceString.Split(new[] { Delimiter }, 2);
 
             ResultString1 = parts.Length > 0 ? parts[0] : string.Empty;
             ResultString2 = parts.Length > 1 ? parts[1] : string.Empty;

@@ -108,6 +108,16 @@ namespace SyvaNex.AlmeLor
             return true;
         }
 
+        /// <summary>
+        /// Exit is only seen after a connection, so a command pipe still waiting for a client
+        /// is woken with one.
+        /// </summary>
+        public void Set_Exit_Event()
+        {
+            if (IsRunning())
+                JFIFO.JFIFO_Wake("JFIFO_" + _function_name);
+        }
+
         //THREAD 封装
         public override void Run()
         {
@@ -499,7 +509,7 @@ namespace SyvaNex.AlmeLor
                     }
                     else if (JStr.JStr_Compare_L(Pipe_Name, "UPLD"))
                     {
-                        SendParam = SendParam + FIFO_ANSWER_OK;
+                        SendParam = FIFO_ANSWER_OK;
 
                         // Only the latest upload is kept. DNLD returns it as "<value>", and before
                         // any upload that is "<>".
@@ -561,8 +571,8 @@ namespace SyvaNex.AlmeLor
             _message_recv_thread.SIGNAL_RELEASE();
             for (int i = 0; i < _pool_thread_list.Count(); i++)
             {
-                // Has no effect. Pool threads stay in WaitForConnection until some client
-                // connects.
+                // Pool threads stay in WaitForConnection until some client connects, so this
+                // connects to each.
                 _pool_thread_list[i].Set_Exit_Event();
             }
 
@@ -624,6 +634,9 @@ namespace SyvaNex.AlmeLor
 
 
             Exit_Release(true);
+
+            // JSeqMain.Main waits for this, then for every FIFO thread, and returns.
+            JSeqMain.EXIT_SIGNAL.Set();
         }
     }
 

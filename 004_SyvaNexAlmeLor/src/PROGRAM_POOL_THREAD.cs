@@ -30,6 +30,7 @@ namespace SyvaNex.AlmeLor
         private JSequence _sequence;
         private int _pool_index;
         private NamedPipeServerStream _pipe;
+        private string _pool_pipe_name;
 
         public PROGRAM_POOL_THREAD(ref JSequence Sequence, int PoolIndex)
         {
@@ -69,6 +70,7 @@ namespace SyvaNex.AlmeLor
             // Each pool thread has its own pipe name. For example, function ABC with index 2
             // listens on "JFIFO_ABC[2]".
             Pool_name = string.Format("JFIFO_{0}[{1}]", JSeqCon.JFunction_Get_Name(), _pool_index);
+            _pool_pipe_name = Pool_name;
             while (true)
             {
                 try
@@ -228,11 +230,13 @@ namespace SyvaNex.AlmeLor
         }
 
         /// <summary>
-        /// Does nothing. A pool thread only ends after it sees the exit flag following a
-        /// connection.
+        /// A pool thread only ends after it sees the exit flag following a connection, so a
+        /// thread still running is woken with one.
         /// </summary>
         public void Set_Exit_Event()
         {
+            if (IsRunning())
+                JFIFO.JFIFO_Wake(_pool_pipe_name);
         }
 
     }
