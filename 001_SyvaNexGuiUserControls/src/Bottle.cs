@@ -7,8 +7,6 @@ using System.Xml;
 using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
 
 using SyvaNex.AlmeLor;
-using SyvaNex.JClass;
-using SyvaNex.Gui.Excep;
 using SyvaNex.Gui.MainTool;
 
 namespace SyvaNex.Gui.UserControls
@@ -45,7 +43,7 @@ namespace SyvaNex.Gui.UserControls
         /// </summary> 
         public Dictionary<string, Color> _mouthColorArray = new Dictionary<string, Color>();
 
-        private SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBottle m_ucBottle;
+        protected SyvaNex.Gui.ThirdParty.HZHControls.Controls.UCBottle m_ucBottle;
 
         private string m_bottleColorString = string.Empty;
         private string m_liquidColorString = string.Empty;
@@ -74,8 +72,7 @@ namespace SyvaNex.Gui.UserControls
             if (JSeqCon.JSystem_Get_Simulation())
             {  //模拟
                 string error = string.Empty;
-                // In simulation, a click writes the input using the point's own name as the value,
-                // through GetValueIO(). For an analog point that name is empty.
+                // In simulation, a click writes the input; the point's name titles the dialog.
                 SyvaNex.Gui.MainTool.JSeqCon2.JIO_Write(this, Address_ValueIO, Type_ValueIO, GetValueIO(), ref error);
             }
         }
@@ -225,11 +222,13 @@ namespace SyvaNex.Gui.UserControls
         }
         public string GetValueIO()
         {
-            // Only a digital point is written back by name. An analog value point saves as an
-            // empty valueIO attribute, so it is lost after a save and reload.
             if (Address_ValueIO >= 0 && Type_ValueIO == IO_TYPE.Digital)
             {
                 return JSeqCon.JDigital_Get_Name(Address_ValueIO);
+            }
+            else if (Address_ValueIO >= 0 && Type_ValueIO == IO_TYPE.Analog)
+            {
+                return JSeqCon.JAnalog_Get_Name(Address_ValueIO);
             }
             else
             {

@@ -18,7 +18,8 @@ namespace SyvaNex.AlmeLor
     }
 
     /// <summary>
-    /// IO class of a point: digital, analog, string, function, L, or not found.
+    /// IO class of a point: digital, analog, string, function, L, or not found. The GUI names
+    /// the digital and analog classes in its own words too.
     /// </summary>
     public enum IO_TYPE
     {
@@ -28,6 +29,8 @@ namespace SyvaNex.AlmeLor
         IO_S = 2,
         IO_F = 3,
         IO_L = 4,
+        Digital = IO_D, eDIGITAL = IO_D, DI = IO_D,
+        Analog = IO_A, AI = IO_A,
     }
 
     public enum LANGUAGE

@@ -50,8 +50,8 @@ namespace SyvaNex.Gui.UserControls
         }
 
         /// <summary>
-        /// Clicks only write the signal in simulation mode. The point's own name is passed as the
-        /// value to write.
+        /// Clicks only write the signal in simulation mode. The point's own name goes with it, to
+        /// name the point in the write.
         /// </summary>
         protected override void OnMouseClickCallBack(object sender, MouseEventArgs e)
         {
@@ -67,8 +67,8 @@ namespace SyvaNex.Gui.UserControls
             var _Node = base.SetXmlConfigration(xmlStr, nodeStr);
 
             // This sets attributes in order, then fixes the size and repaints once at the end.
-            // alarmIO is written by GetXmlConfigration but never read back here.
             SetValueIO(_Node.GetAttribute("valueIO"));
+            SetAlarmIO(_Node.GetAttribute("alarmIO"));
             SetHighlight(_Node.GetAttribute("highlight"));
             SetLampBorder(_Node.GetAttribute("lampBorder"));
             SetLampColor(_Node.GetAttribute("lampColor"));

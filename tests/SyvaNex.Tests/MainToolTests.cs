@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using SyvaNex.AlmeLor;
+using SyvaNex.Gui.MainTool;
+using Xunit;
+
+// The kernel stand-in keeps one state per process (IO values, language), so the tests run one
+// after the other.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SyvaNex.Tests
+{
+    // The GUI framework of 006 and the main window.
+    public class MainToolTests
+    {
+        /// <summary>
+        /// Pumps the window messages until the condition holds or the time is up.
+        /// </summary>
+        internal static bool PumpUntil(Func<bool> condition, int milliseconds = 3000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!condition() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+            return condition();
+        }
+
+        [Fact]
+        public void Main_Window_Opens_And_Switches_Between_Its_Entries()
+        {
+            using (MainForm form = new MainForm())
+            {
+                form.Show();
+                Assert.True(PumpUntil(() => form.CurrentEntry == 0));
+                Control panel = form.Controls.Find("m_Navigation_Panel", false)[0];
+                int entries = panel.Controls.Count;
+                Assert.True(entries >= 1);
+                for (int i = entries - 1; i >= 0; i--)
+                {
+                    ((Button)panel.Controls[i]).PerformClick();
+                    Assert.Equal(i, form.CurrentEntry);
+                    Assert.Equal(0, form.CurrentPage.Parent.Controls.GetChildIndex(form.CurrentPage));
+                }
+                form.Close();
+                Assert.True(SystemPara.ExitFlag);
+                SystemPara.ExitFlag = false;
+            }
+        }
+
+        [Fact]
+        public void Colour_Lists_Parse_With_Defaults_And_Format_Back()
+        {
+            var colors = new Dictionary<string, Color>();
+            ParseTool.ParseColor(ref colors, "Red|#00FF80|nonsense", "Black|Blue|White");
+            Assert.Equal(new[] { "0", "1", "2" }, colors.Keys.ToArray());
+            Assert.Equal(Color.Red, colors["0"]);
+            Assert.Equal(Color.FromArgb(0, 255, 128).ToArgb(), colors["1"].ToArgb());
+            Assert.Equal(Color.White, colors["2"]);
+            Assert.Equal("Red|#00FF80|White", ParseTool.GetParseColorStr(colors, "Black"));
+
+            ParseTool.ParseColor(ref colors, "", "#007F00|Lime");
+            Assert.Equal("#007F00|Lime", ParseTool.GetParseColorStr(colors, "Black"));
+            Assert.Equal(Color.Gray, ParseTool.ParseColor("#12", "Gray"));
+        }
+
+        [Fact]
+        public void Language_Follows_The_Kernel()
+        {
+            JSeqCon.JSystem_Set_Language(LANGUAGE.CHINESE);
+            Assert.Equal("保存", LanguageHelper.GetString("保存", "Save"));
+            JSeqCon.JSystem_Set_Language(LANGUAGE.ENGLISH);
+            Assert.Equal("Save", LanguageHelper.GetString("保存", "Save"));
+        }
+
+        [Fact]
+        public void Control_Common_Xml_Attributes_Are_Read_And_Written()
+        {
+            using (ControlBase control = new ControlBase())
+            {
+                control.SetXmlConfigration("<Screen><ControlBase name=\"a&amp;b\" x=\"5\" y=\"6\" width=\"70\" height=\"80\" backColor=\"Red|Blue\" fontColor=\"Navy\" borderColor=\"Green\" borderThickness=\"2\" font=\"Arial, 12pt\" /></Screen>", "ControlBase");
+                Assert.Equal(new Rectangle(5, 6, 70, 80), control.Bounds);
+                Assert.Equal(2, control.GetBorderThickness());
+
+                XElement saved = XElement.Parse(control.GetXmlConfigration());
+                Assert.Equal("ControlBase", saved.Name.LocalName);
+                Assert.Equal("a&b", (string)saved.Attribute("name"));
+                Assert.Equal("Red|Blue", (string)saved.Attribute("backColor"));
+                Assert.Equal("Navy", (string)saved.Attribute("fontColor"));
+                Assert.Equal("Green", (string)saved.Attribute("borderColor"));
+                Assert.Equal("2", (string)saved.Attribute("borderThickness"));
+                Assert.Equal(12f, control.Font.Size);
+            }
+        }
+
+        [Fact]
+        public void Touch_Dialog_Returns_The_Choice_Or_Leaves_It_When_Cancelled()
+        {
+            int index = 0;
+            string text = string.Empty;
+            AnswerNextDialog(form =>
+            {
+                ((ListBox)form.Controls.Find("m_Item_ListBox", true)[0]).SelectedIndex = 2;
+                ((Button)form.Controls.Find("m_OK_Button", true)[0]).PerformClick();
+            });
+            Assert.True(JTouchBox.Enum_Box(null, "", "OFF|ON|ON2", ref index, ref text, true));
+            Assert.Equal(2, index);
+            Assert.Equal("ON2", text);
+
+            int value = 7;
+            AnswerNextDialog(form => ((Button)form.Controls.Find("m_Cancel_Button", true)[0]).PerformClick());
+            Assert.False(JTouchBox.Digital_Box(null, "", 0, 9999, ref value, true));
+            Assert.Equal(7, value);
+        }
+
+        /// <summary>
+        /// Acts on the next dialog that opens, from inside its modal loop.
+        /// </summary>
+        internal static void AnswerNextDialog(Action<Form> answer)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (dialog != null)
+                {
+                    timer.Dispose();
+                    answer(dialog);
+                }
+            };
+            timer.Start();
+        }
+    }
+}
