@@ -22,9 +22,9 @@ namespace SyvaNex.Gui.UserPages
         {
             string msgChecked = "";
 
-            // msgChecked receives the option picked from the "2|3|4|6|8|12" list. A false result
+            // msgChecked receives the options picked from the supported size list. A false result
             // means the box was dismissed, and no slot or finger is changed.
-            if (JTouchBox.Checked_Box(this, "", "2|3|4|6|8|12", ref msgChecked, true) == false)
+            if (JTouchBox.Checked_Box(this, "", string.Join("|", Support_Wafer_Size_List), ref msgChecked, true) == false)
                 return;
 
             // The picked text is turned into the number stored for each slot. That conversion is

@@ -45,7 +45,7 @@ namespace SyvaNex.Gui.UserPages
                 {
                     // Columns and rows are cleared after GridViewInit, so whatever columns or rows
                     // it leaves are thrown away and this method alone sets the grid's shape.
-                    base.GridViewInit(ref m_CM_Inf_GridView);
+                    GridViewInit(ref m_CM_Inf_GridView);
 
                     m_CM_Inf_GridView.Columns.Clear();
                     // The count of 14 must match the label chain below, which covers column
@@ -118,7 +118,7 @@ namespace SyvaNex.Gui.UserPages
                 {
                     // The TM grid is built the same way as the CM grid but has a different column
                     // list.
-                    base.GridViewInit(ref m_TM_Inf_GridView);
+                    GridViewInit(ref m_TM_Inf_GridView);
 
                     m_TM_Inf_GridView.Columns.Clear();
                     // The count of 19 must match the TM label chain, which covers column indexes 0
@@ -181,7 +181,7 @@ namespace SyvaNex.Gui.UserPages
                     m_PM_Inf_GridView.Rows.Count == 0)
                 {
                     // The PM grid is built the same way, with 11 columns.
-                    base.GridViewInit(ref m_PM_Inf_GridView);
+                    GridViewInit(ref m_PM_Inf_GridView);
 
                     m_PM_Inf_GridView.Columns.Clear();
                     // The count of 11 must match the PM label chain, which covers column indexes 0
@@ -233,7 +233,7 @@ namespace SyvaNex.Gui.UserPages
                     m_BM_Inf_GridView.Rows.Count == 0)
                 {
                     // The BM grid has the same 11 columns in the same order as the PM grid.
-                    base.GridViewInit(ref m_BM_Inf_GridView);
+                    GridViewInit(ref m_BM_Inf_GridView);
 
                     m_BM_Inf_GridView.Columns.Clear();
                     // The count of 11 must match the BM label chain, which covers column indexes 0

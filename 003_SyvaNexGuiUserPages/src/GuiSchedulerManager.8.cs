@@ -306,10 +306,8 @@ namespace SyvaNex.Gui.UserPages
                 // 取放片互锁-各个腔室权限
                 this.m_GETPUTINTLKS_GridView.Rows[j].Cells[0].Value = Get_Pick_Intlk_String(i, (int)MODULE_TYPE.BM, j - m_CM_NUMBER - m_PM_NUMBER);
                 this.m_GETPUTINTLKS_GridView.Rows[j].Cells[1].Value = Get_Place_Intlk_String(i, (int)MODULE_TYPE.BM, j - m_CM_NUMBER - m_PM_NUMBER);
-                // BM rows read their ON/OFF flag through the same PM-named call as the PM rows,
-                // passing the BM index. Cell 2 of the click handler uses that call for both types
-                // as well.
-                if (JSeqCon.JSCH_Get_PM_Wafer_Clear_ITS_TM(j - m_CM_NUMBER - m_PM_NUMBER, i) == false)
+                // BM rows read their ON/OFF flag through the BM call, passing the BM index.
+                if (JSeqCon.JSCH_Get_BM_Wafer_Clear_ITS_TM(j - m_CM_NUMBER - m_PM_NUMBER, i) == false)
                 {
                     this.m_GETPUTINTLKS_GridView.Rows[j].Cells[2].Value = LanguageHelper.GetString("关", "OFF");
                 }
@@ -408,7 +406,7 @@ namespace SyvaNex.Gui.UserPages
                     // The flag is mapped to 0 (OFF) or 1 (ON), matching the option order of
                     // "OFF|ON" in the dialog, so the chosen index can be compared and written
                     // directly.
-                    if (JSeqCon.JSCH_Get_PM_Wafer_Clear_ITS_TM(mod.Module_Side, nTM) == false)
+                    if ((mod.Module_Type == (int)MODULE_TYPE.BM ? JSeqCon.JSCH_Get_BM_Wafer_Clear_ITS_TM(mod.Module_Side, nTM) : JSeqCon.JSCH_Get_PM_Wafer_Clear_ITS_TM(mod.Module_Side, nTM)) == false)
                     {
                         nOldData = 0;
                         strTmpRef = LanguageHelper.GetString("关", "OFF");
@@ -435,11 +433,11 @@ namespace SyvaNex.Gui.UserPages
                         {
                             // Index 0 means OFF and anything else means ON, so the stored flag is
                             // always boolean.
-                            JSeqCon.JSCH_Set_PM_Wafer_Clear_ITS_TM(mod.Module_Side, nTM, false);
+                            if (mod.Module_Type == (int)MODULE_TYPE.BM) JSeqCon.JSCH_Set_BM_Wafer_Clear_ITS_TM(mod.Module_Side, nTM, false); else JSeqCon.JSCH_Set_PM_Wafer_Clear_ITS_TM(mod.Module_Side, nTM, false);
                         }
                         else
                         {
-                            JSeqCon.JSCH_Set_PM_Wafer_Clear_ITS_TM(mod.Module_Side, nTM, true);
+                            if (mod.Module_Type == (int)MODULE_TYPE.BM) JSeqCon.JSCH_Set_BM_Wafer_Clear_ITS_TM(mod.Module_Side, nTM, true); else JSeqCon.JSCH_Set_PM_Wafer_Clear_ITS_TM(mod.Module_Side, nTM, true);
                         }
 
                         // 更改数据表格显示内容

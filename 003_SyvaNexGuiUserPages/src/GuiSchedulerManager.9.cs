@@ -1,14 +1,11 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using SyvaNex.Data.Parameter;
 using SyvaNex.Gui.MainTool;
 using SyvaNex.Gui.ThirdParty.HZHControls;
 using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
 using SyvaNex.Gui.ThirdParty.HZHControls.Forms;
 using SyvaNex.AlmeLor;
-using SyvaNex.MainTool;
-using OpenDBService;
 
 namespace SyvaNex.Gui.UserPages
 {

@@ -29,9 +29,7 @@ namespace SyvaNex.Gui.UserPages
 
 		private List<IO_HIDE_ITEM> m_Hide_IO_List = new List<IO_HIDE_ITEM>();
 
-		private static List<int> Support_Wafer_Size_List;
-
-		private static List<int> Support_Wafer_Inch_List;
+		private static List<int> Support_Wafer_Inch_List = new List<int>();
 
 		public const int MAX_CASSETTE_SIDE = 4;
 
@@ -380,7 +378,7 @@ namespace SyvaNex.Gui.UserPages
 		/// Takes the module name from the row header text before the first ':'; a null header value
 		/// throws.
 		/// </summary>
-		private static MODULE Get_GridView_Module(DataGridView gridview, int rowindex)
+		private MODULE Get_GridView_Module(DataGridView gridview, int rowindex)
 		{
 			string mdlstr = gridview.Rows[rowindex].HeaderCell.Value.ToString().Split(':')[0];
 			return Get_Module_From_String(mdlstr);

@@ -794,8 +794,8 @@ namespace SyvaNex.AlmeLor
         public static int JSCH_Get_BM_Slot_Count(int BM_Side)
         {
             int retval;
-            if (Environment.Is64BitProcess) retval = _dll_JSCH_Get_BM_Running_x64(BM_Side);
-            else                            retval = _dll_JSCH_Get_BM_Running_x86(BM_Side);
+            if (Environment.Is64BitProcess) retval = _dll_JSCH_Get_BM_Slot_Count_x64(BM_Side);
+            else                            retval = _dll_JSCH_Get_BM_Slot_Count_x86(BM_Side);
 
             return retval;
         }

@@ -1144,6 +1144,11 @@ namespace SyvaNex.AlmeLor
         [DllImport("JI/JSeqCon/JSeqCon_x64.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JSCH_Get_BM_Running")]
         private static extern int _dll_JSCH_Get_BM_Running_x64(int BM_Side);
 
+        [DllImport("JI/JSeqCon/JSeqCon.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JSCH_Get_BM_Slot_Count")]
+        private static extern int _dll_JSCH_Get_BM_Slot_Count_x86(int BM_Side);
+        [DllImport("JI/JSeqCon/JSeqCon_x64.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JSCH_Get_BM_Slot_Count")]
+        private static extern int _dll_JSCH_Get_BM_Slot_Count_x64(int BM_Side);
+
         [DllImport("JI/JSeqCon/JSeqCon.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JSCH_Get_BM_Slot_Inch")]
         private static extern int _dll_JSCH_Get_BM_Slot_Inch_x86(int BM_Side, int BM_Slot);
         [DllImport("JI/JSeqCon/JSeqCon_x64.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JSCH_Get_BM_Slot_Inch")]
