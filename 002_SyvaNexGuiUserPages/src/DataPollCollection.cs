@@ -44,8 +44,9 @@ namespace SyvaNex.Gui.UserPages
         /// </summary>
         private DateTime m_startFirstTime = DateTime.Now;
         /// <summary>
-        /// First point index whose values are written by auto-save. It is set at start depending on
-        /// whether old points were kept.
+        /// First point index whose values are written by the first auto-save. It is set at start
+        /// depending on whether old points were kept, and is 0 again once an auto-save has cleared
+        /// the points.
         /// </summary>
         private int m_startSavePointIndex = 0;
 
@@ -58,7 +59,7 @@ namespace SyvaNex.Gui.UserPages
         Thread m_freshChartHandle = null;
         object m_startingLocker = new object();
         /// <summary>
-        /// Poll items in the same order as m_chart.Series at the moment Start was pressed. The
+        /// Poll items in the same order as m_chart.Series, set by Start and by UpdateItemPanel. The
         /// sampling thread and the UI callback index this list by series position, so it must be
         /// rebuilt whenever the series change.
         /// </summary>
@@ -325,6 +326,8 @@ namespace SyvaNex.Gui.UserPages
             this.m_flowLayoutPanel.Controls.Clear();
             this.m_chart.Series.Clear();
             m_chart.Legends.Clear();
+            // The sampling order follows the rebuilt series.
+            m_startingPollItemInfoList = new List<DataPollItem>(this.m_dataPollItemInfo.dataPollItems);
 
             List<DataPollItem> datapoolitems = this.m_dataPollItemInfo.dataPollItems;
             int index = 0;
@@ -489,14 +492,17 @@ namespace SyvaNex.Gui.UserPages
                 Thread.Sleep(m_dataPollItemInfo.settingInfo.period);
                 if (m_startFreshFlag == false)
                     continue;
+                // A group started on load samples once its panel has a window to draw in.
+                if (!IsHandleCreated)
+                    continue;
 
                 pollitem_value_list.Clear();
                 DateTime nowtime = DateTime.Now;      //获取时间
                 //获取数据
                 for (int i = 0; i < m_chart.Series.Count; i++)
                 {
-                    // This relies on m_startingPollItemInfoList having at least as many entries as
-                    // m_chart.Series. Adding series without pressing Start again breaks this.
+                    // m_startingPollItemInfoList holds an entry for each series: Start and
+                    // UpdateItemPanel build it from the same items as the series.
                     DataPollItem item_info = m_startingPollItemInfoList[i];
                     switch ((IO_TYPE)item_info.ItemIoType)
                     {
@@ -682,20 +688,21 @@ namespace SyvaNex.Gui.UserPages
                     {
                         m_chart.Series[i].Points.Clear();
                     }
+                    m_startSavePointIndex = 0;
                 }
                 Monitor.Exit(m_startingLocker);
 
                 //针对文件
                 if (result_list.Count > 1)
                 {
-                    // Logs go under the history path, in POLL_LOG\<title>\<date>.
-                    string filePath = JSeqCon.JSystem_Get_History_Full_Path() + @"\POLL_LOG\" + m_titleName + @"\" + DateTime.Now.ToString("yyyy-MM-dd");
+                    // Logs go under the history path, in POLL_LOG/<title>/<date>.
+                    string filePath = System.IO.Path.Combine(JSeqCon.JSystem_Get_History_Full_Path(), "POLL_LOG", m_titleName, DateTime.Now.ToString("yyyy-MM-dd"));
                     if (!System.IO.Directory.Exists(filePath))
                     {
                         System.IO.Directory.CreateDirectory(filePath); //创建路径
                     }
                     //检查文件名
-                    string fileName = filePath + "\\" + m_startTime.ToString("ddHHmmss") + "_" + DateTime.Now.ToString("ddHHmmss");
+                    string fileName = System.IO.Path.Combine(filePath, m_startTime.ToString("ddHHmmss") + "_" + DateTime.Now.ToString("ddHHmmss"));
                     if (!System.IO.File.Exists(fileName))
                     {
                         System.IO.File.WriteAllLines(fileName, result_list.ToArray());
@@ -812,7 +819,7 @@ namespace SyvaNex.Gui.UserPages
                         {
                             m_chart.Series[i].Points.Clear();
                         }
-                        m_startSavePointIndex = 1;
+                        m_startSavePointIndex = 0;
                     }
                     else
                     {

@@ -71,7 +71,7 @@ namespace SyvaNex.Gui.UserPages
         private void InitTree(string m_titleName)
         {
             // A missing folder for this title leaves the tree empty.
-            string pathRoot = string.Format(AlmeLor.JSeqCon.JSystem_Get_History_Full_Path() + "/POLL_LOG/"+m_titleName+"/");
+            string pathRoot = Path.Combine(AlmeLor.JSeqCon.JSystem_Get_History_Full_Path(), "POLL_LOG", m_titleName);
             m_treeViewEx.Nodes.Clear();
             if (!Directory.Exists(pathRoot))
             {
@@ -356,8 +356,8 @@ namespace SyvaNex.Gui.UserPages
                 // meanwhile.
                 m_treeViewEx.Enabled = false;
                 // FullPath is relative to the title folder because the top-level nodes are its
-                // direct entries.
-                string path = string.Format(AlmeLor.JSeqCon.JSystem_Get_History_Full_Path() + "\\POLL_LOG\\" + _TitleName + "\\" + m_curTreeNodePath);
+                // direct entries; its segments are joined by the tree's PathSeparator.
+                string path = Path.Combine(AlmeLor.JSeqCon.JSystem_Get_History_Full_Path(), "POLL_LOG", _TitleName, m_curTreeNodePath.Replace(m_treeViewEx.PathSeparator, Path.DirectorySeparatorChar.ToString()));
                 if (m_chart.InvokeRequired)
                 {
                     m_chart.Invoke(new MethodInvoker(delegate ()
@@ -586,7 +586,7 @@ namespace SyvaNex.Gui.UserPages
         private void clearAllPointsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             int iSelect = 0;
-            JTouchBox.Message_Box(this, string.Empty, LanguageHelper.GetString("确定要清除所有点数据吗？", "Are You sure to Delete All Points Data???"), LanguageHelper.GetString("确认|取消", "OK|CANCEL"), out iSelect, true);
+            JTouchBox.Message_Box(this, string.Empty, LanguageHelper.GetString("确定要清除所有点数据吗？", "Are You sure to Delete All Points Data???"), LanguageHelper.GetString("确认|取消", "OK|CANCEL"), ref iSelect, true);
             // 0 is the first button, the confirm choice.
             if (iSelect != 0) return;
             foreach (Series series in m_chart.Series)
@@ -621,9 +621,9 @@ namespace SyvaNex.Gui.UserPages
         private void GridLineWidthXToolStripMenuItem_Click(object sender, EventArgs e)
         {
             int iGridNum = m_chart.ChartAreas[0].AxisX.MajorGrid.LineWidth;
-            // The entered width is limited to 1 through 999999. The value read into iGridNum
-            // beforehand is replaced by the out argument.
-            if (JTouchBox.Digital_Box(this, string.Empty, 1, 999999, out iGridNum, true))
+            // The entered width is limited to 1 through 999999. The box starts at the current
+            // width, and iGridNum takes the entered one only when the box is confirmed.
+            if (JTouchBox.Digital_Box(this, string.Empty, 1, 999999, ref iGridNum, true))
             {
                 m_chart.ChartAreas[0].AxisX.MajorGrid.LineWidth = iGridNum;
                 m_dataPollItemInfo.settingInfo.gridLineWidthX = iGridNum;
@@ -643,7 +643,7 @@ namespace SyvaNex.Gui.UserPages
         private void GridLineWidthYToolStripMenuItem_Click(object sender, EventArgs e)
         {
             int iGridNum = m_chart.ChartAreas[0].AxisY.MajorGrid.LineWidth;
-            if (JTouchBox.Digital_Box(this, string.Empty, 1, 999999, out iGridNum, true))
+            if (JTouchBox.Digital_Box(this, string.Empty, 1, 999999, ref iGridNum, true))
             {
                 m_chart.ChartAreas[0].AxisY.MajorGrid.LineWidth = iGridNum;
                 m_dataPollItemInfo.settingInfo.gridLineWidthY = iGridNum;
@@ -663,7 +663,7 @@ namespace SyvaNex.Gui.UserPages
         private void AxisLineWidthXToolStripMenuItem_Click(object sender, EventArgs e)
         {
             int iGridNum = m_chart.ChartAreas[0].AxisX.LineWidth;
-            if (JTouchBox.Digital_Box(this, string.Empty, 1, 999999, out iGridNum, true))
+            if (JTouchBox.Digital_Box(this, string.Empty, 1, 999999, ref iGridNum, true))
             {
                 m_chart.ChartAreas[0].AxisX.LineWidth = iGridNum;
                 m_dataPollItemInfo.settingInfo.AxisLineWidthX = iGridNum;
@@ -683,7 +683,7 @@ namespace SyvaNex.Gui.UserPages
         private void AxisLineWidthYToolStripMenuItem_Click(object sender, EventArgs e)
         {
             int iGridNum = m_chart.ChartAreas[0].AxisY.LineWidth;
-            if (JTouchBox.Digital_Box(this, string.Empty, 1, 999999, out iGridNum, true))
+            if (JTouchBox.Digital_Box(this, string.Empty, 1, 999999, ref iGridNum, true))
             {
                 m_chart.ChartAreas[0].AxisY.LineWidth = iGridNum;
                 m_dataPollItemInfo.settingInfo.AxisLineWidthY = iGridNum;

@@ -34,6 +34,8 @@ namespace SyvaNex.Gui.MainTool
             this.Controls.Add(m_Navigation_Panel);
             string folder = AppDomain.CurrentDomain.BaseDirectory;
             AddEntry("控制画面", "Control Screen", () => new ControlScreen(), System.IO.Path.Combine(folder, "Screen.xml"));
+            AddEntry("调度管理", "Scheduler Manager", () => new SyvaNex.Gui.UserPages.GuiSchedulerManager());
+            AddEntry("绘图管理", "Plotting Manager", () => new SyvaNex.Gui.UserPages.GuiPlottingManager(), System.IO.Path.Combine(folder, "Plotting.xml"));
         }
 
         /// <summary>
