@@ -90,12 +90,12 @@ namespace SyvaNex.Gui.MainTool
         /// </summary>
         public static bool Digital_Box(Control owner, string title, int min, int max, ref int value, bool topMost)
         {
-            NumericUpDown box = NumberBox(min, max, 0, value);
+            NumberInput box = NumberBox(min, max, 0, value);
             if (!ShowInput(owner, title, box, topMost, 300, 130))
             {
                 return false;
             }
-            value = (int)box.Value;
+            value = (int)box.Typed;
             return true;
         }
 
@@ -104,18 +104,34 @@ namespace SyvaNex.Gui.MainTool
         /// </summary>
         public static bool Analog_Box(Control owner, string title, double min, double max, int decimals, ref double value, bool topMost)
         {
-            NumericUpDown box = NumberBox(min, max, decimals, value);
+            NumberInput box = NumberBox(min, max, decimals, value);
             if (!ShowInput(owner, title, box, topMost, 300, 130))
             {
                 return false;
             }
-            value = (double)box.Value;
+            value = (double)box.Typed;
             return true;
         }
 
-        private static NumericUpDown NumberBox(double min, double max, int decimals, double value)
+        /// <summary>
+        /// A number box whose value includes what was typed last (Mono keeps typed text out of
+        /// Value until the box is left).
+        /// </summary>
+        private class NumberInput : NumericUpDown
         {
-            NumericUpDown box = new NumericUpDown { Dock = DockStyle.Top, Name = "m_Value_NumBox", DecimalPlaces = decimals, Font = new Font(Control.DefaultFont.FontFamily, 14f) };
+            public decimal Typed
+            {
+                get
+                {
+                    this.ValidateEditText();
+                    return this.Value;
+                }
+            }
+        }
+
+        private static NumberInput NumberBox(double min, double max, int decimals, double value)
+        {
+            NumberInput box = new NumberInput { Dock = DockStyle.Top, Name = "m_Value_NumBox", DecimalPlaces = decimals, Font = new Font(Control.DefaultFont.FontFamily, 14f) };
             box.Minimum = (decimal)min;
             box.Maximum = (decimal)max;
             box.Value = Math.Min(box.Maximum, Math.Max(box.Minimum, (decimal)value));
@@ -154,6 +170,9 @@ namespace SyvaNex.Gui.MainTool
                 form.AcceptButton = ok;
                 form.CancelButton = cancel;
                 form.Size = new Size(width, height);
+                // A number typed at once replaces the value shown.
+                NumericUpDown number = input as NumericUpDown;
+                form.Shown += (s, e) => number?.Select(0, number.Text.Length);
                 return form.ShowDialog(owner) == DialogResult.OK;
             }
         }
