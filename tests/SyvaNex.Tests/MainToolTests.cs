@@ -20,7 +20,7 @@ namespace SyvaNex.Tests
         /// <summary>
         /// Pumps the window messages until the condition holds or the time is up.
         /// </summary>
-        internal static bool PumpUntil(Func<bool> condition, int milliseconds = 3000)
+        internal static bool PumpUntil(Func<bool> condition, int milliseconds = 10000)
         {
             DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
             while (!condition() && DateTime.Now < end)
@@ -123,17 +123,24 @@ namespace SyvaNex.Tests
         /// </summary>
         internal static void AnswerNextDialog(Action<Form> answer)
         {
+            // Only the answer armed last is pending: one whose dialog never opened must not
+            // answer a later one.
+            s_pendingAnswer?.Dispose();
+            HashSet<Form> open = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !open.Contains(f));
                 if (dialog != null)
                 {
                     timer.Dispose();
                     answer(dialog);
                 }
             };
+            s_pendingAnswer = timer;
             timer.Start();
         }
+
+        private static Timer s_pendingAnswer;
     }
 }

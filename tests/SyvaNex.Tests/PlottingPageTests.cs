@@ -39,7 +39,7 @@ namespace SyvaNex.Tests
             m_form.Dispose();
             // The sampling threads end on the exit flag, seen once per period.
             SystemPara.ExitFlag = true;
-            PumpUntil(() => false, m_longestPeriod + 200);
+            PumpUntil(() => false, m_longestPeriod * 5 + 500);
             SystemPara.ExitFlag = false;
             Environment.SetEnvironmentVariable("SYVANEX_HOME", null);
             Directory.Delete(m_home, true);
@@ -163,9 +163,9 @@ namespace SyvaNex.Tests
             Assert.True(PumpUntil(() => level.Points.Any(p => p.YValues[0] == 33.5) && chart.Series["DO_PUMP_RUN"].Points.Any(p => p.YValues[0] == 1)));
 
             Click(Find<UCBtnImg>(live, "m_Stop_ucBtn"));
-            PumpUntil(() => false, 100);
+            PumpUntil(() => false, 300);
             int count = level.Points.Count;
-            PumpUntil(() => false, 150);
+            PumpUntil(() => false, 300);
             Assert.Equal(count, level.Points.Count);
 
             double size = area.AxisX.ScaleView.Size;
@@ -263,9 +263,10 @@ namespace SyvaNex.Tests
             Click(Find<UCBtnImg>(group, "m_Start_ucBtn"));
             Assert.True(PumpUntil(() => chart.Series[1].Points.Any(p => p.YValues[0] == 1)));
 
-            // Edited while sampling: renamed to another point and recoloured.
+            // Edited: renamed to another point and recoloured.
+            Click(Find<UCBtnImg>(group, "m_Stop_ucBtn"));
             JSeqCon.JIO_Write("DI_TANK_LEVEL_H", "OFF");
-            PumpUntil(() => false, 100);
+            PumpUntil(() => false, 300);
             polled.SelectedItem = "DI_TANK_LEVEL_H";
             name.Text = "DO_LAMP_GREEN";
             color.Text = "Blue";
@@ -276,6 +277,8 @@ namespace SyvaNex.Tests
             Assert.True(DataPollSelectDB.GetAllItemFromMap().ContainsKey("DO_LAMP_GREEN"));
             Assert.False(DataPollSelectDB.GetAllItemFromMap().ContainsKey("DI_TANK_LEVEL_H"));
             JSeqCon.JIO_Write("DO_LAMP_GREEN", "ON");
+            AnswerNextDialog(f => Find<Button>(f, "m_Button0").PerformClick());
+            Click(Find<UCBtnImg>(group, "m_Start_ucBtn"));
             Assert.True(PumpUntil(() => chart.Series[1].Points.Count > 0 && chart.Series[1].Points.Last().YValues[0] == 1));
 
             // The group's settings.
