@@ -63,16 +63,21 @@ EXPORT int JSCH_Set_CM_Wafer_Status_All(int Wafer_Status)
     return K_OK;
 }
 
-static int clear_numbers(const char *name, int kind)
+static void clear_entry(void *ctx, const char *key, int i, double d, const char *s, int is_s)
 {
-    for (int side = 0; side < cell_module_count(kind); side++)
-        for (int slot = 0; slot < 64; slot++)
-            k_seti(0, name, 2, side, slot);
+    (void)ctx; (void)i; (void)d; (void)s; (void)is_s;
+    k_set_key(key, "i", "0");
+}
+
+/* Every wafer number that was set for a module kind, whatever its side and slot. */
+static int clear_numbers(const char *prefix)
+{
+    k_each(prefix, clear_entry, NULL);
     return K_OK;
 }
-EXPORT int JSCH_Clr_BM_Wafer_Number_All(void) { return clear_numbers("JSCH_BM_Wafer_Number", 1); }
-EXPORT int JSCH_Clr_TM_Wafer_Number_All(void) { return clear_numbers("JSCH_TM_Wafer_Number", 2); }
-EXPORT int JSCH_Clr_PM_Wafer_Number_All(void) { return clear_numbers("JSCH_PM_Wafer_Number", 3); }
+EXPORT int JSCH_Clr_BM_Wafer_Number_All(void) { return clear_numbers("JSCH_BM_Wafer_Number|"); }
+EXPORT int JSCH_Clr_TM_Wafer_Number_All(void) { return clear_numbers("JSCH_TM_Wafer_Number|"); }
+EXPORT int JSCH_Clr_PM_Wafer_Number_All(void) { return clear_numbers("JSCH_PM_Wafer_Number|"); }
 EXPORT int JSCH_Clr_Job_Signal(int CM_Side) { k_seti(0, "JSCH_Job_Signal", 1, CM_Side); return K_OK; }
 EXPORT int JSCH_Clr_Wafer_Cluster_PM_Side(int CM_Side, int CM_Slot) { k_seti(0, "JSCH_Wafer_Cluster_PM_Side", 2, CM_Side, CM_Slot); return K_OK; }
 EXPORT int JSCH_Clr_Wafer_Flow_All(int CM_Side, int CM_Slot)
