@@ -534,7 +534,8 @@ namespace SyvaNex.AlmeLor
 
                 #region ANSWER            
                 JPrint.JPrint_Blue(_sequence.FUNCTION_NAME, "回复 " + SendParam + "..开始..");
-                _pipe.Write(Encoding.Default.GetBytes(SendParam), 0, SendParam.Length);
+                byte[] SendBytes = Encoding.Default.GetBytes(SendParam);
+                _pipe.Write(SendBytes, 0, SendBytes.Length);
                 JPrint.JPrint_Blue(_sequence.FUNCTION_NAME, "回复 " + SendParam + "..完成..");
 
                 //并发问题，拿回复后对面的完成标志，转后台执行.

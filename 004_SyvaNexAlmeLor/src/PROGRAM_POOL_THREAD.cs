@@ -204,7 +204,8 @@ namespace SyvaNex.AlmeLor
 
                 // After writing, the server reads the client's "<OK>" before disconnecting.
                 // Disconnecting before the client has read the reply breaks the pipe.
-                _pipe.Write(Encoding.Default.GetBytes(SendParam), 0, SendParam.Length);
+                byte[] SendBytes = Encoding.Default.GetBytes(SendParam);
+                _pipe.Write(SendBytes, 0, SendBytes.Length);
 
 
                 // READ -> "<OK>"  , READ 目的是等待客户端读取完成，否则管道会断线.

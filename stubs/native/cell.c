@@ -26,7 +26,7 @@ typedef struct {
 } module;
 
 typedef struct {
-    int id, module, level, post_type, status;
+    int id, module, level, post_type, status, func;
     int options[8], option_count;
     const char *name, *text_en, *text_zh, *append, *post_time, *clear_time;
 } alarm;
@@ -183,6 +183,7 @@ EXPORT int JAlarm_Post(int Alarm_Point, const char *Alarm_Append)
     if (!a) { k_unlock(); return K_FAIL; }
     a->append = k_keep(Alarm_Append);
     a->post_time = k_keep(k_now());
+    a->func = JFunction_Get_Point();
     if (a->status != ALARM_POSTED) g_queue[g_queue_count++] = Alarm_Point;
     a->status = ALARM_POSTED;
     k_unlock();
@@ -268,7 +269,7 @@ EXPORT int JAlarm_Queue_Module(int Alarm_Queue_Index, int *Module_Point, int *Al
 EXPORT int JAlarm_Get_ID(int Alarm_Point) { alarm *a = alarm_at(Alarm_Point); return a ? a->id : -1; }
 EXPORT int JAlarm_Get_Level(int Alarm_Point) { alarm *a = alarm_at(Alarm_Point); return a ? a->level : 0; }
 EXPORT int JAlarm_Get_Module_Point(int Alarm_Point) { alarm *a = alarm_at(Alarm_Point); return a ? a->module : -1; }
-EXPORT int JAlarm_Get_Func_Point(int Alarm_Point) { return k_geti("JAlarm_Func_Point", 1, Alarm_Point); }
+EXPORT int JAlarm_Get_Func_Point(int Alarm_Point) { alarm *a = alarm_at(Alarm_Point); return a ? a->func : -1; }
 EXPORT const char *JAlarm_Get_Name(int Alarm_Point) { alarm *a = alarm_at(Alarm_Point); return a ? a->name : ""; }
 EXPORT const char *JAlarm_Get_Post_Time(int Alarm_Point) { alarm *a = alarm_at(Alarm_Point); return a ? a->post_time : ""; }
 EXPORT const char *JAlarm_Get_Clear_Time(int Alarm_Point) { alarm *a = alarm_at(Alarm_Point); return a ? a->clear_time : ""; }

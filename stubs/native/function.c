@@ -45,14 +45,22 @@ static double seconds(void)
     return ts.tv_sec + ts.tv_nsec / 1e9;
 }
 
+int func_find(const char *name)
+{
+    int point = -1;
+    k_lock();
+    for (int i = 0; name && i < g_func_count; i++)
+        if (strcmp(g_funcs[i].name, name) == 0) point = i;
+    k_unlock();
+    return point;
+}
+
 /* Registers the function (once) and makes it the current function of this process. */
 EXPORT int JSeqCon_Initial(const char *Function_Name)
 {
     if (!Function_Name || !Function_Name[0]) return K_FAIL;
     k_lock();
-    int point = -1;
-    for (int i = 0; i < g_func_count; i++)
-        if (strcmp(g_funcs[i].name, Function_Name) == 0) point = i;
+    int point = func_find(Function_Name);
     if (point < 0 && g_func_count < MAX_FUNCS) {
         point = g_func_count++;
         func *f = &g_funcs[point];

@@ -150,6 +150,8 @@ static int io_find(int *io_point_out, int *io_type, unsigned char ignore_error, 
     int type, n;
     k_lock();
     int ok = find(name, &type, &n);
+    /* The functions that JSeqCon_Initial registered are points of their own class. */
+    if (!ok && (n = func_find(name)) >= 0) { type = IO_F; ok = 1; }
     k_unlock();
     if (!ok) {
         *io_point_out = -1;

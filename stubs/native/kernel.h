@@ -57,6 +57,8 @@ const char *k_lib_dir(void);
 int io_count(int type);
 /* Number of functions registered by JSeqCon_Initial. */
 int func_count(void);
+/* Point of a function registered by JSeqCon_Initial, or -1. */
+int func_find(const char *name);
 /* Number of distinct enums of the digital points. */
 int io_enum_count(void);
 
@@ -67,12 +69,14 @@ const char *cell_module_id(int kind, int side);
 int cell_alarm_count(void);
 int cell_alarm_base(int kind, int side);
 
-/* Exports of the kernel that the AlmeLor stand-in (almelor.c) uses. */
+/* Exports of the kernel that other pieces of the stand-in use. */
 const char *JSystem_Get_Database_Path(void);
+const char *JSystem_Get_Machine_Path(void);
+int JFunction_Get_Point(void);
 int JIO_Find_Ex(int *IO_Point, int *IO_Type, unsigned char Ignore, const char *IO_Name);
 
 void k_print(const char *color, int time_prefix, const char *title, const char *text);
-/* Appends a line to a file in the folder set by JLogSetPath. */
+/* Appends a line to a file in the folder set by JLogSetPath (until then, Log in the home). */
 void k_log_write(const char *file, const char *title, const char *text);
 
 #endif

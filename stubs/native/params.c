@@ -4,6 +4,7 @@
  * the name of the pair and its indexes; the Get returns it, 0 or "" before any Set.
  */
 #include "kernel.h"
+#include <stdio.h>
 
 EXPORT int JFA_Get_ConnMD(void) { return k_geti("JFA_ConnMD", 0); }
 EXPORT int JFA_Set_ConnMD(int value) { k_seti(value, "JFA_ConnMD", 0); return K_OK; }
@@ -213,10 +214,18 @@ EXPORT int JSCH_Get_PM_Wafer_Result(int PM_Side, int TM_Side) { return k_geti("J
 EXPORT int JSCH_Set_PM_Wafer_Result(int PM_Side, int TM_Side, int Wafer_Result) { k_seti(Wafer_Result, "JSCH_PM_Wafer_Result", 2, PM_Side, TM_Side); return K_OK; }
 EXPORT int JSCH_Get_PM_Wafer_Source(int PM_Side, int PM_Slot) { return k_geti("JSCH_PM_Wafer_Source", 2, PM_Side, PM_Slot); }
 EXPORT int JSCH_Set_PM_Wafer_Source(int PM_Side, int PM_Slot, int Wafer_Source) { k_seti(Wafer_Source, "JSCH_PM_Wafer_Source", 2, PM_Side, PM_Slot); return K_OK; }
-EXPORT int JSCH_Get_Pick_Priority(int Ch_Type, int Ch_Side) { return k_geti("JSCH_Pick_Priority", 2, Ch_Type, Ch_Side); }
-EXPORT int JSCH_Set_Pick_Priority(int Ch_Type, int Ch_Side, int Value) { k_seti(Value, "JSCH_Pick_Priority", 2, Ch_Type, Ch_Side); return K_OK; }
-EXPORT int JSCH_Get_Place_Priority(int Ch_Type, int Ch_Side) { return k_geti("JSCH_Place_Priority", 2, Ch_Type, Ch_Side); }
-EXPORT int JSCH_Set_Place_Priority(int Ch_Type, int Ch_Side, int Value) { k_seti(Value, "JSCH_Place_Priority", 2, Ch_Type, Ch_Side); return K_OK; }
+/* By module kind (0 CM, 1 BM, 2 TM, 3 PM) the priorities are the per-module values above. */
+static const char *priority_key(int Ch_Type, const char *what)
+{
+    static const char *kinds[] = { "CM", "BM", "TM", "PM" };
+    static __thread char key[64];
+    snprintf(key, sizeof key, "JSCH_%s_%s_Priority", Ch_Type >= 0 && Ch_Type < 4 ? kinds[Ch_Type] : "NONE", what);
+    return key;
+}
+EXPORT int JSCH_Get_Pick_Priority(int Ch_Type, int Ch_Side) { return k_geti(priority_key(Ch_Type, "Pick"), 1, Ch_Side); }
+EXPORT int JSCH_Set_Pick_Priority(int Ch_Type, int Ch_Side, int Value) { k_seti(Value, priority_key(Ch_Type, "Pick"), 1, Ch_Side); return K_OK; }
+EXPORT int JSCH_Get_Place_Priority(int Ch_Type, int Ch_Side) { return k_geti(priority_key(Ch_Type, "Place"), 1, Ch_Side); }
+EXPORT int JSCH_Set_Place_Priority(int Ch_Type, int Ch_Side, int Value) { k_seti(Value, priority_key(Ch_Type, "Place"), 1, Ch_Side); return K_OK; }
 EXPORT double JSCH_Get_RbtAni_BM_Extend(int BM_Side, int TM_Side, int TM_Finger) { return k_getd("JSCH_RbtAni_BM_Extend", 3, BM_Side, TM_Side, TM_Finger); }
 EXPORT int JSCH_Set_RbtAni_BM_Extend(int BM_Side, int TM_Side, int TM_Finger, double Extend) { k_setd(Extend, "JSCH_RbtAni_BM_Extend", 3, BM_Side, TM_Side, TM_Finger); return K_OK; }
 EXPORT double JSCH_Get_RbtAni_BM_MoveX(int BM_Side, int TM_Side) { return k_getd("JSCH_RbtAni_BM_MoveX", 2, BM_Side, TM_Side); }

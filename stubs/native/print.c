@@ -2,12 +2,13 @@
  * Stand-in for the helper libraries JPrint.dll and JStr.dll of the controller kernel (see
  * kernel.h). JPrint_* prints "[title] text" in its colour to stdout; the text is never used as
  * a format. JStr_Release_Mem frees what the stand-in allocated for the caller. JLogSetPath keeps
- * the folder that JSystem_Log writes its files into.
+ * the folder that JSystem_Log writes its files into (until it is called: Log in the home).
  */
 #include "kernel.h"
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
+#include <sys/stat.h>
 
 static char g_log_path[1024];
 
@@ -72,18 +73,23 @@ EXPORT void JLogSetPath(const char *path)
     k_unlock();
 }
 
-/* Appends one line to <log path>/<file>; without a log path nothing is written. */
+/* Appends one line to <log path>/<file>; until a log path is set, the folder is Log in the
+ * kernel's home (SYVANEX_HOME), made when it is missing. */
 void k_log_write(const char *file, const char *title, const char *text)
 {
     k_lock();
+    char path[1200];
     if (g_log_path[0]) {
-        char path[1200];
         snprintf(path, sizeof path, "%s/%s", g_log_path, file);
-        FILE *f = fopen(path, "a");
-        if (f) {
-            fprintf(f, "%s [%s] %s\n", k_now(), title ? title : "", text ? text : "");
-            fclose(f);
-        }
+    } else {
+        snprintf(path, sizeof path, "%s/Log", JSystem_Get_Machine_Path());
+        mkdir(path, 0777);
+        snprintf(path + strlen(path), sizeof path - strlen(path), "/%s", file);
+    }
+    FILE *f = fopen(path, "a");
+    if (f) {
+        fprintf(f, "%s [%s] %s\n", k_now(), title ? title : "", text ? text : "");
+        fclose(f);
     }
     k_unlock();
 }

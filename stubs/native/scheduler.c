@@ -3,7 +3,7 @@
  * calls that are not a plain Get/Set pair (params.c holds those). Module counts, names and IDs
  * come from the cell table; "FILE_SCHEDULE_SAVE" writes the scheduler parameters to a file
  * (SYVANEX_SCHEDULE_FILE, default schedule.txt in the current folder) and "FILE_SCHEDULE_RELOAD"
- * reads them back.
+ * reads them back, as the library does when it loads.
  */
 #include "kernel.h"
 #include <stdio.h>
@@ -151,6 +151,9 @@ EXPORT int JSCH_RUN_F_SCHEDULER(const char *Run_Param)
     k_sets(Run_Param, "JSCH_RUN_F_SCHEDULER", 0);
     return K_OK;
 }
+
+/* A kernel starts with its saved schedule: the file is read, when it exists, as the library loads. */
+__attribute__((constructor)) static void load_schedule(void) { JSCH_RUN_F_SCHEDULER("FILE_SCHEDULE_RELOAD"); }
 
 /* ---- CTC job data without a matching getter ---- */
 

@@ -112,7 +112,8 @@ namespace SyvaNex.Tests
             Assert.Equal(FUNC_STATUS.SYS_RUNNING, JSeqCon.JFunction_Get_Run_Status(point));
             Assert.True(JSeqCon.JFunction_Check_Locker(point));
             JSeqCon.JFunction_Set_Run_Status(point, FUNC_STATUS.SYS_SUCCESS);
-            Assert.Equal(FUNC_STATUS.SYS_SUCCESS, JSeqCon.JFunction_Run_Wait(point, 1.0));
+            // By name, the function is found as a FUNCTION IO.
+            Assert.Equal(FUNC_STATUS.SYS_SUCCESS, JSeqCon.JFunction_Run_Wait("KERNEL_TEST_FUNC", 1.0));
 
             Assert.True(JSeqCon.JFunction_Exit(point));
             Assert.True(JSeqCon.JFunction_Get_Exit_Flag(point));

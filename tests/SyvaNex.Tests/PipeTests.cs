@@ -82,11 +82,11 @@ namespace SyvaNex.Tests
             string name = $"UPLD_{Id}", other = $"RELD_{Id}";
             using (var sample = Sample.Of(name))
             {
-                Assert.True(client.JFIFO_Function_Upload(name, "wafer-25", ""));
+                Assert.True(client.JFIFO_Function_Upload(name, "配方-B", ""));
                 string value = null;
                 var dnload = Task.Run(() => client.JFIFO_Function_Dnload(name, "", "", out value, 512));
                 Assert.True(dnload.Wait(10000) && dnload.Result);
-                Assert.Equal("wafer-25", value);
+                Assert.Equal("配方-B", value);
 
                 // The list names this function and a disabled one before the new one.
                 Assert.True(client.JFIFO_Function_Reload(name, $"-1:{name}:1:1,-1:OFF_{Id}:0:1,-1:{other}:1:1", ""));
