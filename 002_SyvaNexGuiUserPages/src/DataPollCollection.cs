@@ -504,6 +504,7 @@ namespace SyvaNex.Gui.UserPages
                     // m_startingPollItemInfoList holds an entry for each series: Start and
                     // UpdateItemPanel build it from the same items as the series.
                     DataPollItem item_info = m_startingPollItemInfoList[i];
+                    result = string.Empty;
                     switch ((IO_TYPE)item_info.ItemIoType)
                     {
                         case IO_TYPE.DI:
@@ -656,11 +657,11 @@ namespace SyvaNex.Gui.UserPages
                 string resultString = "TIME";
                 result_list.Add(resultString);
                 //添加时间数据
-                for (int i = 0; m_chart.Series.Count > 0 && i < m_chart.Series[0].Points.Count; i++)
+                for (int i = m_startSavePointIndex; m_chart.Series.Count > 0 && i < m_chart.Series[0].Points.Count; i++)
                 {
-                    // Row 0 is the header, and row k+1 holds the time of point k of the first
-                    // series. The time format uses a colon before the hundredths, for example
-                    // 14:03:27:45.
+                    // Row 0 is the header, and the rows after it hold the times of the points of
+                    // the first series from m_startSavePointIndex on. The time format uses a colon
+                    // before the hundredths, for example 14:03:27:45.
                     result_list.Add(DateTime.FromOADate(m_chart.Series[0].Points[i].XValue).ToString("HH:mm:ss:ff"));
                 }
                 //添加各个点标题与数据
@@ -674,9 +675,9 @@ namespace SyvaNex.Gui.UserPages
                 {
                     for (int j = m_startSavePointIndex; j < m_chart.Series[i].Points.Count; j++)
                     {
-                        // The j+1 offset skips the header row. Points before m_startSavePointIndex
-                        // get a time but no values.
-                        result_list[j + 1] += "," + m_chart.Series[i].Points[j].YValues[0].ToString();
+                        // The offset skips the header row and the points before
+                        // m_startSavePointIndex, which have no row.
+                        result_list[j + 1 - m_startSavePointIndex] += "," + m_chart.Series[i].Points[j].YValues[0].ToString();
                     }
                 }
                 // Points are cleared after each interval file so that the next file holds only new
@@ -755,11 +756,8 @@ namespace SyvaNex.Gui.UserPages
             }
             if (result_list.Count > 1)
             {
-                if (!System.IO.File.Exists(FilePath))
-                {
-                    System.IO.File.WriteAllLines(FilePath, result_list.ToArray());
-                    result_list.Clear();
-                }
+                System.IO.File.WriteAllLines(FilePath, result_list.ToArray());
+                result_list.Clear();
             }
         }
         #endregion
@@ -823,7 +821,7 @@ namespace SyvaNex.Gui.UserPages
                     }
                     else
                     {
-                        // Kept points are excluded from the value columns of the first auto-save.
+                        // Kept points are left out of the first auto-save.
                         m_startSavePointIndex = m_chart.Series[0].Points.Count;
                     }
                 }

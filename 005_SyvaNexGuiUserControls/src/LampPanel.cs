@@ -15,7 +15,7 @@ namespace SyvaNex.Gui.UserControls
     /// </summary>
     public class LampPanel : PropertyPanel, IPropertyPanel
     {
-        private readonly TableLayoutPanel m_Layout_Panel = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoScroll = true };
+        private readonly TableLayoutPanel m_Layout_Panel = new TableLayoutPanel { Dock = DockStyle.Top, ColumnCount = 2, AutoSize = true };
         private readonly Label m_ValueIO_Label = new Label();
         private readonly Label m_AlarmIO_Label = new Label();
         private readonly Label m_LampColor_Label = new Label();
@@ -39,6 +39,7 @@ namespace SyvaNex.Gui.UserControls
         {
             this.Text = "LampPanel";
             this.ClientSize = new Size(300, 420);
+            this.AutoScroll = true;
             this.Font = new Font("微软雅黑", 10F);
             AddRow(m_ValueIO_Label, m_ValueIO_ucTxtBox);
             AddRow(m_AlarmIO_Label, m_AlarmIO_ucTxtBox);

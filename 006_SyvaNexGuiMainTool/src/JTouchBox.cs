@@ -33,7 +33,9 @@ namespace SyvaNex.Gui.MainTool
                 }
                 form.Controls.Add(label);
                 form.Controls.Add(bar);
-                form.Size = new Size(420, 220);
+                // The box is as large as its whole text; lines wrap at the width of the screen.
+                Size text = TextRenderer.MeasureText(message, form.Font, new Size(Screen.FromControl(form).WorkingArea.Width - 60, 0), TextFormatFlags.WordBreak);
+                form.ClientSize = new Size(Math.Max(420, text.Width + 40), text.Height + 40 + bar.Height);
                 if (form.ShowDialog(owner) != DialogResult.OK)
                 {
                     return false;

@@ -18,7 +18,7 @@ namespace SyvaNex.Gui.MainTool
         public ToolForm_IOColorList()
         {
             this.Text = LanguageHelper.GetString("颜色列表", "Color List");
-            this.Size = new Size(300, 360);
+            this.Size = new Size(380, 360);
             this.StartPosition = FormStartPosition.CenterParent;
             this.ShowInTaskbar = false;
             FlowLayoutPanel bar = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 40 };

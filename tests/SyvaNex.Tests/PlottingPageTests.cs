@@ -304,13 +304,20 @@ namespace SyvaNex.Tests
             JSeqCon.JAnalog_Write("AI_HEATER_TEMP", 180.25);
             GuiPlottingManager page = Open(Xml(Group("VIEW", "Period=\"20\" Start=\"true\"", "AI_CHAMBER_PRESSURE", "AI_HEATER_TEMP")), 20);
             DataPollCollection group = Show(page, "VIEW");
-            Assert.True(PumpUntil(() => Find<Chart>(group, "m_chart").Series[0].Points.Count >= 5));
+            Series first = Find<Chart>(group, "m_chart").Series[0];
+            Assert.True(PumpUntil(() => first.Points.Count >= 5));
+            // Restarted keeping the old points (CANCEL): the first log holds the points sampled since.
+            Click(Find<UCBtnImg>(group, "m_Stop_ucBtn"));
+            int kept = first.Points.Count;
+            AnswerNextDialog(form => Find<Button>(form, "m_Button1").PerformClick());
+            Click(Find<UCBtnImg>(group, "m_Start_ucBtn"));
+            Assert.True(PumpUntil(() => first.Points.Count >= kept + 5));
             group.m_dataPollItemInfo.settingInfo.fileInterval = 0;
             string day = DateTime.Now.ToString("yyyy-MM-dd");
             string dir = Path.Combine(m_home, "History", "POLL_LOG", "VIEW", day);
             Assert.True(PumpUntil(() => LogFiles(dir).Length >= 2, 5000));
             Click(Find<UCBtnImg>(group, "m_Stop_ucBtn"));
-            string chosen = LogFiles(dir).OrderBy(f => File.ReadAllLines(f).Length).Last();
+            string chosen = LogFiles(dir).First();
             Assert.True(File.ReadAllLines(chosen).Length > 5);
 
             string[] days = null, files = null, series = null;
