@@ -42,9 +42,7 @@ namespace SyvaNex.Gui.UserPages
         private readonly Label m_Description_Label = new Label { Location = new Point(490, 431), AutoSize = true };
 
         private readonly Button m_Add_Button = new Button { Name = "m_Add_Button", Location = new Point(10, 470), Size = new Size(110, 32) };
-        private readonly Button m_Update_Button = new Button { Name = "m_Update_Button", Location = new Point(130, 470), Size = new Size(110, 32) };
         private readonly Button m_Delete_Button = new Button { Name = "m_Delete_Button", Location = new Point(250, 470), Size = new Size(110, 32) };
-        private readonly Button m_Remove_Button = new Button { Name = "m_Remove_Button", Location = new Point(370, 470), Size = new Size(160, 32) };
         private readonly Button m_Close_Button = new Button { Name = "m_Close_Button", Location = new Point(660, 470), Size = new Size(100, 32) };
 
         private readonly List<Label> m_settingLabels = new List<Label>();
@@ -86,7 +84,7 @@ namespace SyvaNex.Gui.UserPages
                 m_Name_TextBox, m_Period_NumBox, m_MinY_NumBox, m_MaxY_NumBox, m_RangeX_NumBox, m_FileInterval_NumBox,
                 m_Duration_NumBox, m_Start_CheckBox, m_Apply_Button, m_Registry_Label, m_Polled_Label, m_Registry_ListBox,
                 m_Polled_ListBox, m_IOName_Label, m_IOName_ComboBox, m_Color_Label, m_Color_TextBox, m_Color_Button,
-                m_Description_Label, m_Description_TextBox, m_Add_Button, m_Update_Button, m_Delete_Button, m_Remove_Button,
+                m_Description_Label, m_Description_TextBox, m_Add_Button, m_Delete_Button,
                 m_Close_Button,
             });
             m_IOName_ComboBox.Items.AddRange(Enumerable.Range(0, JSeqCon.JSystem_Get_Digital_Count()).Select(i => JSeqCon.JDigital_Get_Name(i))
@@ -98,9 +96,7 @@ namespace SyvaNex.Gui.UserPages
             m_Color_Button.Click += (s, e) => PollItemEditForm.PickColor(m_Color_TextBox);
             m_Apply_Button.Click += Apply_Click;
             m_Add_Button.Click += Add_Click;
-            m_Update_Button.Click += Update_Click;
             m_Delete_Button.Click += Delete_Click;
-            m_Remove_Button.Click += Remove_Click;
             m_Close_Button.Click += (s, e) => this.Hide();
         }
 
@@ -144,9 +140,7 @@ namespace SyvaNex.Gui.UserPages
             m_Color_Label.Text = LanguageHelper.GetString("颜色", "Colour");
             m_Description_Label.Text = LanguageHelper.GetString("描述", "Description");
             m_Add_Button.Text = LanguageHelper.GetString("添加", "Add");
-            m_Update_Button.Text = LanguageHelper.GetString("修改", "Edit");
             m_Delete_Button.Text = LanguageHelper.GetString("删除", "Delete");
-            m_Remove_Button.Text = LanguageHelper.GetString("删除登记", "Remove Entry");
             m_Close_Button.Text = LanguageHelper.GetString("关闭", "Close");
         }
 
@@ -260,29 +254,6 @@ namespace SyvaNex.Gui.UserPages
             FillLists();
         }
 
-        /// <summary>
-        /// Gives the polled item chosen on the right the name, colour and description in the
-        /// boxes.
-        /// </summary>
-        private void Update_Click(object sender, EventArgs e)
-        {
-            string oldName = m_Polled_ListBox.SelectedItem as string;
-            string newName = m_IOName_ComboBox.Text.Trim();
-            DataPollItem polled = m_info?.dataPollItems.Find(item => item.ItemTextValue == oldName);
-            if (polled == null || newName.Length == 0)
-            {
-                return;
-            }
-            if (newName != oldName && DataPollSelectDB.GetAllItemFromMap().ContainsKey(newName))
-            {
-                MessageBox.Show(this, LanguageHelper.GetString("名称已存在: " + newName, "The name exists already: " + newName),
-                    this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
-            }
-            polled.UpdateItem(newName, ParseTool.ParseColor(m_Color_TextBox.Text, "Gray"), m_Description_TextBox.Text);
-            FillLists();
-        }
-
         private void Delete_Click(object sender, EventArgs e)
         {
             string name = m_Polled_ListBox.SelectedItem as string;
@@ -291,17 +262,6 @@ namespace SyvaNex.Gui.UserPages
                 return;
             }
             DeletePollItem?.Invoke(name);
-            FillLists();
-        }
-
-        private void Remove_Click(object sender, EventArgs e)
-        {
-            string name = m_Registry_ListBox.SelectedItem as string;
-            if (name == null)
-            {
-                return;
-            }
-            DataPollSelectDB.DeleteItemMap(name);
             FillLists();
         }
 

@@ -3,17 +3,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using SyvaNex.AlmeLor;
 using SyvaNex.Gui.MainTool;
-using SyvaNex.Gui.ThirdParty.HZHControls;
 using SyvaNex.Gui.ThirdParty.HZHControls.Controls;
-using SyvaNex.Gui.ThirdParty.HZHControls.Forms;
 
 namespace SyvaNex.Gui.UserPages
 {
     /// <summary>
     /// One step of the scheduler interface, opened from the SCHEDULER INF tab: the module the
     /// step belongs to, the step, and the module's scheduler flags as the kernel holds them.
-    /// Send hands the step to the module's interface, as the scheduler does, through
-    /// JSCH_EVENT_F_INTERFACE_CM/BM/TM/PM.
     /// </summary>
     public class ToolForm_SchedulerInf : Form
     {
@@ -26,8 +22,6 @@ namespace SyvaNex.Gui.UserPages
         private DataGridView m_Inf_GridView;
 
         private FlowLayoutPanel flowLayoutPanel1;
-
-        private UCBtnImg m_Send_ucBtn;
 
         private UCBtnImg m_Close_ucBtn;
 
@@ -42,9 +36,7 @@ namespace SyvaNex.Gui.UserPages
             m_Step = stepName;
             InitializeComponent();
             Text = LanguageHelper.GetString("调度接口", "Scheduler Interface") + " - " + ModuleText() + " " + m_Step;
-            m_Send_ucBtn.BtnText = LanguageHelper.GetString("发送", "Send");
             m_Close_ucBtn.BtnText = LanguageHelper.GetString("关闭", "Close");
-            m_Send_ucBtn.Image = FontImages.GetImage(FontIcons.A_fa_play_circle, 24, SystemPara.m_FontIconColor);
             ControlsInit_Inf_GridView();
         }
 
@@ -52,7 +44,6 @@ namespace SyvaNex.Gui.UserPages
         {
             m_Inf_GridView = new DataGridView();
             flowLayoutPanel1 = new FlowLayoutPanel();
-            m_Send_ucBtn = new UCBtnImg();
             m_Close_ucBtn = new UCBtnImg();
             ((System.ComponentModel.ISupportInitialize)m_Inf_GridView).BeginInit();
             SuspendLayout();
@@ -70,21 +61,15 @@ namespace SyvaNex.Gui.UserPages
             m_Inf_GridView.SelectionMode = DataGridViewSelectionMode.CellSelect;
             m_Inf_GridView.Columns.Add(new DataGridViewTextBoxColumn { SortMode = DataGridViewColumnSortMode.NotSortable });
             flowLayoutPanel1.Controls.Add(m_Close_ucBtn);
-            flowLayoutPanel1.Controls.Add(m_Send_ucBtn);
             flowLayoutPanel1.Dock = DockStyle.Bottom;
             flowLayoutPanel1.FlowDirection = FlowDirection.RightToLeft;
             flowLayoutPanel1.Name = "flowLayoutPanel1";
             flowLayoutPanel1.Size = new Size(460, 76);
-            foreach (UCBtnImg button in new[] { m_Send_ucBtn, m_Close_ucBtn })
-            {
-                button.BtnFont = new Font("微软雅黑", 11F);
-                button.FillColor = Color.White;
-                button.ImageAlign = ContentAlignment.TopCenter;
-                button.Size = new Size(120, 66);
-                button.TextAlign = ContentAlignment.BottomCenter;
-            }
-            m_Send_ucBtn.Name = "m_Send_ucBtn";
-            m_Send_ucBtn.BtnClick += new EventHandler(m_Send_ucBtn_Click);
+            m_Close_ucBtn.BtnFont = new Font("微软雅黑", 11F);
+            m_Close_ucBtn.FillColor = Color.White;
+            m_Close_ucBtn.ImageAlign = ContentAlignment.TopCenter;
+            m_Close_ucBtn.Size = new Size(120, 66);
+            m_Close_ucBtn.TextAlign = ContentAlignment.BottomCenter;
             m_Close_ucBtn.Name = "m_Close_ucBtn";
             m_Close_ucBtn.BtnClick += new EventHandler(m_Close_ucBtn_Click);
             BackColor = Color.White;
@@ -176,44 +161,6 @@ namespace SyvaNex.Gui.UserPages
             {
                 JPrint.JPrint_Red("ToolForm_SchedulerInf", ex.ToString());
             }
-        }
-
-        /// <summary>
-        /// After a confirmation, sends the step to the module's interface and shows whether the
-        /// kernel took it.
-        /// </summary>
-        private void m_Send_ucBtn_Click(object sender, EventArgs e)
-        {
-            int iSelIndex = 0;
-            string message = LanguageHelper.GetString("确定要向 " + ModuleText() + " 发送调度接口 [" + m_Step + "] 吗?", "Send the scheduler interface step [" + m_Step + "] to " + ModuleText() + "?");
-            if (!JTouchBox.Message_Box(this, LanguageHelper.GetString("提示", "Note"), message, LanguageHelper.GetString("确定|取消", "OK|Cancel"), ref iSelIndex, true) || iSelIndex != 0)
-            {
-                return;
-            }
-            try
-            {
-                bool result = false;
-                switch (m_Type)
-                {
-                    case MODULE_TYPE.CM: result = JSeqCon.JSCH_EVENT_F_INTERFACE_CM(m_Side, m_Step); break;
-                    case MODULE_TYPE.BM: result = JSeqCon.JSCH_EVENT_F_INTERFACE_BM(m_Side, m_Step); break;
-                    case MODULE_TYPE.TM: result = JSeqCon.JSCH_EVENT_F_INTERFACE_TM(m_Side, m_Step); break;
-                    case MODULE_TYPE.PM: result = JSeqCon.SCH_EVENT_F_INTERFACE_PM(m_Side, m_Step); break;
-                }
-                if (result)
-                {
-                    FrmTips.ShowTipsSuccess(this, LanguageHelper.GetString("发送成功!", "Sent!"), true);
-                }
-                else
-                {
-                    FrmTips.ShowTipsError(this, LanguageHelper.GetString("发送失败!", "Send failed!"), true);
-                }
-            }
-            catch (Exception ex)
-            {
-                JPrint.JPrint_Red("ToolForm_SchedulerInf", ex.ToString());
-            }
-            ControlsInit_Inf_GridView();
         }
 
         private void m_Close_ucBtn_Click(object sender, EventArgs e)

@@ -102,8 +102,8 @@ namespace SyvaNex.AlmeLor
         [DllImport("JI/JSeqCon/JSeqCon_x64.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JAlarm_Find_Point_Ex")]
         private static extern int _dll_JAlarm_Find_Point_x64(ref int Alarm_Point, [MarshalAs(UnmanagedType.LPStr)] string Module_Name, int Alarm_Little_ID);
         /// <summary>
-        /// This overload resolves the point from a module name and an ID within that module, using
-        /// the same native entry point with a different argument list.
+        /// This overload resolves the point from a module name and an ID within that module,
+        /// through its own native entry point (JAlarm_Find_Point_Ex).
         /// </summary>
         public static bool JAlarm_Find_Point(ref int Alarm_Point, string Module_Name, int Alarm_Little_ID)
         {
@@ -695,8 +695,8 @@ namespace SyvaNex.AlmeLor
         public static int JAlarm_Queue_Count()=> Environment.Is64BitProcess ? (_dll_JAlarm_Queue_Count_x64()) : (_dll_JAlarm_Queue_Count_x86());
 
         /// <summary>
-        /// This uses the same native entry name as the count with no arguments, limited to levels
-        /// between Min_Level and Max_Level.
+        /// The count of the queue limited to levels between Min_Level and Max_Level, through its own
+        /// native entry point (JAlarm_Queue_Count_Ex).
         /// </summary>
         [DllImport("JI/JSeqCon/JSeqCon.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JAlarm_Queue_Count_Ex")]
         private static extern int _dll_JAlarm_Queue_Count_x86(int Min_Level, int Max_Level);

@@ -41,8 +41,6 @@ namespace SyvaNex.Gui.MainTool
 
         public IList<ControlBase> ScreenControls => m_controls;
 
-        public ControlBase SelectedControl => m_selected;
-
         public override void SetLanguage()
         {
             m_Edit_CheckBox.Text = LanguageHelper.GetString("编辑", "Edit");

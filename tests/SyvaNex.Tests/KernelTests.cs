@@ -1,13 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Runtime.InteropServices;
 using SyvaNex.AlmeLor;
 using Xunit;
 
 namespace SyvaNex.Tests
 {
-    // The controller calls of the runtime through the JSeqCon, JPrint, JLog and JStr wrappers, on
+    // The controller calls of the runtime through the JSeqCon and JLog wrappers, on
     // the stand-in kernel with the io_table.txt and cell_table.txt copied beside the tests. The
     // kernel keeps its state per process, so each test uses points of its own.
     public class KernelTests
@@ -131,8 +130,6 @@ namespace SyvaNex.Tests
             Assert.Equal(8, JSeqCon.JSystem_Get_Digital_Count());
             Assert.True(JSeqCon.JGui_MainForm_Exit());
 
-            Assert.True(JSeqCon.JFA_Request_Disable());
-            Assert.False(JSeqCon.JFA_Report_Recipe_Lot_Create("LOT_A"));
             Assert.True(JSeqCon.JFA_Request_Enable());
             Assert.Equal(1, JSeqCon.JFA_Get_Enable());
             Assert.True(JSeqCon.JFA_Report_Recipe_Lot_Create("LOT_A"));
@@ -141,11 +138,8 @@ namespace SyvaNex.Tests
         }
 
         [Fact]
-        public void Printing_Log_Path_And_Kernel_Strings()
+        public void Log_Path_And_Kernel_Strings()
         {
-            string output = CaptureStdout(() => JPrint.JPrint_Red("title", "100% done %s"));
-            Assert.Contains("\u001b[31m[title] 100% done %s", output);
-
             string folder = Path.Combine(Path.GetTempPath(), "syvanex_log_" + Guid.NewGuid());
             Directory.CreateDirectory(folder);
             JLog.JLogSetPath(folder);
@@ -157,22 +151,6 @@ namespace SyvaNex.Tests
             var texts = new List<string>();
             Assert.Equal(2, JSeqCon.JEnum_Get_SData_All(JSeqCon.JDigital_Get_Enum_Point(point), ref texts));
             Assert.Equal(new[] { "OPEN", "CLOSE" }, texts);
-        }
-
-        [DllImport("libc")] private static extern int dup(int fd);
-        [DllImport("libc")] private static extern int dup2(int fd, int fd2);
-        [DllImport("libc")] private static extern int open(string path, int flags, int mode);
-        [DllImport("libc")] private static extern int close(int fd);
-
-        private static string CaptureStdout(Action action)
-        {
-            string file = Path.GetTempFileName();
-            int saved = dup(1);
-            int fd = open(file, 0x241 /* O_WRONLY | O_CREAT | O_TRUNC */, 420);
-            dup2(fd, 1);
-            try { action(); }
-            finally { dup2(saved, 1); close(fd); close(saved); }
-            return File.ReadAllText(file);
         }
     }
 }

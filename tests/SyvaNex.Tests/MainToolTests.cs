@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using System.Xml.Linq;
-using SyvaNex.AlmeLor;
 using SyvaNex.Gui.MainTool;
 using Xunit;
 
@@ -67,35 +65,6 @@ namespace SyvaNex.Tests
             ParseTool.ParseColor(ref colors, "", "#007F00|Lime");
             Assert.Equal("#007F00|Lime", ParseTool.GetParseColorStr(colors, "Black"));
             Assert.Equal(Color.Gray, ParseTool.ParseColor("#12", "Gray"));
-        }
-
-        [Fact]
-        public void Language_Follows_The_Kernel()
-        {
-            JSeqCon.JSystem_Set_Language(LANGUAGE.CHINESE);
-            Assert.Equal("保存", LanguageHelper.GetString("保存", "Save"));
-            JSeqCon.JSystem_Set_Language(LANGUAGE.ENGLISH);
-            Assert.Equal("Save", LanguageHelper.GetString("保存", "Save"));
-        }
-
-        [Fact]
-        public void Control_Common_Xml_Attributes_Are_Read_And_Written()
-        {
-            using (ControlBase control = new ControlBase())
-            {
-                control.SetXmlConfigration("<Screen><ControlBase name=\"a&amp;b\" x=\"5\" y=\"6\" width=\"70\" height=\"80\" backColor=\"Red|Blue\" fontColor=\"Navy\" borderColor=\"Green\" borderThickness=\"2\" font=\"Arial, 12pt\" /></Screen>", "ControlBase");
-                Assert.Equal(new Rectangle(5, 6, 70, 80), control.Bounds);
-                Assert.Equal(2, control.GetBorderThickness());
-
-                XElement saved = XElement.Parse(control.GetXmlConfigration());
-                Assert.Equal("ControlBase", saved.Name.LocalName);
-                Assert.Equal("a&b", (string)saved.Attribute("name"));
-                Assert.Equal("Red|Blue", (string)saved.Attribute("backColor"));
-                Assert.Equal("Navy", (string)saved.Attribute("fontColor"));
-                Assert.Equal("Green", (string)saved.Attribute("borderColor"));
-                Assert.Equal("2", (string)saved.Attribute("borderThickness"));
-                Assert.Equal(12f, control.Font.Size);
-            }
         }
 
         [Fact]

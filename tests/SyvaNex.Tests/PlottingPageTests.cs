@@ -263,14 +263,17 @@ namespace SyvaNex.Tests
             Click(Find<UCBtnImg>(group, "m_Start_ucBtn"));
             Assert.True(PumpUntil(() => chart.Series[1].Points.Any(p => p.YValues[0] == 1)));
 
-            // Edited: renamed to another point and recoloured.
+            // Edited through its own row: renamed to another point and recoloured.
             Click(Find<UCBtnImg>(group, "m_Stop_ucBtn"));
             JSeqCon.JIO_Write("DI_TANK_LEVEL_H", "OFF");
             PumpUntil(() => false, 300);
-            polled.SelectedItem = "DI_TANK_LEVEL_H";
-            name.Text = "DO_LAMP_GREEN";
-            color.Text = "Blue";
-            Find<Button>(form, "m_Update_Button").PerformClick();
+            AnswerNextDialog(edit =>
+            {
+                Find<TextBox>(edit, "m_Name_TextBox").Text = "DO_LAMP_GREEN";
+                Find<TextBox>(edit, "m_Color_TextBox").Text = "Blue";
+                Find<Button>(edit, "m_OK_Button").PerformClick();
+            });
+            Find<Button>(All(group).OfType<DataPollItem>().Single(i => i.ItemTextValue == "DI_TANK_LEVEL_H"), "m_Edit_Button").PerformClick();
             Assert.Equal(new[] { "AI_TANK_LEVEL", "DO_LAMP_GREEN" }, rows());
             Assert.Equal(new[] { "AI_TANK_LEVEL", "DO_LAMP_GREEN" }, chart.Series.Select(s => s.Name));
             Assert.Equal(Color.Blue.ToArgb(), chart.Series[1].Color.ToArgb());
@@ -281,7 +284,9 @@ namespace SyvaNex.Tests
             Click(Find<UCBtnImg>(group, "m_Start_ucBtn"));
             Assert.True(PumpUntil(() => chart.Series[1].Points.Count > 0 && chart.Series[1].Points.Last().YValues[0] == 1));
 
-            // The group's settings.
+            // The group's settings, in the form opened again (it lists the items anew).
+            Find<Button>(form, "m_Close_Button").PerformClick();
+            Click(Find<UCBtnImg>(group, "m_Set_ucBtn"));
             Find<NumericUpDown>(form, "m_MinY_NumBox").Value = -50;
             Find<NumericUpDown>(form, "m_MaxY_NumBox").Value = 150;
             Find<Button>(form, "m_Apply_Button").PerformClick();
@@ -308,9 +313,9 @@ namespace SyvaNex.Tests
             Assert.True(PumpUntil(() => first.Points.Count >= 5));
             // Restarted keeping the old points (CANCEL): the first log holds the points sampled since.
             Click(Find<UCBtnImg>(group, "m_Stop_ucBtn"));
-            int kept = first.Points.Count;
             AnswerNextDialog(form => Find<Button>(form, "m_Button1").PerformClick());
             Click(Find<UCBtnImg>(group, "m_Start_ucBtn"));
+            int kept = first.Points.Count;
             Assert.True(PumpUntil(() => first.Points.Count >= kept + 5));
             group.m_dataPollItemInfo.settingInfo.fileInterval = 0;
             string day = DateTime.Now.ToString("yyyy-MM-dd");

@@ -349,15 +349,13 @@ namespace SyvaNex.Tests
         }
 
         [Fact]
-        public void Step_Detail_Form_Shows_The_Module_And_Sends_The_Step()
+        public void Step_Detail_Form_Shows_The_Module_And_Its_Step()
         {
             JSeqCon.JSCH_Set_TM_Enable(0, true);
             JSeqCon.JSCH_Set_TM_Ready_Flag(0, true);
             JSeqCon.JSCH_Set_TM_End_Flag(0, false);
             JSeqCon.JSCH_Set_TM_Running(0, false);
-            CloseTips();
             string[] shown = null;
-            string tip = null;
             WithPage(7, page =>
             {
                 // Row TM1, column 6 is the PICK_WAFER step.
@@ -365,15 +363,10 @@ namespace SyvaNex.Tests
                 {
                     DataGridView grid = (DataGridView)form.Controls.Find("m_Inf_GridView", true)[0];
                     shown = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[0].Value)).ToArray();
-                    MainToolTests.AnswerNextDialog(FirstButton);
-                    Press(form.Controls.Find("m_Send_ucBtn", true)[0]);
-                    tip = LastTip();
                     form.Close();
                 });
             });
             Assert.Equal(new[] { "TM1[ROBOT1]", "TM1", "PICK_WAFER", "ENABLE", "ON", "OFF", "OFF" }, shown);
-            Assert.Equal("Sent!", tip);
-            CloseTips();
         }
 
         [Fact]
