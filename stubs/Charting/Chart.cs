@@ -2,11 +2,12 @@
 // which Mono does not implement (its assembly of that name throws NotImplementedException).
 // This file: the Chart control. It lays out titles, legends and areas, paints each area (back
 // colour, grid, strip lines, series, value labels, axes with tick marks and labels, the X scroll
-// bar of a zoomed view), answers HitTest, scrolls on scroll bar clicks and thumb drags (raising
+// bar of a zoomed view), answers HitTest for the plot (strip lines, data points, grid lines, the
+// plotting area; Nothing elsewhere), scrolls on scroll bar clicks and thumb drags (raising
 // AxisScrollBarClicked first), and shows a data point's ToolTip under the mouse.
 // It does not do: the chart border line or border skin (BorderlineDashStyle and BorderSkin are
-// only kept), mouse-drag zoom and cursors, annotations, printing, image export, serialization,
-// 3D, or anti-collision of labels beyond skipping X labels that would overlap.
+// only kept), zoom reset, mouse-drag zoom and cursors, annotations, printing, image export,
+// serialization, 3D, or anti-collision of labels beyond skipping X labels that would overlap.
 
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -35,7 +36,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         Axis _dragAxis;
         int _dragX;
         double _dragPosition, _dragValuePerPixel;
-        ChartDashStyle _borderlineDashStyle = ChartDashStyle.NotSet;
+        ChartDashStyle _borderlineDashStyle;
 
         public Chart()
         {
@@ -97,8 +98,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         static bool IsClear(Color c) => c.IsEmpty || c.A == 0;
 
-        static bool IsTime(ChartValueType t) => t == ChartValueType.DateTime || t == ChartValueType.Date || t == ChartValueType.Time;
-
         #region Ranges, ticks and labels
 
         /// <summary>Sets the axis range (Minimum/Maximum or the data) and its visible part (ScaleView).</summary>
@@ -107,14 +106,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
             bool isX = !axis.Vertical;
             double lo = double.PositiveInfinity, hi = double.NegativeInfinity;
             axis.LabelSeries = null;
-            axis.ValueType = ChartValueType.Double;
-            bool indexed = false, first = true;
+            axis.TimeValues = false;
+            bool indexed = false;
             foreach (Series s in Series)
             {
                 if (!s.Enabled || AreaOf(s) != area) continue;
                 DataPointCollection points = s.Points;
                 int n = points.Count;
-                if (isX && first) { axis.ValueType = s.XValueType; first = false; }
+                if (isX) axis.TimeValues = true;
                 if (isX && s.Indexed)
                 {
                     indexed = true;
@@ -182,7 +181,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             double origin = double.IsNaN(a.Minimum) ? a.RangeMin : a.Minimum;
             if (step <= 0)
             {
-                bool time = a.LabelSeries == null && !a.Vertical && IsTime(a.ValueType);
+                bool time = a.LabelSeries == null && a.TimeValues;
                 double raw = span / Math.Max(1, pixels / (a.Vertical ? 40f : 100f));
                 step = time ? TimeStep(raw) : NiceStep(raw);
                 if (a.LabelSeries != null) step = Math.Max(1, Math.Round(step));
@@ -197,13 +196,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
             }
         }
 
-        static string FormatValue(double v, string format, ChartValueType type)
+        static string FormatValue(double v, string format, bool time)
         {
-            if (IsTime(type))
+            if (time)
             {
                 if (!(v > -657435 && v < 2958466)) return "";
-                string f = !string.IsNullOrEmpty(format) ? format : type == ChartValueType.Time ? "HH:mm:ss" : type == ChartValueType.Date ? "d" : "g";
-                return DateTime.FromOADate(v).ToString(f);
+                return DateTime.FromOADate(v).ToString(!string.IsNullOrEmpty(format) ? format : "HH:mm:ss");
             }
             v = Math.Round(v, 10);
             if (v == 0) v = 0;
@@ -214,11 +212,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
         static string LabelText(Axis a, double v)
         {
             Series s = a.LabelSeries;
-            if (s == null) return FormatValue(v, a.LabelStyle.Format, a.Vertical ? ChartValueType.Double : a.ValueType);
+            if (s == null) return FormatValue(v, a.LabelStyle.Format, a.TimeValues);
             int i = (int)Math.Round(v) - 1;
             if (Math.Abs(v - Math.Round(v)) > 1e-6 || i < 0 || i >= s.Points.Count) return "";
             DataPoint p = s.Points[i];
-            return !string.IsNullOrEmpty(p.AxisLabel) ? p.AxisLabel : FormatValue(p.XValue, a.LabelStyle.Format, s.XValueType);
+            return !string.IsNullOrEmpty(p.AxisLabel) ? p.AxisLabel : FormatValue(p.XValue, a.LabelStyle.Format, true);
         }
 
         #endregion
@@ -256,44 +254,28 @@ namespace System.Windows.Forms.DataVisualization.Charting
             l.Bounds = RectangleF.Empty;
             var entries = new List<Series>();
             foreach (Series s in Series) if (s.Enabled && s.IsVisibleInLegend && LegendOf(s) == l) entries.Add(s);
-            if (!l.Enabled || entries.Count == 0) return;
-            float rowHeight = l.Font.GetHeight(g) + 4, widest = 0, total = 0;
+            if (entries.Count == 0) return;
+            float rowHeight = DefaultLabelFont.GetHeight(g) + 4, widest = 0;
             var widths = new float[entries.Count];
             for (int i = 0; i < entries.Count; i++)
             {
-                widths[i] = g.MeasureString(entries[i].Name, l.Font).Width + 30;
+                widths[i] = g.MeasureString(entries[i].Name, DefaultLabelFont).Width + 30;
                 widest = Math.Max(widest, widths[i]);
-                total += widths[i];
             }
-            bool across = l.Docking == Docking.Top || l.Docking == Docking.Bottom;
-            var size = across ? new SizeF(total + 8, rowHeight + 4) : new SizeF(widest + 8, rowHeight * entries.Count + 4);
+            var size = new SizeF(widest + 8, rowHeight * entries.Count + 4);
             RectangleF b;
             if (!l.Position.Auto) b = l.Position.Within(full);
-            else switch (l.Docking)
+            else
             {
-                case Docking.Top:
-                    b = new RectangleF(free.X + (free.Width - size.Width) / 2, free.Y, size.Width, size.Height);
-                    free.Y += size.Height; free.Height -= size.Height;
-                    break;
-                case Docking.Bottom:
-                    b = new RectangleF(free.X + (free.Width - size.Width) / 2, free.Bottom - size.Height, size.Width, size.Height);
-                    free.Height -= size.Height;
-                    break;
-                case Docking.Left:
-                    b = new RectangleF(free.X, free.Y, size.Width, size.Height);
-                    free.X += size.Width; free.Width -= size.Width;
-                    break;
-                default:
-                    b = new RectangleF(free.Right - size.Width, free.Y, size.Width, size.Height);
-                    free.Width -= size.Width;
-                    break;
+                b = new RectangleF(free.X, free.Y, size.Width, size.Height);
+                free.X += size.Width; free.Width -= size.Width;
             }
             l.Bounds = b;
             float x = b.X + 4, y = b.Y + 2;
             for (int i = 0; i < entries.Count; i++)
             {
                 l.Items.Add(new KeyValuePair<Series, RectangleF>(entries[i], new RectangleF(x, y, widths[i], rowHeight)));
-                if (across) x += widths[i]; else y += rowHeight;
+                y += rowHeight;
             }
         }
 
@@ -308,13 +290,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 float fx = ax.LabelStyle.Font.GetHeight(g), fy = ay.LabelStyle.Font.GetHeight(g);
                 ComputeTicks(ay, a.Bounds.Height - fx - fy - 8);
                 float labelWidth = 0;
-                if (ay.Shown) foreach (double v in ay.Ticks) labelWidth = Math.Max(labelWidth, g.MeasureString(LabelText(ay, v), ay.LabelStyle.Font).Width);
-                float left = labelWidth + 8, top = fy / 2 + 2, bottom = ax.Shown ? fx + 8 : 4;
+                foreach (double v in ay.Ticks) labelWidth = Math.Max(labelWidth, g.MeasureString(LabelText(ay, v), ay.LabelStyle.Font).Width);
+                float left = labelWidth + 8, top = fy / 2 + 2, bottom = fx + 8;
                 plot = new RectangleF(a.Bounds.X + left, a.Bounds.Y + top, a.Bounds.Width - left - 12, a.Bounds.Height - top - bottom);
             }
             else plot = a.InnerPlotPosition.Within(a.Bounds);
             AxisScrollBar sb = ax.ScrollBar;
-            sb.Visible = sb.Enabled && ax.Shown && ax.ScaleView.IsZoomed && plot.Height > 3 * sb.Size;
+            sb.Visible = sb.Enabled && ax.ScaleView.IsZoomed && plot.Height > 3 * sb.Size;
             if (sb.Visible) plot.Height -= (float)sb.Size;
             plot.Width = Math.Max(1, plot.Width);
             plot.Height = Math.Max(1, plot.Height);
@@ -332,13 +314,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             AxisScrollBar sb = ax.ScrollBar;
             sb.Bounds = b;
-            float w = b.Height, left = b.X, right = b.Right;
-            bool reset = (sb.ButtonStyle & ScrollBarButtonStyles.ResetZoom) != 0, small = (sb.ButtonStyle & ScrollBarButtonStyles.SmallScroll) != 0;
-            sb.Reset = reset ? new RectangleF(left, b.Y, w, w) : RectangleF.Empty;
-            if (reset) left += w;
-            sb.Decrement = small ? new RectangleF(left, b.Y, w, w) : RectangleF.Empty;
-            sb.Increment = small ? new RectangleF(right - w, b.Y, w, w) : RectangleF.Empty;
-            if (small) { left += w; right -= w; }
+            float w = b.Height, left = b.X + w, right = b.Right - w;
+            sb.Decrement = new RectangleF(b.X, b.Y, w, w);
+            sb.Increment = new RectangleF(right, b.Y, w, w);
             sb.Track = new RectangleF(left, b.Y, Math.Max(0, right - left), w);
             double lo = Math.Min(ax.RangeMin, ax.ViewMin), span = Math.Max(ax.RangeMax, ax.ViewMax) - lo;
             float t0 = span > 0 ? (float)((ax.ViewMin - lo) / span) : 0, t1 = span > 0 ? (float)((ax.ViewMax - lo) / span) : 1;
@@ -396,19 +374,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
             base.OnPaint(e);
         }
 
-        static Pen MakePen(Color color, float width, ChartDashStyle dash)
-        {
-            var pen = new Pen(color, Math.Max(1, width));
-            switch (dash)
-            {
-                case ChartDashStyle.Dash: pen.DashStyle = DashStyle.Dash; break;
-                case ChartDashStyle.DashDot: pen.DashStyle = DashStyle.DashDot; break;
-                case ChartDashStyle.DashDotDot: pen.DashStyle = DashStyle.DashDotDot; break;
-                case ChartDashStyle.Dot: pen.DashStyle = DashStyle.Dot; break;
-            }
-            return pen;
-        }
-
         void DrawArea(Graphics g, ChartArea a)
         {
             Axis ax = a.AxisX, ay = a.AxisY;
@@ -433,8 +398,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
         static void DrawGrid(Graphics g, Axis axis, RectangleF plot)
         {
             Grid grid = axis.MajorGrid;
-            if (!axis.Shown || !grid.Enabled || grid.LineDashStyle == ChartDashStyle.NotSet) return;
-            using (Pen pen = MakePen(grid.LineColor, grid.LineWidth, grid.LineDashStyle))
+            if (!grid.Enabled) return;
+            using (var pen = new Pen(grid.LineColor, Math.Max(1, grid.LineWidth)))
                 foreach (double v in axis.Ticks)
                 {
                     float q = axis.ToPixel(v);
@@ -450,13 +415,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 {
                     if (!IsClear(sl.BackColor))
                         using (var brush = new SolidBrush(sl.BackColor)) g.FillRectangle(brush, band);
-                    if (!IsClear(sl.BorderColor) && sl.BorderWidth > 0)
-                        using (Pen pen = MakePen(sl.BorderColor, sl.BorderWidth, sl.BorderDashStyle))
-                        {
-                            if (sl.StripWidth != 0) g.DrawRectangle(pen, band.X, band.Y, band.Width, band.Height);
-                            else if (axis.Vertical) g.DrawLine(pen, band.Left, band.Top, band.Right, band.Top);
-                            else g.DrawLine(pen, band.Left, band.Top, band.Left, band.Bottom);
-                        }
                     if (sl.Text.Length == 0) continue;
                     SizeF ts = g.MeasureString(sl.Text, sl.Font);
                     float x = band.Right + 2, y = band.Top + 2;
@@ -493,51 +451,23 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 if (p.IsValueShownAsLabel) labels.Add(new KeyValuePair<PointF, double>(pt, y));
             }
             Color color = ColorOf(s);
-            if (!s.IsPointType && pixels.Count > 1)
+            if (pixels.Count > 1)
                 using (var pen = new Pen(color, Math.Max(1, s.BorderWidth)) { LineJoin = LineJoin.Round })
                     g.DrawLines(pen, pixels.ToArray());
-            MarkerStyle marker = s.MarkerStyle != MarkerStyle.None ? s.MarkerStyle : s.IsPointType ? MarkerStyle.Circle : MarkerStyle.None;
-            if (marker != MarkerStyle.None)
-            {
-                Color markerColor = s.MarkerColor.IsEmpty ? color : s.MarkerColor;
-                foreach (PointF pt in pixels) DrawMarker(g, marker, markerColor, s.MarkerSize, pt);
-            }
+            float r = Math.Max(1, s.MarkerSize) / 2f;
+            using (var marker = new SolidBrush(s.MarkerColor.IsEmpty ? color : s.MarkerColor))
+                foreach (PointF pt in pixels) g.FillEllipse(marker, pt.X - r, pt.Y - r, 2 * r, 2 * r);
             using (var brush = new SolidBrush(color))
                 foreach (KeyValuePair<PointF, double> label in labels)
                 {
-                    string text = FormatValue(label.Value, "", ChartValueType.Double);
+                    string text = FormatValue(label.Value, "", false);
                     SizeF size = g.MeasureString(text, DefaultLabelFont);
                     g.DrawString(text, DefaultLabelFont, brush, label.Key.X - size.Width / 2, label.Key.Y - size.Height - 2);
                 }
         }
 
-        static void DrawMarker(Graphics g, MarkerStyle style, Color color, int size, PointF c)
-        {
-            float r = Math.Max(1, size) / 2f;
-            using (var brush = new SolidBrush(color))
-                switch (style)
-                {
-                    case MarkerStyle.Square: g.FillRectangle(brush, c.X - r, c.Y - r, 2 * r, 2 * r); break;
-                    case MarkerStyle.Diamond:
-                        g.FillPolygon(brush, new[] { new PointF(c.X, c.Y - r), new PointF(c.X + r, c.Y), new PointF(c.X, c.Y + r), new PointF(c.X - r, c.Y) });
-                        break;
-                    case MarkerStyle.Triangle:
-                        g.FillPolygon(brush, new[] { new PointF(c.X, c.Y - r), new PointF(c.X + r, c.Y + r), new PointF(c.X - r, c.Y + r) });
-                        break;
-                    case MarkerStyle.Cross:
-                        using (var pen = new Pen(color, Math.Max(1, r / 2)))
-                        {
-                            g.DrawLine(pen, c.X - r, c.Y, c.X + r, c.Y);
-                            g.DrawLine(pen, c.X, c.Y - r, c.X, c.Y + r);
-                        }
-                        break;
-                    default: g.FillEllipse(brush, c.X - r, c.Y - r, 2 * r, 2 * r); break;
-                }
-        }
-
         static void DrawAxis(Graphics g, Axis axis, RectangleF plot)
         {
-            if (!axis.Shown) return;
             bool vertical = axis.Vertical;
             using (var pen = new Pen(axis.LineColor, Math.Max(1, axis.LineWidth)))
             {
@@ -547,17 +477,16 @@ namespace System.Windows.Forms.DataVisualization.Charting
             float below = plot.Bottom + (!vertical && axis.ScrollBar.Visible ? (float)axis.ScrollBar.Size : 0);
             TickMark tick = axis.MajorTickMark;
             if (tick.Enabled)
-                using (Pen pen = MakePen(tick.LineColor, tick.LineWidth, ChartDashStyle.Solid))
+                using (var pen = new Pen(tick.LineColor, Math.Max(1, tick.LineWidth)))
                     foreach (double v in axis.Ticks)
                     {
                         float q = axis.ToPixel(v);
                         if (vertical) g.DrawLine(pen, plot.Left - 4, q, plot.Left, q);
                         else g.DrawLine(pen, q, below, q, below + 4);
                     }
-            if (!axis.LabelStyle.Enabled) return;
             Font font = axis.LabelStyle.Font;
             float lastRight = float.MinValue;
-            using (var brush = new SolidBrush(axis.LabelStyle.ForeColor))
+            using (var brush = new SolidBrush(Color.Black))
                 foreach (double v in axis.Ticks)
                 {
                     string text = LabelText(axis, v);
@@ -579,17 +508,16 @@ namespace System.Windows.Forms.DataVisualization.Charting
             using (var border = new Pen(Color.Gray))
             using (var arrow = new SolidBrush(Color.DimGray))
             {
-                foreach (RectangleF r in new[] { sb.Reset, sb.Decrement, sb.Increment, sb.Thumb })
+                foreach (RectangleF r in new[] { sb.Decrement, sb.Increment, sb.Thumb })
                 {
                     if (r.IsEmpty) continue;
                     g.FillRectangle(button, r);
                     g.DrawRectangle(border, r.X, r.Y, r.Width - 1, r.Height - 1);
                 }
                 float m = sb.Bounds.Height / 4;
-                RectangleF d = sb.Decrement, i = sb.Increment, z = sb.Reset;
-                if (!d.IsEmpty) g.FillPolygon(arrow, new[] { new PointF(d.Right - m, d.Top + m), new PointF(d.Right - m, d.Bottom - m), new PointF(d.Left + m, d.Top + d.Height / 2) });
-                if (!i.IsEmpty) g.FillPolygon(arrow, new[] { new PointF(i.Left + m, i.Top + m), new PointF(i.Left + m, i.Bottom - m), new PointF(i.Right - m, i.Top + i.Height / 2) });
-                if (!z.IsEmpty) g.FillRectangle(arrow, RectangleF.Inflate(z, -m, -m));
+                RectangleF d = sb.Decrement, i = sb.Increment;
+                g.FillPolygon(arrow, new[] { new PointF(d.Right - m, d.Top + m), new PointF(d.Right - m, d.Bottom - m), new PointF(d.Left + m, d.Top + d.Height / 2) });
+                g.FillPolygon(arrow, new[] { new PointF(i.Left + m, i.Top + m), new PointF(i.Left + m, i.Bottom - m), new PointF(i.Right - m, i.Top + i.Height / 2) });
             }
         }
 
@@ -597,17 +525,15 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             if (l.Bounds.IsEmpty) return;
             if (!IsClear(l.BackColor)) using (var brush = new SolidBrush(l.BackColor)) g.FillRectangle(brush, l.Bounds);
-            using (var text = new SolidBrush(l.ForeColor))
+            using (var text = new SolidBrush(Color.Black))
                 foreach (KeyValuePair<Series, RectangleF> item in l.Items)
                 {
                     Series s = item.Key;
                     RectangleF r = item.Value;
-                    Color color = ColorOf(s);
                     float cy = r.Y + r.Height / 2;
-                    if (s.IsPointType) DrawMarker(g, s.MarkerStyle == MarkerStyle.None ? MarkerStyle.Circle : s.MarkerStyle, color, 7, new PointF(r.X + 10, cy));
-                    else using (var pen = new Pen(color, Math.Max(2, s.BorderWidth))) g.DrawLine(pen, r.X, cy, r.X + 20, cy);
-                    float h = l.Font.GetHeight(g);
-                    g.DrawString(s.Name, l.Font, text, r.X + 24, cy - h / 2);
+                    using (var pen = new Pen(ColorOf(s), Math.Max(2, s.BorderWidth))) g.DrawLine(pen, r.X, cy, r.X + 20, cy);
+                    float h = DefaultLabelFont.GetHeight(g);
+                    g.DrawString(s.Name, DefaultLabelFont, text, r.X + 24, cy - h / 2);
                 }
         }
 
@@ -622,57 +548,28 @@ namespace System.Windows.Forms.DataVisualization.Charting
             var pt = new PointF(x, y);
             foreach (ChartArea a in ChartAreas)
             {
-                AxisScrollBar sb = a.AxisX.ScrollBar;
-                if (!sb.Visible || !sb.Bounds.Contains(pt)) continue;
-                ChartElementType part =
-                    sb.Reset.Contains(pt) ? ChartElementType.ScrollBarZoomReset
-                    : sb.Decrement.Contains(pt) ? ChartElementType.ScrollBarSmallDecrement
-                    : sb.Increment.Contains(pt) ? ChartElementType.ScrollBarSmallIncrement
-                    : sb.Thumb.Contains(pt) ? ChartElementType.ScrollBarThumbTracker
-                    : x < sb.Thumb.X ? ChartElementType.ScrollBarLargeDecrement : ChartElementType.ScrollBarLargeIncrement;
-                return new HitTestResult { ChartElementType = part, ChartArea = a, Axis = a.AxisX, Object = sb };
-            }
-            foreach (Legend l in Legends)
-            {
-                if (l.Bounds.IsEmpty || !l.Bounds.Contains(pt)) continue;
-                foreach (KeyValuePair<Series, RectangleF> item in l.Items)
-                    if (item.Value.Contains(pt))
-                        return new HitTestResult { ChartElementType = ChartElementType.LegendItem, Series = item.Key, Object = item.Key };
-                return new HitTestResult { ChartElementType = ChartElementType.LegendArea, Object = l };
-            }
-            foreach (ChartArea a in ChartAreas)
-            {
-                if (a.Plot.Contains(pt))
+                if (!a.Plot.Contains(pt)) continue;
+                foreach (Axis axis in new[] { a.AxisY, a.AxisX })
+                    foreach (StripLine sl in axis.StripLines)
+                        foreach (RectangleF band in sl.Bands)
+                        {
+                            float tolerance = Math.Max(4f, sl.BorderWidth / 2f + 1);
+                            RectangleF zone = axis.Vertical ? RectangleF.Inflate(band, 0, tolerance) : RectangleF.Inflate(band, tolerance, 0);
+                            if (zone.Contains(pt))
+                                return new HitTestResult { ChartElementType = ChartElementType.StripLines, Object = sl };
+                        }
+                Series s = FindPoint(a, pt, out int index);
+                if (s != null)
+                    return new HitTestResult { ChartElementType = ChartElementType.DataPoint, Object = s.Points[index] };
+                foreach (Axis axis in new[] { a.AxisY, a.AxisX })
                 {
-                    foreach (Axis axis in new[] { a.AxisY, a.AxisX })
-                        foreach (StripLine sl in axis.StripLines)
-                            foreach (RectangleF band in sl.Bands)
-                            {
-                                float tolerance = Math.Max(4f, sl.BorderWidth / 2f + 1);
-                                RectangleF zone = axis.Vertical ? RectangleF.Inflate(band, 0, tolerance) : RectangleF.Inflate(band, tolerance, 0);
-                                if (zone.Contains(pt))
-                                    return new HitTestResult { ChartElementType = ChartElementType.StripLines, ChartArea = a, Axis = axis, Object = sl };
-                            }
-                    Series s = FindPoint(a, pt, out int index);
-                    if (s != null)
-                        return new HitTestResult { ChartElementType = ChartElementType.DataPoint, ChartArea = a, Axis = a.AxisX, Series = s, PointIndex = index, Object = s.Points[index] };
-                    foreach (Axis axis in new[] { a.AxisY, a.AxisX })
-                    {
-                        if (!axis.Shown || !axis.MajorGrid.Enabled) continue;
-                        foreach (double v in axis.Ticks)
-                            if (Math.Abs((axis.Vertical ? y : x) - axis.ToPixel(v)) <= 2)
-                                return new HitTestResult { ChartElementType = ChartElementType.Gridlines, ChartArea = a, Axis = axis, Object = axis.MajorGrid };
-                    }
-                    return new HitTestResult { ChartElementType = ChartElementType.PlottingArea, ChartArea = a, Object = a };
+                    if (!axis.MajorGrid.Enabled) continue;
+                    foreach (double v in axis.Ticks)
+                        if (Math.Abs((axis.Vertical ? y : x) - axis.ToPixel(v)) <= 2)
+                            return new HitTestResult { ChartElementType = ChartElementType.Gridlines, Object = axis.MajorGrid };
                 }
-                if (a.Bounds.Contains(pt) && (x < a.Plot.Left || y > a.Plot.Bottom))
-                {
-                    Axis axis = x < a.Plot.Left ? a.AxisY : a.AxisX;
-                    return new HitTestResult { ChartElementType = ChartElementType.AxisLabels, ChartArea = a, Axis = axis, Object = axis };
-                }
+                return new HitTestResult { ChartElementType = ChartElementType.PlottingArea, Object = a };
             }
-            foreach (Title t in Titles)
-                if (t.Bounds.Contains(pt)) return new HitTestResult { ChartElementType = ChartElementType.Title, Object = t };
             return new HitTestResult { ChartElementType = ChartElementType.Nothing };
         }
 
@@ -709,28 +606,27 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             if (e.Button == MouseButtons.Left)
             {
-                HitTestResult hit = HitTest(e.X, e.Y);
-                ScrollBarButtonType? button = null;
-                switch (hit.ChartElementType)
+                EnsureLayout();
+                var pt = new PointF(e.X, e.Y);
+                foreach (ChartArea a in ChartAreas)
                 {
-                    case ChartElementType.ScrollBarThumbTracker: button = ScrollBarButtonType.ThumbTracker; break;
-                    case ChartElementType.ScrollBarSmallDecrement: button = ScrollBarButtonType.SmallDecrement; break;
-                    case ChartElementType.ScrollBarSmallIncrement: button = ScrollBarButtonType.SmallIncrement; break;
-                    case ChartElementType.ScrollBarLargeDecrement: button = ScrollBarButtonType.LargeDecrement; break;
-                    case ChartElementType.ScrollBarLargeIncrement: button = ScrollBarButtonType.LargeIncrement; break;
-                    case ChartElementType.ScrollBarZoomReset: button = ScrollBarButtonType.ZoomReset; break;
+                    AxisScrollBar sb = a.AxisX.ScrollBar;
+                    if (!sb.Visible || !sb.Bounds.Contains(pt)) continue;
+                    ScrollBarButtonType button =
+                        sb.Decrement.Contains(pt) ? ScrollBarButtonType.SmallDecrement
+                        : sb.Increment.Contains(pt) ? ScrollBarButtonType.SmallIncrement
+                        : sb.Thumb.Contains(pt) ? ScrollBarButtonType.ThumbTracker
+                        : e.X < sb.Thumb.X ? ScrollBarButtonType.LargeDecrement : ScrollBarButtonType.LargeIncrement;
+                    PressScrollBar(a.AxisX, button, e.X);
+                    break;
                 }
-                if (button != null) PressScrollBar(hit, button.Value, e.X);
             }
             base.OnMouseDown(e);
         }
 
-        void PressScrollBar(HitTestResult hit, ScrollBarButtonType button, int x)
+        void PressScrollBar(Axis axis, ScrollBarButtonType button, int x)
         {
-            var args = new ScrollBarEventArgs(hit.Axis, hit.ChartArea, button);
-            AxisScrollBarClicked?.Invoke(this, args);
-            if (args.IsHandled) return;
-            Axis axis = hit.Axis;
+            AxisScrollBarClicked?.Invoke(this, new ScrollBarEventArgs(axis, button));
             AxisScaleView view = axis.ScaleView;
             switch (button)
             {
@@ -741,11 +637,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     double span = Math.Max(axis.RangeMax, axis.ViewMax) - Math.Min(axis.RangeMin, axis.ViewMin);
                     _dragValuePerPixel = span / Math.Max(1, axis.ScrollBar.Track.Width);
                     break;
-                case ScrollBarButtonType.ZoomReset: view.ZoomReset(); break;
-                case ScrollBarButtonType.SmallDecrement: view.Scroll(ScrollType.SmallDecrement); break;
-                case ScrollBarButtonType.SmallIncrement: view.Scroll(ScrollType.SmallIncrement); break;
-                case ScrollBarButtonType.LargeDecrement: view.Scroll(ScrollType.LargeDecrement); break;
-                case ScrollBarButtonType.LargeIncrement: view.Scroll(ScrollType.LargeIncrement); break;
+                case ScrollBarButtonType.SmallDecrement: view.Move(-0.1); break;
+                case ScrollBarButtonType.SmallIncrement: view.Move(0.1); break;
+                case ScrollBarButtonType.LargeDecrement: view.Move(-1); break;
+                case ScrollBarButtonType.LargeIncrement: view.Move(1); break;
             }
         }
 
@@ -811,8 +706,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 total += v;
                 count++;
             }
-            string Number(double v) => FormatValue(v, "", ChartValueType.Double);
-            string x = p.AxisLabel.Length > 0 ? p.AxisLabel : FormatValue(p.XValue, ax.LabelStyle.Format, s.XValueType);
+            string Number(double v) => FormatValue(v, "", false);
+            string x = p.AxisLabel.Length > 0 ? p.AxisLabel : FormatValue(p.XValue, ax.LabelStyle.Format, true);
             return text.Replace("#LEGENDTEXT", s.Name).Replace("#SER", s.Name).Replace("#VALX", x).Replace("#VALY", Number(y))
                 .Replace("#INDEX", index.ToString()).Replace("#PERCENT", total != 0 ? (y / total).ToString("P2") : "")
                 .Replace("#AVG", count > 0 ? Number(total / count) : "").Replace("#MAX", Number(max))

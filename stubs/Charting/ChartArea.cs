@@ -2,8 +2,9 @@
 // which Mono does not implement (its assembly of that name throws NotImplementedException).
 // This file: ChartArea and Axis.
 // It does not do: 3D, area shadows or borders (ShadowColor and BorderWidth are only kept), axis
-// titles (TitleFont and TitleAlignment are only kept), label auto-fit or rotation, minor
-// grids/ticks, logarithmic or reversed axes, and drawing of the secondary axes X2 and Y2.
+// titles (TitleFont and TitleAlignment are only kept), hidden axes (X and Y are always drawn),
+// label auto-fit or rotation, minor grids/ticks, logarithmic or reversed axes, and drawing of the
+// secondary axes AxisX2 and AxisY2 (which carry the names X and Y).
 
 using System.Collections.Generic;
 using System.Drawing;
@@ -24,8 +25,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             AxisX = Own(new Axis(AxisName.X));
             AxisY = Own(new Axis(AxisName.Y));
-            AxisX2 = Own(new Axis(AxisName.X2));
-            AxisY2 = Own(new Axis(AxisName.Y2));
+            AxisX2 = Own(new Axis(AxisName.X));
+            AxisY2 = Own(new Axis(AxisName.Y));
             Position = Own(new ElementPosition());
             InnerPlotPosition = Own(new ElementPosition());
         }
@@ -53,13 +54,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
     /// </summary>
     public class Axis : ChartElement
     {
-        AxisEnabled _enabled = AxisEnabled.Auto;
+        AxisEnabled _enabled = AxisEnabled.True;
         double _minimum = double.NaN, _maximum = double.NaN, _interval;
-        IntervalAutoMode _intervalAutoMode = IntervalAutoMode.FixedCount;
+        IntervalAutoMode _intervalAutoMode = IntervalAutoMode.VariableCount;
         bool _isLabelAutoFit = true, _isMarginVisible = true;
         int _labelAutoFitMinFontSize = 6, _lineWidth = 1;
         Color _lineColor = Color.Black;
-        TextOrientation _textOrientation = TextOrientation.Auto;
+        TextOrientation _textOrientation = TextOrientation.Horizontal;
         StringAlignment _titleAlignment = StringAlignment.Center;
         Font _titleFont = Chart.DefaultLabelFont;
 
@@ -75,6 +76,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         }
 
         public AxisName AxisName { get; }
+        /// <summary>Kept for the designers; True is the only value.</summary>
         public AxisEnabled Enabled { get => _enabled; set => Set(ref _enabled, value); }
         public double Minimum { get => _minimum; set => Set(ref _minimum, value); }
         public double Maximum { get => _maximum; set => Set(ref _maximum, value); }
@@ -110,17 +112,14 @@ namespace System.Windows.Forms.DataVisualization.Charting
         }
 
         // Filled by the chart's layout: the axis range, the visible range, their pixel ends,
-        // the label positions, and where X labels come from.
+        // the label positions, where X labels come from, and whether they are times.
         internal double RangeMin, RangeMax = 1, ViewMin, ViewMax = 1;
         internal float PixMin, PixMax;
         internal readonly List<double> Ticks = new List<double>();
         internal Series LabelSeries;
-        internal ChartValueType ValueType;
+        internal bool TimeValues;
 
-        internal bool Vertical => AxisName == AxisName.Y || AxisName == AxisName.Y2;
-
-        internal bool Shown =>
-            _enabled == AxisEnabled.True || (_enabled == AxisEnabled.Auto && (AxisName == AxisName.X || AxisName == AxisName.Y));
+        internal bool Vertical => AxisName == AxisName.Y;
 
         internal float ToPixel(double value)
         {

@@ -4,7 +4,8 @@
 // small settings objects: positions, titles, legends, label styles, grids, tick marks, scroll
 // bars, scale views, strip lines and the border skin. Every setter repaints the owning chart.
 // It does not do: serialization, designer type converters, duplicate-name checks, legend
-// columns/cells/titles, border skins, or members that the SyvaNex pages do not use.
+// columns/cells/titles, legend fonts and colours, strip line borders, border skins, or members
+// that the SyvaNex pages do not use.
 
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -96,7 +97,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public T this[string name] =>
             FindByName(name) ?? throw new ArgumentException("No chart element is named '" + name + "'.", nameof(name));
 
-        public T FindByName(string name)
+        internal T FindByName(string name)
         {
             foreach (T item in this) if (item.Name == name) return item;
             return null;
@@ -173,27 +174,23 @@ namespace System.Windows.Forms.DataVisualization.Charting
     }
 
     /// <summary>
-    /// A legend: one entry (colour swatch and name) per enabled series that names it, or per
-    /// series naming no existing legend when this is the first one. Docked when Position.Auto,
-    /// otherwise placed at Position (percent of the chart).
+    /// A legend: one entry (colour swatch and name, in black) per enabled series that names it, or
+    /// per series naming no existing legend when this is the first one. Docked at the left when
+    /// Position.Auto, otherwise placed at Position (percent of the chart).
     /// </summary>
     public class Legend : ChartNamedElement
     {
-        bool _enabled = true;
-        Docking _docking = Docking.Right;
+        Docking _docking = Docking.Left;
         StringAlignment _alignment = StringAlignment.Near;
-        Color _backColor = Color.Empty, _foreColor = Color.Black, _titleBackColor = Color.Empty;
-        Font _font = Chart.DefaultLabelFont, _titleFont = Chart.DefaultLabelFont;
+        Color _backColor = Color.Empty, _titleBackColor = Color.Empty;
+        Font _titleFont = Chart.DefaultLabelFont;
 
         public Legend() { Position = Own(new ElementPosition()); }
 
-        public bool Enabled { get => _enabled; set => Set(ref _enabled, value); }
         public Docking Docking { get => _docking; set => Set(ref _docking, value); }
         /// <summary>Kept for the designers; entries always start at the legend's left.</summary>
         public StringAlignment Alignment { get => _alignment; set => Set(ref _alignment, value); }
         public Color BackColor { get => _backColor; set => Set(ref _backColor, value); }
-        public Color ForeColor { get => _foreColor; set => Set(ref _foreColor, value); }
-        public Font Font { get => _font; set => Set(ref _font, value ?? Chart.DefaultLabelFont); }
         /// <summary>Kept for the designers; legend titles are not drawn.</summary>
         public Color TitleBackColor { get => _titleBackColor; set => Set(ref _titleBackColor, value); }
         /// <summary>Kept for the designers; legend titles are not drawn.</summary>
@@ -204,32 +201,27 @@ namespace System.Windows.Forms.DataVisualization.Charting
         internal readonly List<KeyValuePair<Series, RectangleF>> Items = new List<KeyValuePair<Series, RectangleF>>();
     }
 
+    /// <summary>Axis labels, drawn in black.</summary>
     public class LabelStyle : ChartElement
     {
-        bool _enabled = true;
         Font _font = Chart.DefaultLabelFont;
-        Color _foreColor = Color.Black;
         string _format = "";
 
-        public bool Enabled { get => _enabled; set => Set(ref _enabled, value); }
         public Font Font { get => _font; set => Set(ref _font, value ?? Chart.DefaultLabelFont); }
-        public Color ForeColor { get => _foreColor; set => Set(ref _foreColor, value); }
         /// <summary>A .NET format string: a date/time format for time values, a numeric one otherwise.</summary>
         public string Format { get => _format; set => Set(ref _format, value ?? ""); }
     }
 
-    /// <summary>Grid lines at every axis label position.</summary>
+    /// <summary>Solid grid lines at every axis label position.</summary>
     public class Grid : ChartElement
     {
         bool _enabled = true;
         Color _lineColor = Color.Black;
         int _lineWidth = 1;
-        ChartDashStyle _lineDashStyle = ChartDashStyle.Solid;
 
         public bool Enabled { get => _enabled; set => Set(ref _enabled, value); }
         public Color LineColor { get => _lineColor; set => Set(ref _lineColor, value); }
         public int LineWidth { get => _lineWidth; set => Set(ref _lineWidth, value); }
-        public ChartDashStyle LineDashStyle { get => _lineDashStyle; set => Set(ref _lineDashStyle, value); }
     }
 
     /// <summary>Short marks outside the plot at every axis label position.</summary>
@@ -237,23 +229,25 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     /// <summary>
     /// The scroll bar of a zoomed axis (ScaleView.Size set), drawn inside the area just below the
-    /// plot. Size is its thickness in pixels.
+    /// plot: a small scroll button at each end and the track with the thumb between them. Size is
+    /// its thickness in pixels.
     /// </summary>
     public class AxisScrollBar : ChartElement
     {
         bool _enabled = true;
         double _size = 14;
-        ScrollBarButtonStyles _buttonStyle = ScrollBarButtonStyles.All;
+        ScrollBarButtonStyles _buttonStyle = ScrollBarButtonStyles.SmallScroll;
         Color _backColor = Color.White, _buttonColor = Color.LightGray;
 
         public bool Enabled { get => _enabled; set => Set(ref _enabled, value); }
         public double Size { get => _size; set => Set(ref _size, value); }
+        /// <summary>Kept for the designers; SmallScroll, the only style, is always drawn.</summary>
         public ScrollBarButtonStyles ButtonStyle { get => _buttonStyle; set => Set(ref _buttonStyle, value); }
         public Color BackColor { get => _backColor; set => Set(ref _backColor, value); }
         public Color ButtonColor { get => _buttonColor; set => Set(ref _buttonColor, value); }
 
         internal bool Visible;
-        internal RectangleF Bounds, Reset, Decrement, Increment, Track, Thumb;
+        internal RectangleF Bounds, Decrement, Increment, Track, Thumb;
     }
 
     /// <summary>
@@ -265,56 +259,44 @@ namespace System.Windows.Forms.DataVisualization.Charting
         double _size = double.NaN, _position = double.NaN;
 
         public double Size { get => _size; set => Set(ref _size, value); }
-        public double Position { get => _position; set => Set(ref _position, value); }
-        public bool IsZoomed => !double.IsNaN(_size) && _size > 0;
+        internal double Position { get => _position; set => Set(ref _position, value); }
+        internal bool IsZoomed => !double.IsNaN(_size) && _size > 0;
 
-        public void ZoomReset()
-        {
-            _position = double.NaN;
-            Set(ref _size, double.NaN);
-        }
+        /// <summary>Moves a zoomed view to the first or last data; the axis range is taken from the data as it is now.</summary>
+        public void Scroll(ScrollType scrollType) => Move(scrollType == ScrollType.First ? double.NegativeInfinity : double.PositiveInfinity);
 
-        /// <summary>Moves a zoomed view; the axis range is taken from the data as it is now.</summary>
-        public void Scroll(ScrollType scrollType)
+        /// <summary>Moves a zoomed view by a number of view sizes, within the axis range taken from the data as it is now.</summary>
+        internal void Move(double views)
         {
             if (!IsZoomed || !(Parent is Axis axis)) return;
             axis.RefreshRange();
             double first = axis.RangeMin, last = Math.Max(axis.RangeMin, axis.RangeMax - _size);
             double p = double.IsNaN(_position) ? first : _position;
-            switch (scrollType)
-            {
-                case ScrollType.First: p = first; break;
-                case ScrollType.Last: p = last; break;
-                case ScrollType.SmallDecrement: p -= _size / 10; break;
-                case ScrollType.SmallIncrement: p += _size / 10; break;
-                case ScrollType.LargeDecrement: p -= _size; break;
-                case ScrollType.LargeIncrement: p += _size; break;
-            }
-            Position = Math.Max(first, Math.Min(last, p));
+            Position = Math.Max(first, Math.Min(last, p + views * _size));
         }
     }
 
     /// <summary>
     /// A band across the plot from IntervalOffset to IntervalOffset + StripWidth (at least one
-    /// pixel), repeated every Interval when Interval &gt; 0. Filled with BackColor, outlined with
-    /// BorderColor (a line when StripWidth is 0), and labelled with Text just above it.
+    /// pixel), repeated every Interval when Interval &gt; 0. Filled with BackColor and labelled
+    /// with Text just above it. No border is drawn: BorderWidth only widens the band's hit test
+    /// zone, and BorderDashStyle is only kept.
     /// </summary>
     public class StripLine : ChartElement
     {
         string _text = "";
         StringAlignment _textAlignment = StringAlignment.Far;
         Font _font = Chart.DefaultLabelFont;
-        Color _foreColor = Color.Black, _backColor = Color.Empty, _borderColor = Color.Empty;
+        Color _foreColor = Color.Black, _backColor = Color.Empty;
         double _interval, _intervalOffset, _stripWidth;
         int _borderWidth = 1;
-        ChartDashStyle _borderDashStyle = ChartDashStyle.Solid;
+        ChartDashStyle _borderDashStyle;
 
         public string Text { get => _text; set => Set(ref _text, value ?? ""); }
         public StringAlignment TextAlignment { get => _textAlignment; set => Set(ref _textAlignment, value); }
         public Font Font { get => _font; set => Set(ref _font, value ?? Chart.DefaultLabelFont); }
         public Color ForeColor { get => _foreColor; set => Set(ref _foreColor, value); }
         public Color BackColor { get => _backColor; set => Set(ref _backColor, value); }
-        public Color BorderColor { get => _borderColor; set => Set(ref _borderColor, value); }
         public double Interval { get => _interval; set => Set(ref _interval, value); }
         public double IntervalOffset { get => _intervalOffset; set => Set(ref _intervalOffset, value); }
         public double StripWidth { get => _stripWidth; set => Set(ref _stripWidth, value); }

@@ -1,72 +1,71 @@
 // Stands in for the .NET Framework Chart control (System.Windows.Forms.DataVisualization.Charting),
 // which Mono does not implement (its assembly of that name throws NotImplementedException).
 // This file: the enums, the scroll bar event arguments and the hit test result that the SyvaNex
-// pages name. It does not carry the framework's numeric enum values, nor enum members, chart
-// types or element types that the pages never use.
+// pages name. Each enum holds only the members the pages name, plus the few that the stand-in
+// itself needs (said on the enum). It does not carry the framework's numeric enum values.
 
 namespace System.Windows.Forms.DataVisualization.Charting
 {
-    /// <summary>Chart types. Line, FastLine and Spline draw as polylines, Point and FastPoint as markers.</summary>
-    public enum SeriesChartType { Point, FastPoint, Line, FastLine, Spline }
+    /// <summary>Only Line: every series draws as a polyline.</summary>
+    public enum SeriesChartType { Line }
 
-    public enum MarkerStyle { None, Square, Circle, Diamond, Triangle, Cross }
+    /// <summary>Only Circle: every series draws circle markers.</summary>
+    public enum MarkerStyle { Circle }
 
-    public enum ChartDashStyle { NotSet, Dash, DashDot, DashDotDot, Dot, Solid }
+    /// <summary>Kept for the code that sets it; no dashed line is drawn.</summary>
+    public enum ChartDashStyle { Dash, DashDot }
 
-    /// <summary>Auto draws the primary axes (X, Y) and hides the secondary ones (X2, Y2).</summary>
-    public enum AxisEnabled { Auto, True, False }
+    /// <summary>Only True: the X and Y axes are always drawn.</summary>
+    public enum AxisEnabled { True }
 
-    public enum AxisName { X, Y, X2, Y2 }
+    /// <summary>Y is not named by the pages; the stand-in needs it to name AxisY and to tell the vertical axis.</summary>
+    public enum AxisName { X, Y }
 
-    public enum Docking { Top, Right, Bottom, Left }
+    /// <summary>Only Left: a legend with an automatic position docks at the left.</summary>
+    public enum Docking { Left }
 
     /// <summary>Kept for the designers; labels are always drawn horizontally.</summary>
-    public enum TextOrientation { Auto, Horizontal, Rotated90, Rotated270, Stacked }
+    public enum TextOrientation { Horizontal }
 
     /// <summary>Kept for the designers; the automatic interval always aims at a fixed label spacing.</summary>
-    public enum IntervalAutoMode { FixedCount, VariableCount }
+    public enum IntervalAutoMode { VariableCount }
 
-    [Flags]
-    public enum ScrollBarButtonStyles { None = 0, ResetZoom = 1, SmallScroll = 2, All = 3 }
+    /// <summary>Only SmallScroll: a scroll bar always has its two small scroll buttons.</summary>
+    public enum ScrollBarButtonStyles { SmallScroll }
 
-    public enum ScrollBarButtonType { ThumbTracker, SmallDecrement, SmallIncrement, LargeDecrement, LargeIncrement, ZoomReset }
+    /// <summary>
+    /// The scroll bar part pressed. The pages name only the small buttons; ThumbTracker and
+    /// LargeDecrement/LargeIncrement (the track left and right of the thumb) report the other parts.
+    /// </summary>
+    public enum ScrollBarButtonType { ThumbTracker, SmallDecrement, SmallIncrement, LargeDecrement, LargeIncrement }
 
-    public enum ScrollType { SmallDecrement, SmallIncrement, LargeDecrement, LargeIncrement, First, Last }
+    public enum ScrollType { First, Last }
 
-    public enum ChartValueType { Auto, Double, Single, Int32, Int64, UInt32, UInt64, String, DateTime, Date, Time, DateTimeOffset }
+    /// <summary>Only Time: X values are shown as times of day.</summary>
+    public enum ChartValueType { Time }
 
     /// <summary>Kept for the code that sets it; no border skin is drawn.</summary>
-    public enum BorderSkinStyle { None, Emboss, Raised, Sunken }
+    public enum BorderSkinStyle { None }
 
-    public enum ChartElementType
-    {
-        Nothing, Title, PlottingArea, Axis, AxisLabels, Gridlines, StripLines, DataPoint, LegendArea, LegendItem,
-        ScrollBarThumbTracker, ScrollBarSmallDecrement, ScrollBarSmallIncrement,
-        ScrollBarLargeDecrement, ScrollBarLargeIncrement, ScrollBarZoomReset
-    }
+    /// <summary>Nothing is not named by the pages; HitTest returns it for every pixel outside the other elements.</summary>
+    public enum ChartElementType { Nothing, PlottingArea, Gridlines, StripLines, DataPoint }
 
-    /// <summary>Raised by Chart.AxisScrollBarClicked before the chart scrolls; set IsHandled to stop the scroll.</summary>
+    /// <summary>Raised by Chart.AxisScrollBarClicked before the chart scrolls.</summary>
     public class ScrollBarEventArgs : EventArgs
     {
-        internal ScrollBarEventArgs(Axis axis, ChartArea area, ScrollBarButtonType buttonType)
+        internal ScrollBarEventArgs(Axis axis, ScrollBarButtonType buttonType)
         {
-            Axis = axis; ChartArea = area; ButtonType = buttonType;
+            Axis = axis; ButtonType = buttonType;
         }
         public Axis Axis { get; }
-        public ChartArea ChartArea { get; }
         public ScrollBarButtonType ButtonType { get; }
-        public bool IsHandled { get; set; }
     }
 
     /// <summary>What lies under a chart pixel, from Chart.HitTest.</summary>
     public class HitTestResult
     {
         public ChartElementType ChartElementType { get; internal set; }
-        /// <summary>The element hit: a StripLine, DataPoint, Grid, ChartArea, Axis, Legend, Series or Title.</summary>
+        /// <summary>The element hit: a StripLine, DataPoint, Grid or ChartArea; null for Nothing.</summary>
         public object Object { get; internal set; }
-        public ChartArea ChartArea { get; internal set; }
-        public Axis Axis { get; internal set; }
-        public Series Series { get; internal set; }
-        public int PointIndex { get; internal set; } = -1;
     }
 }

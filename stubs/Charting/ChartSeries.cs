@@ -2,8 +2,8 @@
 // which Mono does not implement (its assembly of that name throws NotImplementedException).
 // This file: Series, DataPoint and the point collection (AddXY, Clear, indexer, Count).
 // It does not do: data binding, sorting, filtering, formulas, empty-point styles, per-point
-// colours, custom properties (CustomProperties is only kept), YValueType, or chart types other
-// than lines and points.
+// colours, custom properties (CustomProperties is only kept), YValueType, X values other than
+// times, chart types other than lines, or markers other than circles.
 
 using System.Drawing;
 using System.Globalization;
@@ -11,9 +11,9 @@ using System.Globalization;
 namespace System.Windows.Forms.DataVisualization.Charting
 {
     /// <summary>
-    /// A named set of points drawn in one chart area. Line, FastLine and Spline draw a polyline
-    /// of Color and BorderWidth; Point and FastPoint draw markers. With IsXValueIndexed (or when
-    /// X values were given as text) point i is drawn at X = i + 1.
+    /// A named set of points drawn in one chart area: a polyline of Color and BorderWidth with a
+    /// circle of MarkerColor and MarkerSize at each point. With IsXValueIndexed (or when X values
+    /// were given as text) point i is drawn at X = i + 1.
     /// </summary>
     public class Series : ChartNamedElement
     {
@@ -21,9 +21,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
         SeriesChartType _chartType = SeriesChartType.Line;
         Color _color = Color.Empty, _markerColor = Color.Empty;
         int _borderWidth = 1, _markerSize = 5;
-        MarkerStyle _markerStyle = MarkerStyle.None;
+        MarkerStyle _markerStyle = MarkerStyle.Circle;
         bool _isXValueIndexed, _enabled = true, _isVisibleInLegend = true;
-        ChartValueType _xValueType = ChartValueType.Auto;
+        ChartValueType _xValueType = ChartValueType.Time;
 
         public Series() { Points = new DataPointCollection(this); }
 
@@ -33,16 +33,18 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public string ChartArea { get => _chartArea; set => Set(ref _chartArea, value ?? ""); }
         /// <summary>Name of the legend; empty or unknown means the first legend.</summary>
         public string Legend { get => _legend; set => Set(ref _legend, value ?? ""); }
+        /// <summary>Kept for the designers; Line is the only type.</summary>
         public SeriesChartType ChartType { get => _chartType; set => Set(ref _chartType, value); }
         /// <summary>Line colour; when empty the chart picks one from a fixed palette.</summary>
         public Color Color { get => _color; set => Set(ref _color, value); }
         public int BorderWidth { get => _borderWidth; set => Set(ref _borderWidth, value); }
+        /// <summary>Kept for the designers; Circle is the only style.</summary>
         public MarkerStyle MarkerStyle { get => _markerStyle; set => Set(ref _markerStyle, value); }
         /// <summary>Marker colour; when empty the series colour is used.</summary>
         public Color MarkerColor { get => _markerColor; set => Set(ref _markerColor, value); }
         public int MarkerSize { get => _markerSize; set => Set(ref _markerSize, value); }
         public bool IsXValueIndexed { get => _isXValueIndexed; set => Set(ref _isXValueIndexed, value); }
-        /// <summary>How X values are shown: DateTime, Date and Time format them as OLE dates.</summary>
+        /// <summary>Kept for the designers; X values are always shown as times (OLE dates), Time being the only type.</summary>
         public ChartValueType XValueType { get => _xValueType; set => Set(ref _xValueType, value); }
         /// <summary>Kept only; no custom property has an effect.</summary>
         public string CustomProperties { get => _customProperties; set => Set(ref _customProperties, value ?? ""); }
@@ -52,7 +54,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public DataPointCollection Points { get; }
 
         internal bool Indexed => _isXValueIndexed || Points.HasTextX;
-        internal bool IsPointType => _chartType == SeriesChartType.Point || _chartType == SeriesChartType.FastPoint;
     }
 
     public class DataPoint : ChartElement
@@ -62,15 +63,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
         string _axisLabel = "", _toolTip = "";
         bool _isValueShownAsLabel;
 
-        public DataPoint() { }
-
-        public DataPoint(double xValue, double yValue) { _xValue = xValue; _yValues = new[] { yValue }; }
+        internal DataPoint() { }
 
         /// <summary>The X value; a DateTime given to AddXY is stored as an OLE date.</summary>
         public double XValue { get => _xValue; set => Set(ref _xValue, value); }
         public double[] YValues { get => _yValues; set => Set(ref _yValues, value == null || value.Length == 0 ? new double[] { 0 } : value); }
         /// <summary>Label shown on the X axis under this point (set from a text X value).</summary>
-        public string AxisLabel { get => _axisLabel; set => Set(ref _axisLabel, value ?? ""); }
+        internal string AxisLabel { get => _axisLabel; set => Set(ref _axisLabel, value ?? ""); }
         /// <summary>Draws the Y value next to the point.</summary>
         public bool IsValueShownAsLabel { get => _isValueShownAsLabel; set => Set(ref _isValueShownAsLabel, value); }
         /// <summary>
@@ -86,26 +85,17 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         internal DataPointCollection(Series series) : base(series) { }
 
-        public DataPoint AddXY(double xValue, double yValue)
-        {
-            var point = new DataPoint(xValue, yValue);
-            Add(point);
-            return point;
-        }
-
         /// <summary>
-        /// Adds a point and returns its index. A DateTime X is stored as an OLE date (and makes an
-        /// Auto XValueType DateTime); a string X becomes the point's AxisLabel and makes the
-        /// series indexed; any other X is converted to double.
+        /// Adds a point and returns its index. A DateTime X is stored as an OLE date; a string X
+        /// becomes the point's AxisLabel and makes the series indexed; any other X is converted
+        /// to double.
         /// </summary>
         public int AddXY(object xValue, params object[] yValue)
         {
             var point = new DataPoint();
-            var series = (Series)Parent;
             if (xValue is DateTime time)
             {
                 point.XValue = time.ToOADate();
-                if (series.XValueType == ChartValueType.Auto) series.XValueType = ChartValueType.DateTime;
             }
             else if (xValue is string text)
             {
