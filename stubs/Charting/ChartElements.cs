@@ -1,6 +1,6 @@
 // Stands in for the .NET Framework Chart control (System.Windows.Forms.DataVisualization.Charting),
 // which Mono does not implement (its assembly of that name throws NotImplementedException).
-// This file: the element base class, the collections (indexable by position and by name) and the
+// This file: the element base class, the collections (indexable by position) and the
 // small settings objects: positions, titles, legends, label styles, grids, tick marks, scroll
 // bars, scale views, strip lines and the border skin. Every setter repaints the owning chart.
 // It does not do: serialization, designer type converters, duplicate-name checks, legend
@@ -87,15 +87,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
         }
     }
 
-    /// <summary>A list of named elements, also indexable by name. An unnamed element gets "prefix1", "prefix2" ...</summary>
+    /// <summary>A list of named elements. An unnamed element gets "prefix1", "prefix2" ...</summary>
     public class ChartNamedElementCollection<T> : ChartElementCollection<T> where T : ChartNamedElement
     {
         readonly string _prefix;
 
         internal ChartNamedElementCollection(object parent, string prefix) : base(parent) { _prefix = prefix; }
-
-        public T this[string name] =>
-            FindByName(name) ?? throw new ArgumentException("No chart element is named '" + name + "'.", nameof(name));
 
         internal T FindByName(string name)
         {

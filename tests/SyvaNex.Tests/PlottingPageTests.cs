@@ -157,10 +157,10 @@ namespace SyvaNex.Tests
             DataPollSettingInfo setting = live.m_dataPollItemInfo.settingInfo;
             Chart chart = Find<Chart>(live, "m_chart");
             ChartArea area = chart.ChartAreas[0];
-            Series level = chart.Series["AI_TANK_LEVEL"];
+            Series level = chart.Series.Single(s => s.Name == "AI_TANK_LEVEL");
             JSeqCon.JAnalog_Write("AI_TANK_LEVEL", 33.5);
             JSeqCon.JIO_Write("DO_PUMP_RUN", "ON");
-            Assert.True(PumpUntil(() => level.Points.Any(p => p.YValues[0] == 33.5) && chart.Series["DO_PUMP_RUN"].Points.Any(p => p.YValues[0] == 1)));
+            Assert.True(PumpUntil(() => level.Points.Any(p => p.YValues[0] == 33.5) && chart.Series.Single(s => s.Name == "DO_PUMP_RUN").Points.Any(p => p.YValues[0] == 1)));
 
             Click(Find<UCBtnImg>(live, "m_Stop_ucBtn"));
             PumpUntil(() => false, 300);
