@@ -157,27 +157,12 @@ namespace SyvaNex.Gui.UserPages
         public PollItemEditForm(string itemName, Color itemColor, string itemDescription)
         {
             m_oldName = itemName;
-            this.Text = LanguageHelper.GetString("编辑采集项", "Edit Poll Item");
-            this.ClientSize = new Size(350, 165);
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.MaximizeBox = false;
-            this.MinimizeBox = false;
-            this.ShowInTaskbar = false;
-            this.StartPosition = FormStartPosition.CenterParent;
-            this.Font = new Font("微软雅黑", 10F);
-            this.Controls.Add(new Label { Text = LanguageHelper.GetString("名称", "Name"), Location = new Point(10, 15), AutoSize = true });
-            this.Controls.Add(new Label { Text = LanguageHelper.GetString("颜色", "Colour"), Location = new Point(10, 49), AutoSize = true });
-            this.Controls.Add(new Label { Text = LanguageHelper.GetString("描述", "Description"), Location = new Point(10, 83), AutoSize = true });
             this.Controls.Add(m_Name_TextBox);
             this.Controls.Add(m_Color_TextBox);
             this.Controls.Add(m_Color_Button);
             this.Controls.Add(m_Description_TextBox);
-            Button ok = new Button { Name = "m_OK_Button", Text = LanguageHelper.GetString("确定", "OK"), Location = new Point(160, 122), Size = new Size(80, 32) };
-            Button cancel = new Button { Name = "m_Cancel_Button", Text = LanguageHelper.GetString("取消", "Cancel"), Location = new Point(250, 122), Size = new Size(80, 32), DialogResult = DialogResult.Cancel };
-            this.Controls.Add(ok);
-            this.Controls.Add(cancel);
-            this.AcceptButton = ok;
-            this.CancelButton = cancel;
+            Button ok = SetUpDialog(this, LanguageHelper.GetString("编辑采集项", "Edit Poll Item"), new Size(350, 165), new Point(160, 122),
+                LanguageHelper.GetString("名称", "Name"), LanguageHelper.GetString("颜色", "Colour"), LanguageHelper.GetString("描述", "Description"));
             m_Name_TextBox.Text = itemName;
             m_Color_TextBox.Text = ParseTool.GetParseColorStr(itemColor);
             m_Description_TextBox.Text = itemDescription;
@@ -188,6 +173,34 @@ namespace SyvaNex.Gui.UserPages
         public string ItemName => m_Name_TextBox.Text.Trim();
         public Color ItemColor => ParseTool.ParseColor(m_Color_TextBox.Text, "Gray");
         public string ItemDescription => m_Description_TextBox.Text;
+
+        /// <summary>
+        /// Makes the form a small fixed dialog: the title, a label on the left for each editor row
+        /// (34 px apart), and OK and Cancel side by side from okAt. Returns OK, whose click the
+        /// form checks before it closes.
+        /// </summary>
+        internal static Button SetUpDialog(Form form, string title, Size clientSize, Point okAt, params string[] labels)
+        {
+            form.Text = title;
+            form.ClientSize = clientSize;
+            form.FormBorderStyle = FormBorderStyle.FixedDialog;
+            form.MaximizeBox = false;
+            form.MinimizeBox = false;
+            form.ShowInTaskbar = false;
+            form.StartPosition = FormStartPosition.CenterParent;
+            form.Font = new Font("微软雅黑", 10F);
+            for (int i = 0; i < labels.Length; i++)
+            {
+                form.Controls.Add(new Label { Text = labels[i], Location = new Point(10, 15 + 34 * i), AutoSize = true });
+            }
+            Button ok = new Button { Name = "m_OK_Button", Text = LanguageHelper.GetString("确定", "OK"), Location = okAt, Size = new Size(80, 32) };
+            Button cancel = new Button { Name = "m_Cancel_Button", Text = LanguageHelper.GetString("取消", "Cancel"), Location = new Point(okAt.X + 90, okAt.Y), Size = new Size(80, 32), DialogResult = DialogResult.Cancel };
+            form.Controls.Add(ok);
+            form.Controls.Add(cancel);
+            form.AcceptButton = ok;
+            form.CancelButton = cancel;
+            return ok;
+        }
 
         /// <summary>
         /// Fills the box with the colour chosen in a colour dialog.

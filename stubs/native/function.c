@@ -204,12 +204,18 @@ EXPORT int JFIFO_Engine_Read(const char *Head, const char *Pos, const char *Type
 
 /* ---- system ---- */
 
-static const char *home_path(const char *sub)
+void k_home_path(char *buf, size_t size, const char *sub)
 {
-    char path[1200], cwd[1024];
+    char cwd[1024];
     const char *home = getenv("SYVANEX_HOME");
     if (!home || !home[0]) home = getcwd(cwd, sizeof cwd) ? cwd : ".";
-    snprintf(path, sizeof path, "%s%s%s", home, sub[0] ? "/" : "", sub);
+    snprintf(buf, size, "%s%s%s", home, sub[0] ? "/" : "", sub);
+}
+
+static const char *home_path(const char *sub)
+{
+    char path[1200];
+    k_home_path(path, sizeof path, sub);
     return k_keep(path);
 }
 

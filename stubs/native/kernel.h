@@ -50,6 +50,9 @@ void k_copy(char *buf, size_t size, const char *s);
 /* Current local time as "yyyy/MM/dd HH:mm:ss". */
 const char *k_now(void);
 
+/* A folder under the kernel's home (SYVANEX_HOME, default the current folder), into buf. */
+void k_home_path(char *buf, size_t size, const char *sub);
+
 /* The folder of this library, for files that ship beside it. */
 const char *k_lib_dir(void);
 
@@ -71,7 +74,6 @@ int cell_alarm_base(int kind, int side);
 
 /* Exports of the kernel that other pieces of the stand-in use. */
 const char *JSystem_Get_Database_Path(void);
-const char *JSystem_Get_Machine_Path(void);
 int JFunction_Get_Point(void);
 int JIO_Find_Ex(int *IO_Point, int *IO_Type, unsigned char Ignore, const char *IO_Name);
 

@@ -82,7 +82,7 @@ void k_log_write(const char *file, const char *title, const char *text)
     if (g_log_path[0]) {
         snprintf(path, sizeof path, "%s/%s", g_log_path, file);
     } else {
-        snprintf(path, sizeof path, "%s/Log", JSystem_Get_Machine_Path());
+        k_home_path(path, sizeof path, "Log");
         mkdir(path, 0777);
         snprintf(path + strlen(path), sizeof path - strlen(path), "/%s", file);
     }
