@@ -605,6 +605,9 @@ namespace SyvaNex.Gui.UserPages {
             if (m.Module_Type != (int)ModuleType.PM) {
                 return;
             }
+            if (this.m_RUNINTLKS_ListBox.SelectItem == null) {
+                return;
+            }
             switch (e.ColumnIndex) {
                 case 0:
                     // The cassette ID is read again from the list's current selection at each
