@@ -351,6 +351,8 @@ namespace SyvaNex.Gui.UserPages
                 return;
 
             // 尝试取出当前TM编号
+            if (this.m_GETPUTINTLKS_ListBox.SelectItem == null)
+                return;
             int nTM = int.Parse(this.m_GETPUTINTLKS_ListBox.SelectItem.DataSource.ID);
 
             // Columns 3 to 6 hold pick assist in, pick assist out, place assist in and place
