@@ -204,6 +204,7 @@ namespace SyvaNex.Gui.UserPages
                             data = JSeqCon.JSCH_Get_TM_PickMode_TM(select_ID, moduleData.Module_Side);
                         }
                         oldData = data;
+                        data = data >= 10 ? data - 8 : data;
                         // Mode cells offer the four codes 0, 1, 10 and 11. The box hands back an
                         // index in data and the chosen text in handle. The real code is taken from
                         // handle below.
@@ -269,6 +270,7 @@ namespace SyvaNex.Gui.UserPages
                             data = JSeqCon.JSCH_Get_TM_PlaceMode_TM(select_ID, moduleData.Module_Side);
                         }
                         oldData = data;
+                        data = data >= 10 ? data - 8 : data;
                         if (JTouchBox.Enum_Box(this, string.Empty, "0|1|10|11", ref data, ref handle, true))
                         {
                             // The place-mode code is taken from the chosen text. For example, the
