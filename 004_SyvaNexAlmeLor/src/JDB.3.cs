@@ -955,6 +955,7 @@ namespace SyvaNex.AlmeLor
             for (int i = 0; i < Item_Count; i++)
             {
                 LoginGroup_List_[i].GroupName = Marshal.StringToHGlobalAnsi(Group_Item.GroupName);
+                LoginGroup_List_[i].GroupID = Group_Item.GroupID;
                 LoginGroup_List_[i].GroupLevel = Group_Item.GroupLevel;
             }
 

@@ -145,10 +145,11 @@ namespace SyvaNex.Tests
             Assert.True(JDB.JDB_Connect_Login());
             var groups = new List<LoginGroup_Item> { new LoginGroup_Item { GroupID = 7, GroupName = "ENGINEER", GroupLevel = 3 } };
             Assert.True(JDB.JDB_Save_LoginGroup(ref groups));
-            var op = new LoginGroup_Item { GroupName = "OPERATOR", GroupLevel = 1 };
+            var op = new LoginGroup_Item { GroupID = 9, GroupName = "OPERATOR", GroupLevel = 1 };
             Assert.True(JDB.JDB_Save_LoginGroup(ref op));
             int id = 0;
             Assert.True(JDB.JDB_Get_LoginGroupID("OPERATOR", ref id));
+            Assert.Equal(9, id);
             string name = string.Empty;
             Assert.True(JDB.JDB_Get_LoginGroupName(7, ref name));
             Assert.Equal("ENGINEER", name);
