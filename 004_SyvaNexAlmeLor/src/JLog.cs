@@ -14,9 +14,9 @@ namespace SyvaNex.AlmeLor
 
 
         /// <summary>
-        /// The x86 import uses the x64 entry-point name, since that is the mangled name given here.
+        /// The x86 import uses the 32-bit mangled entry-point name.
         /// </summary>
-        [DllImport(@"J:/SyvaNex/Library/x86/JStr.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "?JLogSetPath@SyvaNex@@YAXPEBD@Z")]
+        [DllImport(@"J:/SyvaNex/Library/x86/JStr.dll", CallingConvention = CallingConvention.Cdecl, EntryPoint = "?JLogSetPath@SyvaNex@@YAXPBD@Z")]
         private static extern void _dll_JLogSetPath_x86(string loggerPath);
 
 
