@@ -264,6 +264,7 @@ namespace SyvaNex.AlmeLor
                 // A zero pointer from the engine sets Module_Name to null. When the call fails,
                 // Module_Name keeps the value the caller passed in.
                 Module_Name = Marshal.PtrToStringAnsi(intPtr);
+                Marshal.FreeHGlobal(intPtr_String);
             }
             catch (Exception ex)
             {
@@ -309,6 +310,7 @@ namespace SyvaNex.AlmeLor
                 // A zero pointer from the engine sets Module_ID to null. When the call fails,
                 // Module_ID keeps the value the caller passed in.
                 Module_ID = Marshal.PtrToStringAnsi(intPtr);
+                Marshal.FreeHGlobal(intPtr_String);
             }
             catch (Exception ex)
             {
@@ -352,10 +354,10 @@ namespace SyvaNex.AlmeLor
                     isOK = _dll_JModule_Name_To_ID_x64(cdata) == 1;
                 else
                     isOK = _dll_JModule_Name_To_ID_x86(cdata) == 1;
-                // The whole 64-byte buffer is decoded, so the result keeps any trailing zero
-                // characters after the converted text. IO_Name is overwritten even when the engine
+                // The whole 64-byte buffer is decoded, and trailing zero characters after the
+                // converted text are trimmed. IO_Name is overwritten even when the engine
                 // returns a value other than 1.
-                IO_Name = System.Text.Encoding.Default.GetString(cdata);
+                IO_Name = System.Text.Encoding.Default.GetString(cdata).TrimEnd('\0');
             }
             catch (Exception ex)
             {
@@ -386,9 +388,9 @@ namespace SyvaNex.AlmeLor
                     isOK = _dll_JModule_ID_To_Name_x64(cdata) == 1;
                 else
                     isOK = _dll_JModule_ID_To_Name_x86(cdata) == 1;
-                // The whole 64-byte buffer is decoded, so trailing zero characters stay in the
-                // result. IO_Name is overwritten whatever the return code was.
-                IO_Name = System.Text.Encoding.Default.GetString(cdata);
+                // The whole 64-byte buffer is decoded, and trailing zero characters are trimmed
+                // from the result. IO_Name is overwritten whatever the return code was.
+                IO_Name = System.Text.Encoding.Default.GetString(cdata).TrimEnd('\0');
             }
             catch (Exception ex)
             {

@@ -89,7 +89,7 @@ namespace SyvaNex.Tests
             Assert.Equal("PM2", JSeqCon.JSCH_Get_PM_Module_Name(1));
             string name = "LP1";
             Assert.True(JSeqCon.JModule_Name_To_ID(ref name));
-            Assert.Equal("CM1", name.TrimEnd('\0'));
+            Assert.Equal("CM1", name);
 
             Assert.True(JSeqCon.JSCH_Set_PM_Enable(1, true));
             Assert.True(JSeqCon.JSCH_Get_PM_Enable(1));
