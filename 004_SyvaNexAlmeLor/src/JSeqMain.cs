@@ -246,6 +246,7 @@ namespace SyvaNex.AlmeLor
                     // runs exit instead.
                     if (manualFlag)
                     {
+                        argList = new List<string> { EXE_PATH };
                         continue;
                     }
                     return;
