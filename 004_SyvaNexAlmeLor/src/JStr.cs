@@ -334,8 +334,8 @@ namespace SyvaNex.AlmeLor
             else if (lastIndex != -1)
             {
                 ResultString3 = SourceString.Substring(0, lastIndex);
-                ResultString2 = SourceString.Substring(lastIndex + 1);
-                ResultString1 = string.Empty;
+                ResultString2 = string.Empty;
+                ResultString1 = SourceString.Substring(lastIndex + 1);
             }
             else
             {
@@ -368,16 +368,16 @@ namespace SyvaNex.AlmeLor
             else if (secondLastIndex != -1 && lastIndex != -1)
             {
                 ResultString4 = SourceString.Substring(0, secondLastIndex);
-                ResultString3 = SourceString.Substring(secondLastIndex + 1, lastIndex - secondLastIndex - 1);
-                ResultString2 = SourceString.Substring(lastIndex + 1);
-                ResultString1 = string.Empty;
+                ResultString3 = string.Empty;
+                ResultString2 = SourceString.Substring(secondLastIndex + 1, lastIndex - secondLastIndex - 1);
+                ResultString1 = SourceString.Substring(lastIndex + 1);
             }
             else if (lastIndex != -1)
             {
                 ResultString4 = SourceString.Substring(0, lastIndex);
-                ResultString3 = SourceString.Substring(lastIndex + 1);
+                ResultString3 = string.Empty;
                 ResultString2 = string.Empty;
-                ResultString1 = string.Empty;
+                ResultString1 = SourceString.Substring(lastIndex + 1);
             }
             else
             {
@@ -412,26 +412,26 @@ namespace SyvaNex.AlmeLor
             else if (thirdLastIndex != -1 && secondLastIndex != -1 && lastIndex != -1)
             {
                 ResultString5 = SourceString.Substring(0, thirdLastIndex);
-                ResultString4 = SourceString.Substring(thirdLastIndex + 1, secondLastIndex - thirdLastIndex - 1);
-                ResultString3 = SourceString.Substring(secondLastIndex + 1, lastIndex - secondLastIndex - 1);
-                ResultString2 = SourceString.Substring(lastIndex + 1);
-                ResultString1 = string.Empty;
+                ResultString4 = string.Empty;
+                ResultString3 = SourceString.Substring(thirdLastIndex + 1, secondLastIndex - thirdLastIndex - 1);
+                ResultString2 = SourceString.Substring(secondLastIndex + 1, lastIndex - secondLastIndex - 1);
+                ResultString1 = SourceString.Substring(lastIndex + 1);
             }
             else if (secondLastIndex != -1 && lastIndex != -1)
             {
                 ResultString5 = SourceString.Substring(0, secondLastIndex);
-                ResultString4 = SourceString.Substring(secondLastIndex + 1, lastIndex - secondLastIndex - 1);
-                ResultString3 = SourceString.Substring(lastIndex + 1);
-                ResultString2 = string.Empty;
-                ResultString1 = string.Empty;
+                ResultString4 = string.Empty;
+                ResultString3 = string.Empty;
+                ResultString2 = SourceString.Substring(secondLastIndex + 1, lastIndex - secondLastIndex - 1);
+                ResultString1 = SourceString.Substring(lastIndex + 1);
             }
             else if (lastIndex != -1)
             {
                 ResultString5 = SourceString.Substring(0, lastIndex);
-                ResultString4 = SourceString.Substring(lastIndex + 1);
+                ResultString4 = string.Empty;
                 ResultString3 = string.Empty;
                 ResultString2 = string.Empty;
-                ResultString1 = string.Empty;
+                ResultString1 = SourceString.Substring(lastIndex + 1);
             }
             else
             {
