@@ -120,6 +120,8 @@ namespace SyvaNex.AlmeLor
                     break;
                 }
 
+                try
+                {
                 #region READ
                 dw_read_bytes = READ_MAX_COUNT;
                 Array.Clear(Buf, 0, READ_MAX_COUNT + 1);
@@ -222,6 +224,12 @@ namespace SyvaNex.AlmeLor
 
 
                 #endregion
+
+                }
+                catch (IOException ex)
+                {
+                    JPrint.JPrint_Yellow(JSeqCon.JFunction_Get_Name(), "FIFO 连接中断." + "[错误信息:" + ex.Message + "]");
+                }
 
                 // Frees the single instance for the next client.
                 _pipe.Disconnect();
