@@ -245,6 +245,8 @@ namespace SyvaNex.AlmeLor
                     break;
                 }
 
+                try
+                {
                 #region READ
                 Dw_Read_Bytes = READ_MAX_COUNT;
                 Array.Clear(Buf, 0, READ_MAX_COUNT + 1);
@@ -555,6 +557,12 @@ namespace SyvaNex.AlmeLor
                 }
 
                 #endregion
+
+                }
+                catch (System.IO.IOException ex)
+                {
+                    JPrint.JPrint_Yellow(JSeqCon.JFunction_Get_Name(), "FIFO 连接中断." + "[错误信息:" + ex.Message + "]");
+                }
 
                 _pipe.Disconnect();
             }

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Pipes;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
@@ -69,6 +70,11 @@ namespace SyvaNex.Tests
             string name = $"POOL_{Id}";
             using (Sample.Of(name))
             {
+                // A client that connects and goes away without a word leaves both pipes serving.
+                foreach (string pipe in new[] { name, $"{name}[0]" })
+                    using (var gone = new NamedPipeClientStream(".", "JFIFO_" + pipe, PipeDirection.InOut))
+                        gone.Connect(10000);
+                Assert.True(client.JFIFO_Function_Wait(name, "", ""));
                 Assert.True(client.JFIFO_Function_Pool(name, "SI_LOT_ID", "", out string lot, 1));
                 Assert.Equal("LOT0001", lot);
                 Assert.True(client.JFIFO_Function_Pool(name, "SI_RECIPE_NAME", "", out string recipe, 1));
