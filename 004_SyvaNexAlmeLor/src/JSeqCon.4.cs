@@ -513,7 +513,17 @@ namespace SyvaNex.AlmeLor
             Mutex tMutex = new Mutex(false, tMutexName);
             // A zero timeout makes this a try-acquire: the caller either owns the mutex at once or
             // gets null.
-            if (tMutex.WaitOne(0, false))
+            bool owned;
+            try
+            {
+                owned = tMutex.WaitOne(0, false);
+            }
+            catch (AbandonedMutexException)
+            {
+                // A holder that ended without releasing the mutex still hands it over.
+                owned = true;
+            }
+            if (owned)
             {
                 return tMutex;
             }
@@ -530,7 +540,17 @@ namespace SyvaNex.AlmeLor
         {
             string tMutexName = "JPROC_" + JFunction_Get_Name();
             Mutex tMutex = new Mutex(false, tMutexName);
-            if (tMutex.WaitOne(0, false))
+            bool owned;
+            try
+            {
+                owned = tMutex.WaitOne(0, false);
+            }
+            catch (AbandonedMutexException)
+            {
+                // A holder that ended without releasing the mutex still hands it over.
+                owned = true;
+            }
+            if (owned)
             {
                 // The caller owns the returned mutex and must release and close it.
                 return tMutex;
