@@ -17,7 +17,7 @@
 #define K_OK 1
 #define K_FAIL 0
 
-/* FUNC_STATUS of the runtime (004_SyvaNexAlmeLor/src/JDefine.cs). */
+/* FUNC_STATUS of the runtime (SyvaNex.AlmeLor/JDefine.cs). */
 enum { SYS_SUCCESS = 0, SYS_ABORTED = 1, SYS_RUNNING = 2, SYS_KILLED = 3, SYS_WAITTING = 4 };
 /* IO_TYPE of the runtime. */
 enum { IO_UNKNOWN = -1, IO_D = 0, IO_A = 1, IO_S = 2, IO_F = 3, IO_L = 4 };

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace SyvaNex.Tests
 {
-    // The GUI framework of 006 and the main window.
+    // The GUI framework of SyvaNex.Gui.MainTool and the main window.
     public class MainToolTests
     {
         /// <summary>

@@ -16,7 +16,7 @@ using static SyvaNex.Tests.MainToolTests;
 
 namespace SyvaNex.Tests
 {
-    // The Plotting Manager page (002) on a temporary copy of its XML, with its log files under a
+    // The Plotting Manager page on a temporary copy of its XML, with its log files under a
     // temporary SYVANEX_HOME.
     public class PlottingPageTests : IDisposable
     {

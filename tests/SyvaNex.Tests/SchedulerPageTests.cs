@@ -12,7 +12,7 @@ using Xunit;
 
 namespace SyvaNex.Tests
 {
-    // The Scheduler Manager page (003) driven like a user on the stand-in kernel, whose cell table
+    // The Scheduler Manager page driven like a user on the stand-in kernel, whose cell table
     // has CM1 LP1 (sizes 8|12), CM2 LP2 (12), BM1 AL1, TM1 ROBOT1, PM1 and PM2. Each test sets the
     // kernel values it reads.
     public class SchedulerPageTests
