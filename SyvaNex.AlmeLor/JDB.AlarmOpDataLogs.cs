@@ -171,7 +171,7 @@ namespace SyvaNex.AlmeLor
             try
             {
                 int count = 0;
-                List<AlarmLog_Item> List = new List<AlarmLog_Item>();
+                List<AlarmLog_Item> log_Item_List = new List<AlarmLog_Item>();
                 count = Alarm_Log_Table.Rows.Count;
 
                 for (int i = 0; i < count; i++)
@@ -193,7 +193,7 @@ namespace SyvaNex.AlmeLor
                     log_Item.CodePosition = dr["CodePosition"].ToString();
                     log_Item.Description = dr["Description"].ToString();
 
-                    List.Add(log_Item);
+                    log_Item_List.Add(log_Item);
                 }
 
                 // 以下修改為備用，以防.Net Datatable格式使用上的限制無法完成更新，要操作Unmanaged memory
@@ -205,8 +205,8 @@ namespace SyvaNex.AlmeLor
                     // Only AlarmID and PostTime are marshalled into each entry. The remaining
                     // pointer fields of the struct array keep their default IntPtr.Zero, so the
                     // native delete identifies a record by this pair alone.
-                    pLogItem[i].AlarmID = Marshal.StringToHGlobalAnsi(List[i].AlarmID);
-                    pLogItem[i].PostTime = Marshal.StringToHGlobalAnsi(List[i].PostTime);
+                    pLogItem[i].AlarmID = Marshal.StringToHGlobalAnsi(log_Item_List[i].AlarmID);
+                    pLogItem[i].PostTime = Marshal.StringToHGlobalAnsi(log_Item_List[i].PostTime);
                 }
 
                 // The native call only borrows these strings for its duration. They are freed
@@ -1002,8 +1002,7 @@ namespace SyvaNex.AlmeLor
         /// <returns></returns>
         public static Int32 JDB_Get_DataLog_Name_List(String Key_Name, ref List<String> Table_Name_List)
         {
-            // The key copy is allocated here and is freed only by the code path that returns
-            // normally.
+            // The key copy is allocated here and is not freed.
             IntPtr pKey_Name = Marshal.StringToHGlobalAnsi(Key_Name);
             IntPtr p_Table_Name_List = IntPtr.Zero;
             Int32 count = 0;

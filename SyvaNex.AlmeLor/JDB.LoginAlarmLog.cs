@@ -648,54 +648,54 @@ namespace SyvaNex.AlmeLor
                     {
                         // The match is a case-insensitive ordinal substring test, so an empty
                         // filter matches every row.
-                        if (item.AlarmName.IndexOf((string)Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
+                        if (item.AlarmName.IndexOf(Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
                             bFun = true;
                     }
                     else if (ColumnIndex == 1)
                     {
-                        if (item.AlarmText.IndexOf((string)Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
+                        if (item.AlarmText.IndexOf(Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
                             bFun = true;
                     }
                     else if (ColumnIndex == 2)
                     {
                         // PostTime is compared as text, so the filter matches part of the stored
                         // time string, not a parsed date.
-                        if (item.PostTime.IndexOf((string)Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
+                        if (item.PostTime.IndexOf(Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
                             bFun = true;
                     }
                     else if (ColumnIndex == 3)
                     {
-                        if (item.Recover.IndexOf((string)Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
+                        if (item.Recover.IndexOf(Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
                             bFun = true;
                     }
                     else if (ColumnIndex == 4)
                     {
-                        if (item.RecoverTime.IndexOf((string)Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
+                        if (item.RecoverTime.IndexOf(Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
                             bFun = true;
                     }
                     else if (ColumnIndex == 5)
                     {
-                        if (item.Module.IndexOf((string)Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
+                        if (item.Module.IndexOf(Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
                             bFun = true;
                     }
                     else if (ColumnIndex == 6)
                     {
-                        if (item.AlarmID.IndexOf((string)Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
+                        if (item.AlarmID.IndexOf(Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
                             bFun = true;
                     }
                     else if (ColumnIndex == 7)
                     {
-                        if (item.AlarmLevel.IndexOf((string)Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
+                        if (item.AlarmLevel.IndexOf(Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
                             bFun = true;
                     }
                     else if (ColumnIndex == 8)
                     {
-                        if (item.CodePosition.IndexOf((string)Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
+                        if (item.CodePosition.IndexOf(Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
                             bFun = true;
                     }
                     else if (ColumnIndex == 9)
                     {
-                        if (item.Description.IndexOf((string)Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
+                        if (item.Description.IndexOf(Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
                             bFun = true;
                     }
 
@@ -744,19 +744,16 @@ namespace SyvaNex.AlmeLor
             dt_Last.Columns.Add("CodePosition");
             dt_Last.Columns.Add("Description");
 
-            TimeSpan ts;
             DateTime dt_Start;
 
             // The two endpoints are ordered here, so callers may pass them in either order.
             if (EndTime.Ticks > StartTime.Ticks)
             {
                 dt_Start = StartTime;
-                ts = EndTime - StartTime;
             }
             else
             {
                 dt_Start = EndTime;
-                ts = StartTime - EndTime;
             }
 
             // The loop reads one daily table per pass and counts calendar days, using <= so the
@@ -772,20 +769,20 @@ namespace SyvaNex.AlmeLor
                 {
                     // AlarmText holds language variants separated by "|", with English first and
                     // Chinese second. Text without "|" splits to a single element.
-                    string[] item_fun = row_Alarm["AlarmText"].ToString().Split('|');
+                    string[] alarm_Texts = row_Alarm["AlarmText"].ToString().Split('|');
 
                     switch (JSystem_Get_Language())
                     {
                         case LANGUAGE.ENGLISH:
-                            row_Alarm["AlarmText"] = item_fun[0];
+                            row_Alarm["AlarmText"] = alarm_Texts[0];
                             break;
                         case LANGUAGE.CHINESE:
                             // If there is no second variant, Chinese falls back to the first text
                             // instead of indexing past the end of the array.
-                            row_Alarm["AlarmText"] = (item_fun.Count() > 1) ? item_fun[1] : item_fun[0];
+                            row_Alarm["AlarmText"] = (alarm_Texts.Count() > 1) ? alarm_Texts[1] : alarm_Texts[0];
                             break;
                         default:
-                            row_Alarm["AlarmText"] = item_fun[0];
+                            row_Alarm["AlarmText"] = alarm_Texts[0];
                             break;
                     }
                 }
@@ -795,18 +792,18 @@ namespace SyvaNex.AlmeLor
                     DataRow row_Alarm = dt_AlarmLog.Rows[ii];
                     // DateTime.Parse uses the current culture, and this method has no try block,
                     // so a PostTime that cannot be parsed throws to the caller.
-                    DateTime dt_Fun = DateTime.Parse(row_Alarm["PostTime"].ToString());
+                    DateTime post_Time = DateTime.Parse(row_Alarm["PostTime"].ToString());
 
                     // Rows are kept only if they fall inside the exact requested window, bounds
                     // included. Whole days were fetched, so this trims the partial first and last
                     // days.
-                    if (dt_Fun.Ticks >= StartTime.Ticks && dt_Fun.Ticks <= EndTime.Ticks)
+                    if (post_Time.Ticks >= StartTime.Ticks && post_Time.Ticks <= EndTime.Ticks)
                     {
                         // The values are copied through ItemArray because a DataRow that belongs
                         // to one table cannot be added to another.
                         dt_Last.Rows.Add(row_Alarm.ItemArray);
                     }
-                    else if (dt_Fun.Ticks >= EndTime.Ticks && dt_Fun.Ticks <= StartTime.Ticks)
+                    else if (post_Time.Ticks >= EndTime.Ticks && post_Time.Ticks <= StartTime.Ticks)
                     {
                         dt_Last.Rows.Add(row_Alarm.ItemArray);
                     }
@@ -866,52 +863,52 @@ namespace SyvaNex.AlmeLor
                     {
                         // ToString turns DBNull into an empty string, so a missing value matches
                         // only an empty filter.
-                        if (row_Source["AlarmName"].ToString().IndexOf((string)Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
+                        if (row_Source["AlarmName"].ToString().IndexOf(Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
                             bFun = true;
                     }
                     else if (ColumnIndex == 1)
                     {
-                        if (row_Source["AlarmText"].ToString().IndexOf((string)Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
+                        if (row_Source["AlarmText"].ToString().IndexOf(Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
                             bFun = true;
                     }
                     else if (ColumnIndex == 2)
                     {
-                        if (row_Source["PostTime"].ToString().IndexOf((string)Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
+                        if (row_Source["PostTime"].ToString().IndexOf(Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
                             bFun = true;
                     }
                     else if (ColumnIndex == 3)
                     {
-                        if (row_Source["Recover"].ToString().IndexOf((string)Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
+                        if (row_Source["Recover"].ToString().IndexOf(Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
                             bFun = true;
                     }
                     else if (ColumnIndex == 4)
                     {
-                        if (row_Source["RecoverTime"].ToString().IndexOf((string)Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
+                        if (row_Source["RecoverTime"].ToString().IndexOf(Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
                             bFun = true;
                     }
                     else if (ColumnIndex == 5)
                     {
-                        if (row_Source["Module"].ToString().IndexOf((string)Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
+                        if (row_Source["Module"].ToString().IndexOf(Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
                             bFun = true;
                     }
                     else if (ColumnIndex == 6)
                     {
-                        if (row_Source["AlarmID"].ToString().IndexOf((string)Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
+                        if (row_Source["AlarmID"].ToString().IndexOf(Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
                             bFun = true;
                     }
                     else if (ColumnIndex == 7)
                     {
-                        if (row_Source["AlarmLevel"].ToString().IndexOf((string)Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
+                        if (row_Source["AlarmLevel"].ToString().IndexOf(Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
                             bFun = true;
                     }
                     else if (ColumnIndex == 8)
                     {
-                        if (row_Source["CodePosition"].ToString().IndexOf((string)Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
+                        if (row_Source["CodePosition"].ToString().IndexOf(Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
                             bFun = true;
                     }
                     else if (ColumnIndex == 9)
                     {
-                        if (row_Source["Description"].ToString().IndexOf((string)Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
+                        if (row_Source["Description"].ToString().IndexOf(Text_Filter, StringComparison.OrdinalIgnoreCase) >= 0)
                             bFun = true;
                     }
 

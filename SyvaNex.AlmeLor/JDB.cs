@@ -27,13 +27,11 @@ namespace SyvaNex.AlmeLor
                 dialog.FileName = filename;
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
-                    string srtPath = dialog.FileName.ToString();
-                    // FileNames is computed but not used afterwards.
-                    string FileNames = srtPath.Substring(srtPath.LastIndexOf("\\") + 1);
+                    string filePath = dialog.FileName;
 
                     // Passing false as the second argument overwrites any existing file rather
                     // than appending to it.
-                    using (System.IO.StreamWriter f = new System.IO.StreamWriter(srtPath, false))
+                    using (System.IO.StreamWriter f = new System.IO.StreamWriter(filePath, false))
                     {
                         foreach (DataColumn dc in data.Columns)
                         {
@@ -58,7 +56,7 @@ namespace SyvaNex.AlmeLor
                     }
                     // The logged text joins the chosen path and the suggested filename, so the
                     // name appears twice in the log.
-                    JPrint.JPrint_Green("UI/DB", "导出成功，路径:" + srtPath + filename);
+                    JPrint.JPrint_Green("UI/DB", "导出成功，路径:" + filePath + filename);
                     return true;
                 }
                 else

@@ -128,16 +128,16 @@ namespace SyvaNex.AlmeLor
             // After release this guard makes repeated calls harmless.
             if (m_data == null) return true;
 
-            foreach (var inter in m_data.Write_Pipe_Mutx_Map_List.Values)
+            foreach (var mutex in m_data.Write_Pipe_Mutx_Map_List.Values)
             {
-                inter.Close();
+                mutex.Close();
             }
             m_data.Write_Pipe_Mutx_Map_List.Clear();
 
 
-            foreach (var inter in m_data.Read_Pipe_Mutx_Map_List.Values)
+            foreach (var mutex in m_data.Read_Pipe_Mutx_Map_List.Values)
             {
-                inter.Close();
+                mutex.Close();
             }
             m_data.Read_Pipe_Mutx_Map_List.Clear();
 
@@ -217,9 +217,9 @@ namespace SyvaNex.AlmeLor
             {
                 JPrint.JPrint_Red(m_data.Function_Name, "管道:" + Pipe_Name + " 写入失败,取消写入! " + "[指令:" + Write_Command + "]" + " - " + "[错误信息:" + ex.Message + "]");
 
-                // The mutex is released here even when the exception came from WaitOne or from
-                // creating the mutex, before this thread owned it. In that case ReleaseMutex
-                // itself throws out of the catch block.
+                // The mutex is released here even when the exception came from WaitOne, before
+                // this thread owned it. In that case ReleaseMutex itself throws out of the catch
+                // block.
                 monitor?.ReleaseMutex();
 
                 if (pipeClient != null)
@@ -476,8 +476,7 @@ namespace SyvaNex.AlmeLor
                 Read_Data_String = stringBuilder.ToString();
 
                 //发送确认信息
-                string stringACK = "<OK>";
-                byte[] bytesack  = System.Text.Encoding.UTF8.GetBytes(stringACK);
+                byte[] bytesack  = System.Text.Encoding.UTF8.GetBytes("<OK>");
                 pipeClient.Write(bytesack, 0, bytesack.Length);
 
                 //清空缓冲区
@@ -529,22 +528,22 @@ namespace SyvaNex.AlmeLor
                 // The mutex name carries the channel index, so each pool channel is locked
                 // separately and other processes using the same name share the lock. Example:
                 // Pipe_Name "AXIS" with index 2 gives "AXIS[2]".
-                string mtex_index = string.Format("{0}[{1}]", Pipe_Name, line_index);
+                string mutex_name = string.Format("{0}[{1}]", Pipe_Name, line_index);
 
-                if (!m_data.Read_Pipe_Mutx_Map_List.TryGetValue(mtex_index, out monitor))
+                if (!m_data.Read_Pipe_Mutx_Map_List.TryGetValue(mutex_name, out monitor))
                 {
                     // 字典中不存在该键，创建一个新的 Mutex
-                    monitor = new Mutex(false, mtex_index);
+                    monitor = new Mutex(false, mutex_name);
                     if (monitor == null)
                     {
                         //获取错误信息
-                        JPrint.JPrint_Red(m_data.Function_Name, string.Format("打开互斥对象:{0} 失败,取消读取! [指令:{1}]-[错误信息:{2}]-[代码行:{3}:{4}]", mtex_index, Read_Command, Marshal.GetLastWin32Error(), "JFIFO_Read_Pool", "Read_Command"));
+                        JPrint.JPrint_Red(m_data.Function_Name, string.Format("打开互斥对象:{0} 失败,取消读取! [指令:{1}]-[错误信息:{2}]-[代码行:{3}:{4}]", mutex_name, Read_Command, Marshal.GetLastWin32Error(), "JFIFO_Read_Pool", "Read_Command"));
 
                         return false;
                     }
 
                     // 将新的 Mutex 添加到字典中
-                    m_data.Read_Pipe_Mutx_Map_List[mtex_index] = monitor;
+                    m_data.Read_Pipe_Mutx_Map_List[mutex_name] = monitor;
                 }
 
 
@@ -855,8 +854,7 @@ namespace SyvaNex.AlmeLor
                 Read_Data_String = stringBuilder.ToString();
 
                 //发送确认信息
-                string stringACK = "<OK>";
-                byte[] bytesack  = System.Text.Encoding.UTF8.GetBytes(stringACK);
+                byte[] bytesack  = System.Text.Encoding.UTF8.GetBytes("<OK>");
                 pipeClient.Write(bytesack, 0, bytesack.Length);
 
                 //清空缓冲区
@@ -892,8 +890,8 @@ namespace SyvaNex.AlmeLor
             if (Check_Data == null || Check_Data.Length < 2)
                 return false;
 
-            if ((Check_Data[0] != '<') ||
-                (Check_Data[Check_Data.Length - 1] != '>'))
+            if ((Check_Data[0] != FIFO_STX) ||
+                (Check_Data[Check_Data.Length - 1] != FIFO_ETX))
             {
                 JPrint.JPrint_Red("JFIFO_Data_Check", $"校验失败{Check_Data[0]} , {Check_Data[Check_Data.Length - 1]}");
                 return false;
@@ -915,16 +913,16 @@ namespace SyvaNex.AlmeLor
         {
             Read_Target_String = System.Text.Encoding.Default.GetString(Read_Source_Data, 0, Read_Source_Length).Trim();
 
-            for (int inter = Read_Target_String.Length - 1; inter >= 0; inter--)
+            for (int i = Read_Target_String.Length - 1; i >= 0; i--)
             {
-                if (Read_Target_String[inter] == FIFO_ETX)
+                if (Read_Target_String[i] == FIFO_ETX)
                 {
                     break;
                 }
 
                 // Characters are dropped one by one from the end, so the cost grows with the
                 // number of trailing characters.
-                Read_Target_String = Read_Target_String.Remove(inter);
+                Read_Target_String = Read_Target_String.Remove(i);
             }
         }
         #endregion

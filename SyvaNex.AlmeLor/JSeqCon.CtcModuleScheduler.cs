@@ -561,14 +561,14 @@ namespace SyvaNex.AlmeLor
         /// </summary>
         public static int JSCH_Get_BM_Count()
         {
-            int reval;
+            int retval;
 
             if (Environment.Is64BitProcess)
-                reval = _dll_JSCH_Get_BM_Count_x64();
+                retval = _dll_JSCH_Get_BM_Count_x64();
             else
-                reval = _dll_JSCH_Get_BM_Count_x86();
+                retval = _dll_JSCH_Get_BM_Count_x86();
 
-            return reval;
+            return retval;
         }
 
         public static bool JSCH_Get_BM_Enable(int BM_Side)
@@ -634,7 +634,7 @@ namespace SyvaNex.AlmeLor
                 JPrint.JPrint_Red("SyvaNex/AlmeLor/", $"{ex.ToString()}[位置:{MethodBase.GetCurrentMethod().Name}]");
             }
 
-            // Only here is a zero pointer turned into an empty string instead of null.
+            // A zero pointer is turned into an empty string instead of null.
             if (IntPtr.Zero != intPtr) return Marshal.PtrToStringAnsi(intPtr);
             else                       return string.Empty;
         }
@@ -868,14 +868,14 @@ namespace SyvaNex.AlmeLor
         /// </summary>
         public static int JSCH_Get_CM_Count()
         {
-            int reval;
+            int retval;
 
             if (Environment.Is64BitProcess)
-                reval = _dll_JSCH_Get_CM_Count_x64();
+                retval = _dll_JSCH_Get_CM_Count_x64();
             else
-                reval = _dll_JSCH_Get_CM_Count_x86();
+                retval = _dll_JSCH_Get_CM_Count_x86();
 
-            return reval;
+            return retval;
         }
 
         public static bool JSCH_Get_CM_Enable(int CM_Side)

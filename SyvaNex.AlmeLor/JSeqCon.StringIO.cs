@@ -348,7 +348,7 @@ namespace SyvaNex.AlmeLor
             IntPtr value_buf = System.Runtime.InteropServices.Marshal.AllocHGlobal(1024);
             // Stays false if the native call throws, so an exception and a native failure look the
             // same to the caller.
-            bool value = false;
+            bool result = false;
 
             try
             {
@@ -356,11 +356,11 @@ namespace SyvaNex.AlmeLor
                 {
                     // Only a native return of exactly 1 counts as success; 0 and any other code
                     // map to false.
-                    value = _dll_JString_Read_x64(IO_Point, value_buf) == 1 ? true : false;
+                    result = _dll_JString_Read_x64(IO_Point, value_buf) == 1 ? true : false;
                 }
                 else
                 {
-                    value = _dll_JString_Read_x86(IO_Point, value_buf) == 1 ? true : false;
+                    result = _dll_JString_Read_x86(IO_Point, value_buf) == 1 ? true : false;
                 }
 
                 // Read_Value is overwritten even when the native call reported failure, so on
@@ -376,7 +376,7 @@ namespace SyvaNex.AlmeLor
             {
                 System.Runtime.InteropServices.Marshal.FreeHGlobal(value_buf);
             }
-            return value;
+            return result;
         }
         
         /**
@@ -400,17 +400,17 @@ namespace SyvaNex.AlmeLor
             // finally), the same "== 1 means success" rule, and the same assignment of Read_Value
             // regardless of the flag.
             IntPtr value_buf = System.Runtime.InteropServices.Marshal.AllocHGlobal(1024);
-            bool value = false;
+            bool result = false;
 
             try
             {
                 if (Environment.Is64BitProcess)
                 {
-                    value = _dll_JString_Read_Mutex_x64(IO_Point, value_buf) == 1 ? true : false;
+                    result = _dll_JString_Read_Mutex_x64(IO_Point, value_buf) == 1 ? true : false;
                 }
                 else
                 {
-                    value = _dll_JString_Read_Mutex_x86(IO_Point, value_buf) == 1 ? true : false;
+                    result = _dll_JString_Read_Mutex_x86(IO_Point, value_buf) == 1 ? true : false;
                 }
 
                 Read_Value = System.Runtime.InteropServices.Marshal.PtrToStringAnsi(value_buf);
@@ -423,7 +423,7 @@ namespace SyvaNex.AlmeLor
             {
                 System.Runtime.InteropServices.Marshal.FreeHGlobal(value_buf);
             }
-            return value;
+            return result;
         }
        
         public static string JString_Read_Mutex(int IO_Point)

@@ -401,7 +401,6 @@ namespace SyvaNex.AlmeLor
         /// </summary>
         public static void JAlarm_Get_Recovery_Result(int Alarm_Point,ref List<ALARM_STYLE> Item_List)
         {
-            IntPtr p = Marshal.AllocHGlobal(sizeof(int) * 8);
             try
             {
                 ALARM_STYLE[] Alarm_Recovery_Result = new ALARM_STYLE[8];
@@ -419,10 +418,6 @@ namespace SyvaNex.AlmeLor
             {
                 JPrint.JPrint_Red("SyvaNex/AlmeLor/", Err.ToString() + "[位置:" + System.Reflection.MethodBase.GetCurrentMethod().Name + "]");
             }
-            finally
-            {
-                Marshal.FreeHGlobal(p);
-            }                        
         }        
         /// <summary>
         /// This is the list form of the ID lookup above. It uses the same cache keys, so both
@@ -662,8 +657,7 @@ namespace SyvaNex.AlmeLor
         public static bool JAlarm_Handle(int Alarm_Point, ALARM_STYLE Alarm_Style)
         {
             string[] msg = JAlarm_Get_Description(Alarm_Point).Split('|');
-            int Lenth = msg.Length;
-            if (Lenth > 1)
+            if (msg.Length > 1)
             {
                 // This runs outside any try block, so a parse failure stops the native handle call
                 // from being made.

@@ -96,8 +96,8 @@ namespace SyvaNex.AlmeLor
         private static string EXE_PATH;
 
         /// <summary>
-        /// Each entry is "offset:name:enable:powerOn". An empty enable field means 1 and an empty
-        /// powerOn field means 0. For example, "-1:ABC::" starts ABC with power_on 0. Fewer than
+        /// Each entry is "offset:name:enable:poolCount". An empty enable field means 1 and an empty
+        /// poolCount field means 0. For example, "-1:ABC::" starts ABC with no pool threads. Fewer than
         /// four fields, or a non-numeric field, throws.
         /// </summary>
         public static bool Load_Sequence(ref List<string> sequenceArgvList, bool manualFlag)
@@ -112,7 +112,7 @@ namespace SyvaNex.AlmeLor
                 string function_name = param[1];
 
                 int function_enable = param[2].Length > 0 ? int.Parse(param[2]) : 1;
-                int power_on = param[3].Length > 0 ? int.Parse(param[3]) : 0;
+                int pool_count = param[3].Length > 0 ? int.Parse(param[3]) : 0;
 
                 if (function_enable > 0)
                 {
@@ -122,7 +122,7 @@ namespace SyvaNex.AlmeLor
                     {
                         _FIFO_THREAD_LIST.Remove(function_name);
                     }
-                    PROGRAM_FIFO_THREAD thread = new PROGRAM_FIFO_THREAD(EXE_PATH, function_name, _sequence, power_on);
+                    PROGRAM_FIFO_THREAD thread = new PROGRAM_FIFO_THREAD(EXE_PATH, function_name, _sequence, pool_count);
 
                     // 检查线程是否配置成功
                     if (!thread.Initialize(manualFlag))
