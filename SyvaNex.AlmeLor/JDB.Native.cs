@@ -6,8 +6,8 @@ namespace SyvaNex.AlmeLor
     public partial class JDB
     {
         // Native entry points of the AlmeLor database library that the wrappers in the other JDB
-        // pieces call, declared in the style of JDB.AlarmOpDataLogs.cs. Where two wrapper overloads pass
-        // different arguments, the longer form binds its own "_Ex" entry point.
+        // pieces call. Where two wrapper overloads pass different arguments, the longer form binds
+        // its own "_Ex" entry point.
 
         [DllImport("AlmeLor_x64.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         private static extern int _dll_JDB_Set_Path_x64(IntPtr Path);

@@ -23,7 +23,7 @@ namespace SyvaNex.AlmeLor
 
 
         /// <summary>
-        /// Shared static maps; no access to them in this code takes _ioDictionaryLock.
+        /// Shared static maps; IO_Dictionary is used under _ioDictionaryLock, Alarm_ID_Dictionay without a lock.
         /// </summary>
         public static Dictionary<string, IOMap> IO_Dictionary = new Dictionary<string, IOMap>();
 

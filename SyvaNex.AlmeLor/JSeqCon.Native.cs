@@ -6,8 +6,8 @@ namespace SyvaNex.AlmeLor
     public partial class JSeqCon
     {
         // Native entry points of the controller kernel that the wrappers in the other JSeqCon
-        // pieces call, declared in the style of JSeqCon.cs. Where two wrapper overloads pass
-        // different arguments, the longer form binds its own "_Ex" entry point.
+        // pieces call. Where two wrapper overloads pass different arguments, the longer form binds
+        // its own "_Ex" entry point.
         [DllImport("JI/JSeqCon/JSeqCon.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JAnalog_Get_Annotation")]
         private static extern IntPtr _dll_JAnalog_Get_Annotation_x86(int IO_Point);
         [DllImport("JI/JSeqCon/JSeqCon_x64.dll", CallingConvention = CallingConvention.StdCall, CharSet = CharSet.Ansi, EntryPoint = "JAnalog_Get_Annotation")]

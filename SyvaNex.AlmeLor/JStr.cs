@@ -494,7 +494,7 @@ namespace SyvaNex.AlmeLor
                 return false;
             }
 
-            // This decimal parse uses the current culture, unlike the hex parse that follows.
+            // This decimal parse uses the current culture.
             if (int.TryParse(SourceString, out ResultValue))
             {
                 return true;

@@ -285,7 +285,7 @@ namespace SyvaNex.AlmeLor
                 else
                 {
                     Binding_Program = string.Empty;
-                    // For a message shaped head|parents|param, the head is taken up to the first
+                    // For a message shaped head|param|parents, the head is taken up to the first
                     // '|'. The rest is split at its last '|' into parent names and the binding
                     // parameter.
                     JStr.JStr_Seperate_Char(RecvParam, '|', out Pipe_Name, out RecvParam, Dw_Read_Bytes);
@@ -295,8 +295,8 @@ namespace SyvaNex.AlmeLor
                     {
                         //RUN
                         JPrint.JPrint_Blue(_sequence.FUNCTION_NAME, "FIFO_FUNCTION_OP_TYPE_RUN 1....");
-                        // Safe_Ask_Flag is the completion handshake. It is cleared before the run,
-                        // set when the job is done, and this thread waits for it.
+                        // Safe_Ask_Flag is the start handshake. It is cleared before the run, set
+                        // when the main thread takes or refuses the job, and this thread waits for it.
                         _program_main_thread.Safe_Ask_Flag = false;
 
                         // Only one main job runs at a time. A second RUN while one is running is
@@ -339,9 +339,9 @@ namespace SyvaNex.AlmeLor
                                 JSeqCon.JFIFO_Engine_Write("$F", "P5", "W1", JSeqCon.JFunction_Get_Point(), Binding_Program);
 
 
-                                // Spins with zero sleep until the job finishes or exit is set. RUN
-                                // is answered only after completion, and no other command is
-                                // served meanwhile.
+                                // Spins with zero sleep until the job is taken or exit is set. RUN
+                                // is answered only then, and no other command is served
+                                // meanwhile.
                                 while (!_sequence.EXIT_FLAG)
                                 {
                                     if (_program_main_thread.Safe_Ask_Flag == true)
@@ -473,14 +473,14 @@ namespace SyvaNex.AlmeLor
 
                         try
                         {
+                            // Reload is skipped when nothing is left to load, and the reply
+                            // stays "<OK>".
                             if (_reload_program_list.Count() == 0)
                             {
                                 SendParam = FIFO_ANSWER_OK;
                             }
                             else
                             {
-                                // Reload is skipped when nothing is left to load, and the reply
-                                // stays "<OK>".
                                 if (!JSeqMain.Load_Sequence(ref _reload_program_list, false))
                                 {
                                     SendParam = FIFO_ANSWER_ERROR;

@@ -1,6 +1,6 @@
 /*
- * Stand-in for the native controller kernel of the robot cell (JSeqCon, JPrint, JStr and,
- * later, the AlmeLor database library). The real kernel drives the machine and cannot be had;
+ * Stand-in for the native controller kernel of the robot cell (JSeqCon, JPrint, JStr and
+ * the AlmeLor database library). The real kernel drives the machine and cannot be had;
  * this plain replacement keeps its state in the memory of the calling process, reads its IO
  * points from a small table file and drives no device and talks to no other process.
  *
