@@ -345,7 +345,7 @@ namespace SyvaNex.Gui.UserControls
         {
             // Values other than "up" or "down", in any case, leave the direction unchanged. The
             // input must not be null.
-            switch (directionstr.ToString().ToLower())
+            switch (directionstr.ToLower())
             {
                 case "up":
                     this.m_ucBottle.Direction = Direction.Up;
@@ -397,12 +397,11 @@ namespace SyvaNex.Gui.UserControls
             }
             else if(this.Type_ValueIO == IO_TYPE.Analog)
             {
-                double doub_value = 0.0;
-                doub_value = JSeqCon.JAnalog_Read(Address_ValueIO);
+                double analogValue = JSeqCon.JAnalog_Read(Address_ValueIO);
 
                 // The analog reading is truncated toward zero by the cast, so 42.9 shows as 42 and
                 // -0.5 shows as 0. Changes below one whole unit never cause a repaint.
-                m_Value = (int)doub_value;
+                m_Value = (int)analogValue;
             }
 
             // With no alarm point bound, m_Alarm keeps its last value, which is 0 unless a point
@@ -442,9 +441,9 @@ namespace SyvaNex.Gui.UserControls
                 // Runs on the UI thread because this tick method calls BeginInvoke instead of
                 // touching m_ucBottle directly. The value and colour are passed as arguments, so
                 // the UI update uses the snapshot taken on this tick.
-                BeginInvoke(new Action<int, Color>((int valueIO, Color liquidColor) =>
+                BeginInvoke(new Action<int, Color>((int level, Color liquidColor) =>
                 {
-                    this.m_ucBottle.Value = valueIO;
+                    this.m_ucBottle.Value = level;
                     this.m_ucBottle.LiquidColor = liquidColor;
                     this.Refresh();
                 }), value, color);

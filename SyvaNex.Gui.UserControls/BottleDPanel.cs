@@ -71,13 +71,13 @@ namespace SyvaNex.Gui.UserControls
             this.m_MouthColor_ucBtn.FillColor = ParseTool.ParseColor(_values[0], "#696969");
             this.m_MouthColor_ucTxtBox.InputText = ParseTool.GetParseColorStr(this.m_MouthColor_ucBtn.FillColor);
 
-            List<KeyValuePair<string, string>> _values1 = new List<KeyValuePair<string, string>>();
+            List<KeyValuePair<string, string>> directionItems = new List<KeyValuePair<string, string>>();
             // Each key is the enum's numeric value as a string, and each value is the display
             // text.
-            _values1.Add(new KeyValuePair<string, string>(((int)DirectionKind.UP).ToString(), "Up"));
-            _values1.Add(new KeyValuePair<string, string>(((int)DirectionKind.DOWN).ToString(), "Down"));
+            directionItems.Add(new KeyValuePair<string, string>(((int)DirectionKind.UP).ToString(), "Up"));
+            directionItems.Add(new KeyValuePair<string, string>(((int)DirectionKind.DOWN).ToString(), "Down"));
 
-            this.m_Direction_ucCombox.Source = _values1;
+            this.m_Direction_ucCombox.Source = directionItems;
             this.m_Direction_ucCombox.txtInput.Text = (m_userControl as BottleD).GetDirection().ToString();
             // SelectedIndex is taken from the direction's numeric value, so entry n in the list
             // built above must be the kind whose value is n. Reordering the list or the enum makes

@@ -84,8 +84,8 @@ namespace SyvaNex.Gui.UserControls
             strArray = ((Bottle)this.m_userControl).GetMouthColor().Split('|');
             this.m_MouthColor_ucBtn.FillColor = ParseTool.ParseColor(strArray[0], "#696969");
             this.m_MouthColor_ucTxtBox.InputText = ParseTool.GetParseColorStr(this.m_MouthColor_ucBtn.FillColor);
-            // The item keys "0" and "1" line up with the list index. Line 82 uses the stored
-            // direction directly as SelectedIndex, so only 0 and 1 select an item.
+            // The item keys "0" and "1" line up with the list index. Below, the stored direction
+            // is used directly as SelectedIndex, so only 0 and 1 select an item.
             List<KeyValuePair<string, string>> source = new List<KeyValuePair<string ,string>>();
             source.Add(new KeyValuePair<string, string>(0.ToString(), "Up"));
             source.Add(new KeyValuePair<string, string>(1.ToString(), "Down"));

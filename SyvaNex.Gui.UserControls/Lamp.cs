@@ -118,10 +118,10 @@ namespace SyvaNex.Gui.UserControls
 
             // The lamp is inset by the border thickness, with at least 1 pixel. For example, a
             // 60x60 control with border 3 gives a lamp at (3,3) of size 54x54.
-            var _temp = base.GetBorderThickness() > 0 ? base.GetBorderThickness() : 1;
+            var inset = base.GetBorderThickness() > 0 ? base.GetBorderThickness() : 1;
 
-            m_Lamp.Location = new Point(_temp, _temp);
-            m_Lamp.Size = new Size(base.Width - (_temp * 2), base.Height - (_temp * 2));
+            m_Lamp.Location = new Point(inset, inset);
+            m_Lamp.Size = new Size(base.Width - (inset * 2), base.Height - (inset * 2));
         }
 
         /// <summary>
