@@ -33,7 +33,7 @@ namespace SyvaNex.Gui.UserPages
         /// Scroll mode set by the X scroll bar buttons. 1 follows the newest point, 0 jumps to the
         /// first point, 2 leaves the view where the user put it.
         /// </summary>
-        private int m_isMouse = 1;
+        private int m_scrollMode = 1;
 
         /// <summary>
         /// Start of the current log file window. It is reset after every auto-save.
@@ -281,25 +281,25 @@ namespace SyvaNex.Gui.UserPages
                     return;
             }
 
-            DataPollItem datapollitems = new DataPollItem();
-            datapollitems.ItemTextValue = itemName;
-            datapollitems.ItemIoType = (int)JSeqCon.JIO_Find_Type(datapollitems.ItemTextValue);
-            datapollitems.ItemIoPointer = JSeqCon.JIO_Find_Point((IO_TYPE)datapollitems.ItemIoType, datapollitems.ItemTextValue);
-            datapollitems.ItemColor = itemColor;
+            DataPollItem pollItem = new DataPollItem();
+            pollItem.ItemTextValue = itemName;
+            pollItem.ItemIoType = (int)JSeqCon.JIO_Find_Type(pollItem.ItemTextValue);
+            pollItem.ItemIoPointer = JSeqCon.JIO_Find_Point((IO_TYPE)pollItem.ItemIoType, pollItem.ItemTextValue);
+            pollItem.ItemColor = itemColor;
             if (JSeqCon.JSystem_Get_Language() == SyvaNex.AlmeLor.LANGUAGE.ENGLISH)
             {
-                datapollitems.ItemDescription = itemdescript.Split('|')[0];
+                pollItem.ItemDescription = itemdescript.Split('|')[0];
             }
             else
             {
-                datapollitems.ItemDescription = itemdescript.Split('|').Count() > 1 ?
+                pollItem.ItemDescription = itemdescript.Split('|').Count() > 1 ?
                     itemdescript.Split('|')[1] : itemdescript.Split('|')[0];
             }
 
-            datapollitems.ItemDeleteDeal = new DeletePollItemDelegate(DeletePollItem);
-            datapollitems.ItemUpdateDeal = new UpdatePollItemDelegate(UpdatePollItem);
-            datapollitems.Anchor = AnchorStyles.Left | AnchorStyles.Right;
-            m_dataPollItemInfo.dataPollItems.Add(datapollitems);
+            pollItem.ItemDeleteDeal = new DeletePollItemDelegate(DeletePollItem);
+            pollItem.ItemUpdateDeal = new UpdatePollItemDelegate(UpdatePollItem);
+            pollItem.Anchor = AnchorStyles.Left | AnchorStyles.Right;
+            m_dataPollItemInfo.dataPollItems.Add(pollItem);
 
             // Writes the colour and the full bilingual description back to the shared map, so
             // other pages see the same settings.
@@ -329,20 +329,20 @@ namespace SyvaNex.Gui.UserPages
             // The sampling order follows the rebuilt series.
             m_startingPollItemInfoList = new List<DataPollItem>(this.m_dataPollItemInfo.dataPollItems);
 
-            List<DataPollItem> datapoolitems = this.m_dataPollItemInfo.dataPollItems;
+            List<DataPollItem> items = this.m_dataPollItemInfo.dataPollItems;
             int index = 0;
 
             m_chart.ChartAreas[0].AxisY.Minimum = m_dataPollItemInfo.settingInfo.minY;
             m_chart.ChartAreas[0].AxisY.Maximum = m_dataPollItemInfo.settingInfo.maxY;
 
-            for (int i = 0; i < datapoolitems.Count; i++)
+            for (int i = 0; i < items.Count; i++)
             {
-                datapoolitems[i].Location = new Point(1, index * (datapoolitems[i].Height + 1));
+                items[i].Location = new Point(1, index * (items[i].Height + 1));
                 index += 1;
-                datapoolitems[i].Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-                this.m_flowLayoutPanel.Controls.Add(datapoolitems[i]);
+                items[i].Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+                this.m_flowLayoutPanel.Controls.Add(items[i]);
 
-                AddSeries(datapoolitems[i].ItemTextValue, datapoolitems[i].ItemColor);
+                AddSeries(items[i].ItemTextValue, items[i].ItemColor);
             }
         }
 
@@ -379,9 +379,9 @@ namespace SyvaNex.Gui.UserPages
         /// <summary>
         /// Adds one line series and its own legend box, positioned in chart percent coordinates.
         /// </summary>
-        private void AddSeries(string seriersName, Color seriersColor)
+        private void AddSeries(string seriesName, Color seriesColor)
         {
-            Series series = new Series(seriersName);
+            Series series = new Series(seriesName);
             series.ChartType = SeriesChartType.Line;
 
             // Points are placed by index, so sample gaps do not stretch the X axis. X values still
@@ -390,9 +390,9 @@ namespace SyvaNex.Gui.UserPages
             series.XValueType = ChartValueType.Time;
 
             series.MarkerStyle = MarkerStyle.Circle;
-            series.MarkerColor = seriersColor;
+            series.MarkerColor = seriesColor;
             series.MarkerSize = 1;
-            series.Color = seriersColor;
+            series.Color = seriesColor;
             series.BorderWidth = 1;
             series.CustomProperties = "PointWidth=1";
 
@@ -623,11 +623,11 @@ namespace SyvaNex.Gui.UserPages
 
                     // Mode 2 leaves the scroll position alone so the user can inspect older
                     // points.
-                    if (m_isMouse == 1)//当前点更新到最后。
+                    if (m_scrollMode == 1)//当前点更新到最后。
                     {
                         this.m_chart.ChartAreas[0].AxisX.ScaleView.Scroll(ScrollType.Last);
                     }
-                    else if (m_isMouse == 0)//当前点更新到首点。
+                    else if (m_scrollMode == 0)//当前点更新到首点。
                     {
                         this.m_chart.ChartAreas[0].AxisX.ScaleView.Scroll(ScrollType.First);
                     }
@@ -654,8 +654,7 @@ namespace SyvaNex.Gui.UserPages
                 Monitor.Enter(m_startingLocker);
                 List<string> result_list = new List<string>();
                 //添加标题
-                string resultString = "TIME";
-                result_list.Add(resultString);
+                result_list.Add("TIME");
                 //添加时间数据
                 for (int i = m_startSavePointIndex; m_chart.Series.Count > 0 && i < m_chart.Series[0].Points.Count; i++)
                 {
@@ -732,8 +731,7 @@ namespace SyvaNex.Gui.UserPages
         {
             List<string> result_list = new List<string>();
             //添加标题
-            string resultString = "TIME";
-            result_list.Add(resultString);
+            result_list.Add("TIME");
             //添加时间数据
             for (int i = 0; m_chart.Series.Count > 0 && i < m_chart.Series[0].Points.Count; i++)
             {
@@ -769,15 +767,15 @@ namespace SyvaNex.Gui.UserPages
             {
                 if (e.ButtonType == ScrollBarButtonType.SmallIncrement)//点击指向右边的小按钮
                 {
-                    m_isMouse = 1;
+                    m_scrollMode = 1;
                 }
                 else if (e.ButtonType == ScrollBarButtonType.SmallDecrement)
                 {
-                    m_isMouse = 0;
+                    m_scrollMode = 0;
                 }
                 else
                 {
-                    m_isMouse = 2;
+                    m_scrollMode = 2;
                 }
             }
         }
@@ -891,8 +889,7 @@ namespace SyvaNex.Gui.UserPages
             sfd.RestoreDirectory = true;
             if (DialogResult.OK == sfd.ShowDialog())
             {
-                string filepath = sfd.FileName.ToString();
-                ExportDataFile(filepath);
+                ExportDataFile(sfd.FileName);
             }
         }
         private void m_chart_MouseClickHandler(object sender, MouseEventArgs e)
@@ -1047,23 +1044,23 @@ namespace SyvaNex.Gui.UserPages
                 }
             }
 
-            StripLine striplinex = new StripLine();
-            striplinex.Text = string.Format("{0}:{1:F1}", pollStripLineForm.m_StripLineName, pollStripLineForm.m_StripLineValue);
-            striplinex.TextAlignment = StringAlignment.Near;
-            striplinex.Font = new Font("微软雅黑", 10f, FontStyle.Regular);//标示内容(str)的字体
+            StripLine stripLine = new StripLine();
+            stripLine.Text = string.Format("{0}:{1:F1}", pollStripLineForm.m_StripLineName, pollStripLineForm.m_StripLineValue);
+            stripLine.TextAlignment = StringAlignment.Near;
+            stripLine.Font = new Font("微软雅黑", 10f, FontStyle.Regular);//标示内容(str)的字体
             // Interval 0 draws a single line at IntervalOffset instead of repeating strips.
-            striplinex.Interval = 0;
-            striplinex.IntervalOffset = double.Parse(pollStripLineForm.m_StripLineValue);//当前要标示的位置
-            striplinex.StripWidth = pollStripLineForm.m_StripLineWidth;//表示粗度
+            stripLine.Interval = 0;
+            stripLine.IntervalOffset = double.Parse(pollStripLineForm.m_StripLineValue);//当前要标示的位置
+            stripLine.StripWidth = pollStripLineForm.m_StripLineWidth;//表示粗度
             // Border width is twice the strip width, but at least 5. For example, width 1 gives 5,
             // and width 4 gives 8.
-            striplinex.BorderWidth = pollStripLineForm.m_StripLineWidth * 2 < 5 ? 5 : pollStripLineForm.m_StripLineWidth * 2;
-            striplinex.BackColor = ColorTranslator.FromHtml(pollStripLineForm.m_StripLineColor);
-            striplinex.ForeColor = striplinex.BackColor;
-            striplinex.BorderDashStyle = ChartDashStyle.DashDot;
+            stripLine.BorderWidth = pollStripLineForm.m_StripLineWidth * 2 < 5 ? 5 : pollStripLineForm.m_StripLineWidth * 2;
+            stripLine.BackColor = ColorTranslator.FromHtml(pollStripLineForm.m_StripLineColor);
+            stripLine.ForeColor = stripLine.BackColor;
+            stripLine.BorderDashStyle = ChartDashStyle.DashDot;
             // Tag holds the name. Remove matches strip lines by Tag.
-            striplinex.Tag = pollStripLineForm.m_StripLineName;
-            m_chart.ChartAreas[0].AxisY.StripLines.Add(striplinex);
+            stripLine.Tag = pollStripLineForm.m_StripLineName;
+            m_chart.ChartAreas[0].AxisY.StripLines.Add(stripLine);
         }
 
         private void deleteToolStripMenuItem_Click(object sender, EventArgs e)

@@ -149,17 +149,15 @@ namespace SyvaNex.Gui.UserPages
                     string name = item.Attribute("name").Value.ToUpper();
                     dataPoll.Name = name;                    
 
-                    IEnumerable<XElement> sons1 = from ele1 in item.Elements("IO").Elements("item")
-                                                  select ele1;
-                    List<DataPollItem> dataPollItems = new List<DataPollItem>();
-                    sons1.ToList().ForEach(IOItem =>
+                    IEnumerable<XElement> ioItems = from ioItem in item.Elements("IO").Elements("item")
+                                                    select ioItem;
+                    ioItems.ToList().ForEach(IOItem =>
                     {
                         dataPoll.AddPollItem(IOItem.Attribute("IOName").Value);
                     });
 
                     //添加设置信息
-                    XElement son = item.Elements("Setting")
-                               .Select(ele1 => ele1).FirstOrDefault();
+                    XElement son = item.Elements("Setting").FirstOrDefault();
                     if (son != null)
                     {
                         DataPollSettingInfo info = new DataPollSettingInfo();
@@ -331,8 +329,8 @@ namespace SyvaNex.Gui.UserPages
                 foreach (string name in m_dataPollItems.Keys)
                 {
                     DataPollCollection dataPoll = m_dataPollItems[name];
-                    XmlElement xmllement = document.CreateElement("Group");                    
-                    xmllement.SetAttribute("name", name);
+                    XmlElement groupElement = document.CreateElement("Group");                    
+                    groupElement.SetAttribute("name", name);
 
                     //添加Setting                   
                     XmlElement SettingElement = document.CreateElement("Setting");
@@ -371,7 +369,7 @@ namespace SyvaNex.Gui.UserPages
                         SettingElement.SetAttribute("AxisWidthX", dataPollItemInfo.settingInfo.AxisLineWidthX.ToString());
                     if (dataPollItemInfo.settingInfo.AxisLineWidthY != 2)
                         SettingElement.SetAttribute("AxisWidthY", dataPollItemInfo.settingInfo.AxisLineWidthY.ToString());
-                    xmllement.AppendChild(SettingElement);
+                    groupElement.AppendChild(SettingElement);
 
                     //添加IO
                     XmlElement IOElement = document.CreateElement("IO");
@@ -381,8 +379,8 @@ namespace SyvaNex.Gui.UserPages
                         IOitemElement.SetAttribute("IOName", pollItem.ItemTextValue);
                         IOElement.AppendChild(IOitemElement);
                     }
-                    xmllement.AppendChild(IOElement);
-                    itemsElement.AppendChild(xmllement);
+                    groupElement.AppendChild(IOElement);
+                    itemsElement.AppendChild(groupElement);
                 }
                 rootElement.AppendChild(itemsElement);
 
@@ -410,9 +408,8 @@ namespace SyvaNex.Gui.UserPages
             //菜单列表生成菜单项
             List<ListEntity> listEntities = new List<ListEntity>();
             m_ListBoxNavigate.ClearItem();
-            int count = m_dataPollItems.Keys.Count; ;
             // With no groups the list is still cleared above and stays empty.
-            if (count > 0)
+            if (m_dataPollItems.Count > 0)
             {
                 int i = 0;
                 foreach (string name in m_dataPollItems.Keys)
@@ -461,7 +458,7 @@ namespace SyvaNex.Gui.UserPages
             // controls or this loop throws.
             foreach (DataPollCollection ucDataPoll in panelContent.Controls)
             {
-                if (ucDataPoll.Name == m_ListBoxNavigate.SelectItem.DataSource.Title.ToString())
+                if (ucDataPoll.Name == m_ListBoxNavigate.SelectItem.DataSource.Title)
                 {
                     isContain = true;
                     break;
@@ -471,16 +468,16 @@ namespace SyvaNex.Gui.UserPages
             {
                 // Titles come only from m_dataPollItems keys, so the lookup succeeds unless the
                 // list and dictionary are out of step.
-                DataPollCollection ucDataPollItemInfo = m_dataPollItems[m_ListBoxNavigate.SelectItem.DataSource.Title.ToString()];
-                ucDataPollItemInfo.UpdateItemPanel(m_ListBoxNavigate.SelectItem.DataSource.Title.ToString());  
-                ucDataPollItemInfo.Show(m_ListBoxNavigate.SelectItem.DataSource.Title.ToString());
+                DataPollCollection ucDataPollItemInfo = m_dataPollItems[m_ListBoxNavigate.SelectItem.DataSource.Title];
+                ucDataPollItemInfo.UpdateItemPanel(m_ListBoxNavigate.SelectItem.DataSource.Title);  
+                ucDataPollItemInfo.Show(m_ListBoxNavigate.SelectItem.DataSource.Title);
                 ucDataPollItemInfo.Dock = DockStyle.Fill;
                 panelContent.Controls.Add(ucDataPollItemInfo);
             }
 
             foreach (DataPollCollection ucDataPollItemInfo in panelContent.Controls)
             {
-                if (ucDataPollItemInfo.Name == m_ListBoxNavigate.SelectItem.DataSource.Title.ToString())
+                if (ucDataPollItemInfo.Name == m_ListBoxNavigate.SelectItem.DataSource.Title)
                 {
                     ucDataPollItemInfo.Show(ucDataPollItemInfo.Name);
                     // Index 0 is the top of the z-order, so this docked panel covers the others.
@@ -491,7 +488,7 @@ namespace SyvaNex.Gui.UserPages
 
             foreach (DataPollCollection ucDataPollItemInfo in panelContent.Controls)
             {
-                if (ucDataPollItemInfo.Name != m_ListBoxNavigate.SelectItem.DataSource.Title.ToString())
+                if (ucDataPollItemInfo.Name != m_ListBoxNavigate.SelectItem.DataSource.Title)
                 {
                     ucDataPollItemInfo.Hide(ucDataPollItemInfo.Name);
                 }
@@ -507,7 +504,7 @@ namespace SyvaNex.Gui.UserPages
             // The log window opens for the selected group and uses that group's
             // m_dataPollItemInfo. Its size is the primary screen less 200 px each way, e.g.
             // 1920×1080 gives 1720×880.
-            PollLogForm logForm = new PollLogForm(m_ListBoxNavigate.SelectItem.DataSource.Title.ToString(), m_dataPollItems[m_ListBoxNavigate.SelectItem.DataSource.Title.ToString()].m_dataPollItemInfo);
+            PollLogForm logForm = new PollLogForm(m_ListBoxNavigate.SelectItem.DataSource.Title, m_dataPollItems[m_ListBoxNavigate.SelectItem.DataSource.Title].m_dataPollItemInfo);
             logForm.Size = new Size(Screen.PrimaryScreen.Bounds.Width - 200, Screen.PrimaryScreen.Bounds.Height - 200);
             // Every result is ignored; the dialog only needs to close.
             switch (logForm.ShowDialog(this))

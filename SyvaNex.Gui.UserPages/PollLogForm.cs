@@ -29,7 +29,7 @@ namespace SyvaNex.Gui.UserPages
         /// Set to 1 after the X scrollbar's small-increment button, 0 after small-decrement, and 2
         /// after any other part.
         /// </summary>
-        private int m_isMouse = 1;
+        private int m_scrollMode = 1;
         private int m_startSavePointIndex = 0;
         private StripLine m_selectStripLine = new StripLine();
         private bool m_stripLineSelectMoveFlag = false;
@@ -67,11 +67,11 @@ namespace SyvaNex.Gui.UserPages
         /// <summary>
         /// 初始化树
         /// </summary>
-        /// <param name="m_titleName">标题名称</param>
-        private void InitTree(string m_titleName)
+        /// <param name="titleName">标题名称</param>
+        private void InitTree(string titleName)
         {
             // A missing folder for this title leaves the tree empty.
-            string pathRoot = Path.Combine(AlmeLor.JSeqCon.JSystem_Get_History_Full_Path(), "POLL_LOG", m_titleName);
+            string pathRoot = Path.Combine(AlmeLor.JSeqCon.JSystem_Get_History_Full_Path(), "POLL_LOG", titleName);
             m_treeViewEx.Nodes.Clear();
             if (!Directory.Exists(pathRoot))
             {
@@ -98,16 +98,16 @@ namespace SyvaNex.Gui.UserPages
         #endregion
 
         //Add Chart Series control 
-        private void AddSeries(string seriersName, Color seriersColor)
+        private void AddSeries(string seriesName, Color seriesColor)
         {
-            Series series = new Series(seriersName);
+            Series series = new Series(seriesName);
             series.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Line;
             series.IsXValueIndexed= true;
             series.XValueType = ChartValueType.Time;
             series.MarkerStyle = MarkerStyle.Circle;
-            series.MarkerColor = seriersColor;
+            series.MarkerColor = seriesColor;
             series.MarkerSize = 1;
-            series.Color = seriersColor;
+            series.Color = seriesColor;
             series.BorderWidth = 1;
             series.CustomProperties = "PointWidth=1";
 
@@ -211,12 +211,11 @@ namespace SyvaNex.Gui.UserPages
                 return;
             }
 
-            List<string> mTemperatureFileLst = new List<string>();
-            mTemperatureFileLst = new List<string>(File.ReadAllLines(m_dataPath));
+            List<string> lines = new List<string>(File.ReadAllLines(m_dataPath));
 
             // The first line is the header and its first field is the time column, so a header
             // with no other field yields no series. The file must hold at least this line.
-            string[] strHead = mTemperatureFileLst[0].Split(',');
+            string[] strHead = lines[0].Split(',');
             //Determine if the data column has changed
             if (m_chart.Series.Count != strHead.Count() -1)
             {
@@ -240,26 +239,26 @@ namespace SyvaNex.Gui.UserPages
             }
             double maxY = -99999, minY = 999999;
             //Filling data
-            for (int i = 1; i < mTemperatureFileLst.Count; i++)
+            for (int i = 1; i < lines.Count; i++)
             {
                 // Each data row needs a time field followed by one number per series, in series
                 // order. double.Parse uses the current culture.
-                string[] strSplit = mTemperatureFileLst[i].Split(',');
+                string[] strSplit = lines[i].Split(',');
                 for (int j = 0; j < m_chart.Series.Count; j++)
                 {
-                    double strYValues = double.Parse(strSplit[j +1]);
-                    if (strYValues > maxY)
-                        maxY = strYValues;
-                    if (strYValues < minY)
-                        minY = strYValues;
-                    Series mc = m_chart.Series[j];
+                    double yValue = double.Parse(strSplit[j +1]);
+                    if (yValue > maxY)
+                        maxY = yValue;
+                    if (yValue < minY)
+                        minY = yValue;
+                    Series series = m_chart.Series[j];
                     if (m_chart.Series[j].Points.Count > 0)
                     {
                         // Equality is tested on the string form of the values. A new value labels
                         // both the previous point and the new one, while a repeated value moves
                         // the label from the previous point to the new one. So each run of equal
                         // values keeps its label only on its last point.
-                        if (m_chart.Series[j].Points[m_chart.Series[j].Points.Count - 1].YValues[0].ToString() != strYValues.ToString())
+                        if (m_chart.Series[j].Points[m_chart.Series[j].Points.Count - 1].YValues[0].ToString() != yValue.ToString())
                         {
                             //插入数据值点
                             if (m_chart.Series[j].Points[m_chart.Series[j].Points.Count - 1].IsValueShownAsLabel == false)
@@ -269,23 +268,23 @@ namespace SyvaNex.Gui.UserPages
                             // Remove(8, 3) drops the three characters at positions 8 to 10 of the
                             // time field, so that field needs at least 11 characters. For an
                             // 11-character field only the first eight are kept as the X value.
-                            m_chart.Series[j].Points.AddXY(strSplit[0].Remove(8, 3), strYValues);
+                            m_chart.Series[j].Points.AddXY(strSplit[0].Remove(8, 3), yValue);
                             m_chart.Series[j].Points[m_chart.Series[j].Points.Count - 1].IsValueShownAsLabel = true;
                         }
                         else
                         {
                             //插入相同数据值点
                             m_chart.Series[j].Points[m_chart.Series[j].Points.Count - 1].IsValueShownAsLabel = false;//去掉之前绘制的值点显示..            
-                            m_chart.Series[j].Points.AddXY(strSplit[0].Remove(8, 3), strYValues);
+                            m_chart.Series[j].Points.AddXY(strSplit[0].Remove(8, 3), yValue);
                             m_chart.Series[j].Points[m_chart.Series[j].Points.Count - 1].IsValueShownAsLabel = true;
                         }
                     }
                     else
                     {
-                        m_chart.Series[j].Points.AddXY(strSplit[0].Remove(8, 3), strYValues);
+                        m_chart.Series[j].Points.AddXY(strSplit[0].Remove(8, 3), yValue);
                     }
                     //Set Show Tooltips Scheme
-                    DataPoint inValuePoint = mc.Points[mc.Points.Count - 1];
+                    DataPoint inValuePoint = series.Points[series.Points.Count - 1];
                     // The chart expands the # keywords for each point when its tooltip is shown.
                     inValuePoint.ToolTip = "#LEGENDTEXT" + "\n \n#SER" + " \nVALX: #VALX" + " \nVALY: #VALY" +
                                             " \nPERCENT: #PERCENT" + " \nAVG: #AVG" + " \nINDEX #INDEX" + " \nMAX #MAX" + " \nMIN #MIN" +
@@ -396,15 +395,15 @@ namespace SyvaNex.Gui.UserPages
             {
                 if (e.ButtonType == ScrollBarButtonType.SmallIncrement)
                 {
-                    m_isMouse = 1;
+                    m_scrollMode = 1;
                 }
                 else if (e.ButtonType == ScrollBarButtonType.SmallDecrement)
                 {
-                    m_isMouse = 0;
+                    m_scrollMode = 0;
                 }
                 else
                 {
-                    m_isMouse = 2;
+                    m_scrollMode = 2;
                 }
             }
         }
@@ -434,7 +433,7 @@ namespace SyvaNex.Gui.UserPages
 
         private void m_chart_MouseWheelHandler(object sender, MouseEventArgs e)
         {
-            //Mouse wheel down, reduce the Y-axis maximum value...
+            // Wheel down narrows the Y range
             if (e.Delta < 0)
             {
                 HitTestResult result = m_chart.HitTest(e.X, e.Y);
@@ -460,7 +459,7 @@ namespace SyvaNex.Gui.UserPages
                     }
                 }
             }
-            //Add Maximum Value Of Y Axis
+            // Wheel up widens the Y range
             else
             {
                 HitTestResult result = m_chart.HitTest(e.X, e.Y);
@@ -538,15 +537,15 @@ namespace SyvaNex.Gui.UserPages
         {
             // The suggested name numbers from the current count plus one, for example StripLine3
             // when two exist.
-            PollStripLineForm dlg1 = new PollStripLineForm("StripLine" + (m_chart.ChartAreas[0].AxisY.StripLines.Count() + 1).ToString(),
+            PollStripLineForm stripLineForm = new PollStripLineForm("StripLine" + (m_chart.ChartAreas[0].AxisY.StripLines.Count() + 1).ToString(),
                 "Red", "0.0");
-            if (dlg1.ShowDialog(this) != DialogResult.OK) return;
+            if (stripLineForm.ShowDialog(this) != DialogResult.OK) return;
 
             for (int i = 0; i < m_chart.ChartAreas[0].AxisY.StripLines.Count; i++)
             {
-                if (m_chart.ChartAreas[0].AxisY.StripLines[i].Text.Split(':')[0] == dlg1.m_StripLineName)
+                if (m_chart.ChartAreas[0].AxisY.StripLines[i].Text.Split(':')[0] == stripLineForm.m_StripLineName)
                 {
-                    MessageBox.Show(LanguageHelper.GetString("StripLine已存在名称:" + dlg1.m_StripLineName, "Already Exist Name:" + dlg1.m_StripLineName),
+                    MessageBox.Show(LanguageHelper.GetString("StripLine已存在名称:" + stripLineForm.m_StripLineName, "Already Exist Name:" + stripLineForm.m_StripLineName),
                         LanguageHelper.GetString("添加失败", "Add Fail"), 
                         MessageBoxButtons.OK, MessageBoxIcon.Error, 
                         MessageBoxDefaultButton.Button1, MessageBoxOptions.ServiceNotification);
@@ -554,20 +553,20 @@ namespace SyvaNex.Gui.UserPages
                 }
             }
             StripLine axisYStripLine = new StripLine();
-            axisYStripLine.Text = string.Format("{0}:{1:F1}", dlg1.m_StripLineName, dlg1.m_StripLineValue);
+            axisYStripLine.Text = string.Format("{0}:{1:F1}", stripLineForm.m_StripLineName, stripLineForm.m_StripLineValue);
             axisYStripLine.TextAlignment = StringAlignment.Near;
             axisYStripLine.Font = new Font("微软雅黑", 10, FontStyle.Regular);
             // Interval 0 draws a single line at IntervalOffset instead of repeating it.
             axisYStripLine.Interval = 0;
-            axisYStripLine.IntervalOffset = Double.Parse(dlg1.m_StripLineValue);
-            axisYStripLine.StripWidth = dlg1.m_StripLineWidth;
+            axisYStripLine.IntervalOffset = Double.Parse(stripLineForm.m_StripLineValue);
+            axisYStripLine.StripWidth = stripLineForm.m_StripLineWidth;
             // The border is at least 5 pixels wide: width 1 gives 5, width 4 gives 8.
-            axisYStripLine.BorderWidth = dlg1.m_StripLineWidth * 2 < 5 ? 5 : dlg1.m_StripLineWidth * 2;
-            axisYStripLine.BackColor = ColorTranslator.FromHtml(dlg1.m_StripLineColor);
+            axisYStripLine.BorderWidth = stripLineForm.m_StripLineWidth * 2 < 5 ? 5 : stripLineForm.m_StripLineWidth * 2;
+            axisYStripLine.BackColor = ColorTranslator.FromHtml(stripLineForm.m_StripLineColor);
             axisYStripLine.ForeColor = axisYStripLine.BackColor;
             axisYStripLine.BorderDashStyle = ChartDashStyle.DashDot;
             // The name in Tag is what deleteToolStripMenuItem_Click matches on.
-            axisYStripLine.Tag = dlg1.m_StripLineName;
+            axisYStripLine.Tag = stripLineForm.m_StripLineName;
             m_chart.ChartAreas[0].AxisY.StripLines.Add(axisYStripLine);
         }
 
@@ -662,11 +661,11 @@ namespace SyvaNex.Gui.UserPages
 
         private void AxisLineWidthXToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int iGridNum = m_chart.ChartAreas[0].AxisX.LineWidth;
-            if (JTouchBox.Digital_Box(this, string.Empty, 1, 999999, ref iGridNum, true))
+            int width = m_chart.ChartAreas[0].AxisX.LineWidth;
+            if (JTouchBox.Digital_Box(this, string.Empty, 1, 999999, ref width, true))
             {
-                m_chart.ChartAreas[0].AxisX.LineWidth = iGridNum;
-                m_dataPollItemInfo.settingInfo.AxisLineWidthX = iGridNum;
+                m_chart.ChartAreas[0].AxisX.LineWidth = width;
+                m_dataPollItemInfo.settingInfo.AxisLineWidthX = width;
             }
         }
 
@@ -682,11 +681,11 @@ namespace SyvaNex.Gui.UserPages
 
         private void AxisLineWidthYToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int iGridNum = m_chart.ChartAreas[0].AxisY.LineWidth;
-            if (JTouchBox.Digital_Box(this, string.Empty, 1, 999999, ref iGridNum, true))
+            int width = m_chart.ChartAreas[0].AxisY.LineWidth;
+            if (JTouchBox.Digital_Box(this, string.Empty, 1, 999999, ref width, true))
             {
-                m_chart.ChartAreas[0].AxisY.LineWidth = iGridNum;
-                m_dataPollItemInfo.settingInfo.AxisLineWidthY = iGridNum;
+                m_chart.ChartAreas[0].AxisY.LineWidth = width;
+                m_dataPollItemInfo.settingInfo.AxisLineWidthY = width;
             }
         }
     }
