@@ -287,9 +287,9 @@ namespace SyvaNex.Gui.UserPages
         // 晶圆盒信号设定
         private void ControlsInit_JobSignal_GridView(bool InitFlag = true)
         {
-            // Builds the job-signal grid with one row per CM. Unlike the other grids, it rewrites
-            // every cell from live scheduler state on each call. The layout is built only when the
-            // grid has no columns or no rows.
+            // Builds the job-signal grid with one row per CM. Unlike the pick/place grids, it
+            // rewrites every cell from live scheduler state on each call. The layout is built only
+            // when the grid has no columns or no rows.
             try
             {
                 string sTXT = string.Empty;

@@ -9,8 +9,8 @@ namespace SyvaNex.Gui.UserPages
 	public partial class GuiSchedulerManager : PageBase, IPageBase
 	{
 		/// <summary>
-		/// Marks the page as having unsaved edits. Save and Adapt are only switched on here, never
-		/// off, so they stay enabled after the first cell change.
+		/// Marks the page as having unsaved edits. Enables Save and Adapt; saving or applying
+		/// disables them again.
 		/// </summary>
 		private void CellSet(ref DataGridViewCell cell, string value)
 		{
@@ -25,29 +25,29 @@ namespace SyvaNex.Gui.UserPages
 			}
 		}
 		
-		private void GridViewInit(ref DataGridView m_dgv)
+		private void GridViewInit(ref DataGridView grid)
 		{
-			m_dgv.Font = new Font("微软雅黑", 11f, FontStyle.Regular);
-			m_dgv.ColumnHeadersHeight = 30;
-			m_dgv.ColumnHeadersDefaultCellStyle.BackColor = SystemColors.Control;
-			m_dgv.RowHeadersDefaultCellStyle.BackColor = SystemColors.Control;
-			m_dgv.ColumnHeadersDefaultCellStyle.Font = new Font("微软雅黑", 11f, FontStyle.Regular);
-			m_dgv.RowHeadersDefaultCellStyle.Font = new Font("微软雅黑", 11f, FontStyle.Regular);
-			m_dgv.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
-			m_dgv.RowHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
+			grid.Font = new Font("微软雅黑", 11f, FontStyle.Regular);
+			grid.ColumnHeadersHeight = 30;
+			grid.ColumnHeadersDefaultCellStyle.BackColor = SystemColors.Control;
+			grid.RowHeadersDefaultCellStyle.BackColor = SystemColors.Control;
+			grid.ColumnHeadersDefaultCellStyle.Font = new Font("微软雅黑", 11f, FontStyle.Regular);
+			grid.RowHeadersDefaultCellStyle.Font = new Font("微软雅黑", 11f, FontStyle.Regular);
+			grid.ColumnHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
+			grid.RowHeadersBorderStyle = DataGridViewHeaderBorderStyle.Single;
 			// DoubleBuffered is a protected property of Control, so it is set through reflection.
 			// This reduces flicker when many cells repaint during a refresh.
-			m_dgv.GetType().GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(m_dgv, true, null);
+			grid.GetType().GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(grid, true, null);
 		}
-		private void GridViewColorReset(ref DataGridView m_dgv)
+		private void GridViewColorReset(ref DataGridView grid)
 		{
 			// Color.Empty removes the per-cell override, so each cell goes back to the grid's
 			// default or alternating style.
-			for (int i = 0; i < m_dgv.RowCount; i++)
+			for (int i = 0; i < grid.RowCount; i++)
 			{
-				for (int j = 0; j < m_dgv.ColumnCount; j++)
+				for (int j = 0; j < grid.ColumnCount; j++)
 				{
-					m_dgv.Rows[i].Cells[j].Style.BackColor = Color.Empty;
+					grid.Rows[i].Cells[j].Style.BackColor = Color.Empty;
 				}
 			}
 		}
@@ -70,8 +70,8 @@ namespace SyvaNex.Gui.UserPages
 		{
 			try
 			{
-				string Module_Name = string.Empty;
-				string Name = string.Empty;
+				string moduleName = string.Empty;
+				string rowLabel = string.Empty;
 				m_MODULE_GridView.SuspendLayout();
 				// The columns and rows are built only when the grid is empty. Later calls skip
 				// this block and just refresh the header texts and cell values in the existing
@@ -119,36 +119,36 @@ namespace SyvaNex.Gui.UserPages
 					m_MODULE_GridView.RowHeadersWidth = 150;
 					for (int j = 0; j < m_CM_NUMBER; j++)
 					{
-						Name = "CM" + (j + 1);
-						Module_Name = JSeqCon.JSCH_Get_Module_Name(0, j);
+						rowLabel = "CM" + (j + 1);
+						moduleName = JSeqCon.JSCH_Get_Module_Name(0, j);
 						m_MODULE_GridView.Rows.Add(new DataGridViewRow());
-						m_MODULE_GridView.Rows[j].HeaderCell.Value = Name + "[" + Module_Name + "]";
+						m_MODULE_GridView.Rows[j].HeaderCell.Value = rowLabel + "[" + moduleName + "]";
 						m_MODULE_GridView.Rows[j].MinimumHeight = 30;
 					}
 					// Each block's indices start where the previous block ended, so the per-type
 					// index is j minus the counts of the earlier blocks.
 					for (int j = m_CM_NUMBER; j < m_CM_NUMBER + m_PM_NUMBER; j++)
 					{
-						Name = "PM" + (j - m_CM_NUMBER + 1);
-						Module_Name = JSeqCon.JSCH_Get_Module_Name(3, j - m_CM_NUMBER);
+						rowLabel = "PM" + (j - m_CM_NUMBER + 1);
+						moduleName = JSeqCon.JSCH_Get_Module_Name(3, j - m_CM_NUMBER);
 						m_MODULE_GridView.Rows.Add(new DataGridViewRow());
-						m_MODULE_GridView.Rows[j].HeaderCell.Value = Name + "[" + Module_Name + "]";
+						m_MODULE_GridView.Rows[j].HeaderCell.Value = rowLabel + "[" + moduleName + "]";
 						m_MODULE_GridView.Rows[j].MinimumHeight = 30;
 					}
 					for (int j = m_CM_NUMBER + m_PM_NUMBER; j < m_CM_NUMBER + m_PM_NUMBER + m_TM_NUMBER; j++)
 					{
-						Name = "TM" + (j - m_CM_NUMBER - m_PM_NUMBER + 1);
-						Module_Name = JSeqCon.JSCH_Get_Module_Name(2, j - m_CM_NUMBER - m_PM_NUMBER);
+						rowLabel = "TM" + (j - m_CM_NUMBER - m_PM_NUMBER + 1);
+						moduleName = JSeqCon.JSCH_Get_Module_Name(2, j - m_CM_NUMBER - m_PM_NUMBER);
 						m_MODULE_GridView.Rows.Add(new DataGridViewRow());
-						m_MODULE_GridView.Rows[j].HeaderCell.Value = Name + "[" + Module_Name + "]";
+						m_MODULE_GridView.Rows[j].HeaderCell.Value = rowLabel + "[" + moduleName + "]";
 						m_MODULE_GridView.Rows[j].MinimumHeight = 30;
 					}
 					for (int j = m_CM_NUMBER + m_PM_NUMBER + m_TM_NUMBER; j < m_CM_NUMBER + m_PM_NUMBER + m_TM_NUMBER + m_BM_NUMBER; j++)
 					{
-						Name = "BM" + (j - m_CM_NUMBER - m_PM_NUMBER - m_TM_NUMBER + 1);
-						Module_Name = JSeqCon.JSCH_Get_Module_Name(1, j - m_CM_NUMBER - m_PM_NUMBER - m_TM_NUMBER);
+						rowLabel = "BM" + (j - m_CM_NUMBER - m_PM_NUMBER - m_TM_NUMBER + 1);
+						moduleName = JSeqCon.JSCH_Get_Module_Name(1, j - m_CM_NUMBER - m_PM_NUMBER - m_TM_NUMBER);
 						m_MODULE_GridView.Rows.Add(new DataGridViewRow());
-						m_MODULE_GridView.Rows[j].HeaderCell.Value = Name + "[" + Module_Name + "]";
+						m_MODULE_GridView.Rows[j].HeaderCell.Value = rowLabel + "[" + moduleName + "]";
 						m_MODULE_GridView.Rows[j].MinimumHeight = 30;
 					}
 				}
@@ -191,79 +191,79 @@ namespace SyvaNex.Gui.UserPages
 					{
 						m_MODULE_GridView.Rows[j].Cells[0].Value = LanguageHelper.GetString("允许", "ENABLE");
 					}
-					int val = 0;
+					int placePriority = 0;
 					switch (module.Module_Type)
 					{
 					case 0:
-						val = JSeqCon.JSCH_Get_CM_Place_Priority(module.Module_Side);
+						placePriority = JSeqCon.JSCH_Get_CM_Place_Priority(module.Module_Side);
 						break;
 					case 1:
-						val = JSeqCon.JSCH_Get_BM_Place_Priority(module.Module_Side);
+						placePriority = JSeqCon.JSCH_Get_BM_Place_Priority(module.Module_Side);
 						break;
 					case 3:
-						val = JSeqCon.JSCH_Get_PM_Place_Priority(module.Module_Side);
+						placePriority = JSeqCon.JSCH_Get_PM_Place_Priority(module.Module_Side);
 						break;
 					case 2:
-						val = JSeqCon.JSCH_Get_TM_Place_Priority(module.Module_Side);
+						placePriority = JSeqCon.JSCH_Get_TM_Place_Priority(module.Module_Side);
 						break;
 					}
-					m_MODULE_GridView.Rows[j].Cells[1].Value = val.ToString();
-					int val2 = 0;
+					m_MODULE_GridView.Rows[j].Cells[1].Value = placePriority.ToString();
+					int pickPriority = 0;
 					switch (module.Module_Type)
 					{
 					case 0:
-						val2 = JSeqCon.JSCH_Get_CM_Pick_Priority(module.Module_Side);
+						pickPriority = JSeqCon.JSCH_Get_CM_Pick_Priority(module.Module_Side);
 						break;
 					case 1:
-						val2 = JSeqCon.JSCH_Get_BM_Pick_Priority(module.Module_Side);
+						pickPriority = JSeqCon.JSCH_Get_BM_Pick_Priority(module.Module_Side);
 						break;
 					case 3:
-						val2 = JSeqCon.JSCH_Get_PM_Pick_Priority(module.Module_Side);
+						pickPriority = JSeqCon.JSCH_Get_PM_Pick_Priority(module.Module_Side);
 						break;
 					case 2:
-						val2 = JSeqCon.JSCH_Get_TM_Pick_Priority(module.Module_Side);
+						pickPriority = JSeqCon.JSCH_Get_TM_Pick_Priority(module.Module_Side);
 						break;
 					}
-					m_MODULE_GridView.Rows[j].Cells[2].Value = val2.ToString();
+					m_MODULE_GridView.Rows[j].Cells[2].Value = pickPriority.ToString();
 					// Column 3 shows the slot count for CM, BM and PM, but the finger count for
 					// TM.
-					int val3 = 0;
+					int sizeCount = 0;
 					switch (module.Module_Type)
 					{
 					case 0:
-						val3 = JSeqCon.JSCH_Get_CM_Slot_Count(module.Module_Side);
+						sizeCount = JSeqCon.JSCH_Get_CM_Slot_Count(module.Module_Side);
 						break;
 					case 1:
-						val3 = JSeqCon.JSCH_Get_BM_Slot_Count(module.Module_Side);
+						sizeCount = JSeqCon.JSCH_Get_BM_Slot_Count(module.Module_Side);
 						break;
 					case 3:
-						val3 = JSeqCon.JSCH_Get_PM_Slot_Count(module.Module_Side);
+						sizeCount = JSeqCon.JSCH_Get_PM_Slot_Count(module.Module_Side);
 						break;
 					case 2:
-						val3 = JSeqCon.JSCH_Get_TM_Finger_Count(module.Module_Side);
+						sizeCount = JSeqCon.JSCH_Get_TM_Finger_Count(module.Module_Side);
 						break;
 					}
-					m_MODULE_GridView.Rows[j].Cells[3].Value = val3.ToString();
+					m_MODULE_GridView.Rows[j].Cells[3].Value = sizeCount.ToString();
 					// Column 4 repeats the slot count for CM and BM, uses the process wafer count
 					// for PM, and repeats the finger count for TM. For TM, columns 3 and 4 always
 					// show the same value.
-					int val4 = 0;
+					int depthCount = 0;
 					switch (module.Module_Type)
 					{
 					case 0:
-						val4 = JSeqCon.JSCH_Get_CM_Slot_Count(module.Module_Side);
+						depthCount = JSeqCon.JSCH_Get_CM_Slot_Count(module.Module_Side);
 						break;
 					case 1:
-						val4 = JSeqCon.JSCH_Get_BM_Slot_Count(module.Module_Side);
+						depthCount = JSeqCon.JSCH_Get_BM_Slot_Count(module.Module_Side);
 						break;
 					case 3:
-						val4 = JSeqCon.JSCH_Get_PM_Process_Wafer_Count(module.Module_Side);
+						depthCount = JSeqCon.JSCH_Get_PM_Process_Wafer_Count(module.Module_Side);
 						break;
 					case 2:
-						val4 = JSeqCon.JSCH_Get_TM_Finger_Count(module.Module_Side);
+						depthCount = JSeqCon.JSCH_Get_TM_Finger_Count(module.Module_Side);
 						break;
 					}
-					m_MODULE_GridView.Rows[j].Cells[4].Value = val4.ToString();
+					m_MODULE_GridView.Rows[j].Cells[4].Value = depthCount.ToString();
 					// Clean-out, skip and process timer exist only for PMs. For other module types
 					// these cells are made read-only and never given a value, so they stay blank.
 					if (module.Module_Type != 3)
@@ -272,12 +272,12 @@ namespace SyvaNex.Gui.UserPages
 					}
 					else
 					{
-						bool val5 = false;
+						bool clearClean = false;
 						if (module.Module_Type == 3)
 						{
-							val5 = JSeqCon.JSCH_Get_PM_Wafer_Clear_Clean(module.Module_Side);
+							clearClean = JSeqCon.JSCH_Get_PM_Wafer_Clear_Clean(module.Module_Side);
 						}
-						if (!val5)
+						if (!clearClean)
 						{
 							m_MODULE_GridView.Rows[j].Cells[5].Value = LanguageHelper.GetString("关", "OFF");
 						}
@@ -292,12 +292,12 @@ namespace SyvaNex.Gui.UserPages
 					}
 					else
 					{
-						bool val6 = false;
+						bool skipProcess = false;
 						if (module.Module_Type == 3)
 						{
-							val6 = JSeqCon.JSCH_Get_PM_Skip_Process(module.Module_Side);
+							skipProcess = JSeqCon.JSCH_Get_PM_Skip_Process(module.Module_Side);
 						}
-						if (!val6)
+						if (!skipProcess)
 						{
 							m_MODULE_GridView.Rows[j].Cells[6].Value = LanguageHelper.GetString("关", "OFF");
 						}
@@ -312,12 +312,12 @@ namespace SyvaNex.Gui.UserPages
 						// Skips column 7 for non-PM rows.
 						continue;
 					}
-					double val7 = 0.0;
+					double processTimer = 0.0;
 					if (module.Module_Type == 3)
 					{
-						val7 = JSeqCon.JSCH_Get_PM_Process_Timer(module.Module_Side);
+						processTimer = JSeqCon.JSCH_Get_PM_Process_Timer(module.Module_Side);
 					}
-					m_MODULE_GridView.Rows[j].Cells[7].Value = val7.ToString();
+					m_MODULE_GridView.Rows[j].Cells[7].Value = processTimer.ToString();
 				}
 				// Selection is cleared only on the initial load. A refresh with InitFlag false
 				// keeps the user's current selection.

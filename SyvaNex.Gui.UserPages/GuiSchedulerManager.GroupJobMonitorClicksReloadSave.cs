@@ -25,7 +25,7 @@ namespace SyvaNex.Gui.UserPages
                 ((DataGridView)sender).ClearSelection();
                 return;
             }
-            string handle = string.Empty;
+            string choiceText = string.Empty;
             DataGridViewCell cell = ((DataGridView)sender).CurrentCell;
             // The row is mapped back to a module type and side. A negative type means the row is
             // not a module row, and the click is ignored.
@@ -68,7 +68,7 @@ namespace SyvaNex.Gui.UserPages
                         // Group cells are a N/Y choice where index 0 is N and index 1 is Y. This
                         // matches the 0/1 value read just above. The last argument is passed as
                         // true, as in every other dialog on this page.
-                        if (JTouchBox.Enum_Box(this, string.Empty, "N|Y", ref data, ref handle, true))
+                        if (JTouchBox.Enum_Box(this, string.Empty, "N|Y", ref data, ref choiceText, true))
                         {
                             // The cell turns red only when the value really changed. A confirm
                             // with the same value still writes through and refreshes the text.
@@ -111,7 +111,7 @@ namespace SyvaNex.Gui.UserPages
                             }
                             // CellSet shows the text the operator picked, so the grid reflects the
                             // choice without being reloaded from the scheduler.
-                            CellSet(ref cell, handle);
+                            CellSet(ref cell, choiceText);
                         }
                         break;
                     }
@@ -135,7 +135,7 @@ namespace SyvaNex.Gui.UserPages
                             break;
                         }
                         oldData = data;
-                        if (JTouchBox.Enum_Box(this, string.Empty, "N|Y", ref data, ref handle, true))
+                        if (JTouchBox.Enum_Box(this, string.Empty, "N|Y", ref data, ref choiceText, true))
                         {
                             if (oldData != data)
                             {
@@ -174,7 +174,7 @@ namespace SyvaNex.Gui.UserPages
                                     JSeqCon.JSCH_Set_TM_PlaceGroup_BM(select_ID, moduleData.Module_Side, true);
                                 }
                             }
-                            CellSet(ref cell, handle);
+                            CellSet(ref cell, choiceText);
                         }
                         break;
                     }
@@ -206,15 +206,15 @@ namespace SyvaNex.Gui.UserPages
                         oldData = data;
                         data = data >= 10 ? data - 8 : data;
                         // Mode cells offer the four codes 0, 1, 10 and 11. The box hands back an
-                        // index in data and the chosen text in handle. The real code is taken from
-                        // handle below.
-                        if (JTouchBox.Enum_Box(this, string.Empty, "0|1|10|11", ref data, ref handle, true))
+                        // index in data and the chosen text in choiceText. The real code is taken
+                        // from choiceText below.
+                        if (JTouchBox.Enum_Box(this, string.Empty, "0|1|10|11", ref data, ref choiceText, true))
                         {
                             // This replaces the option index with the code itself. For example,
                             // picking the third entry gives data 2 from the box, and then 10 after
                             // this parse. This parse must run before the change test so that
                             // oldData, which holds a code, is compared with a code.
-                            data = int.Parse(handle);
+                            data = int.Parse(choiceText);
                             if (oldData != data)
                             {
                                 cell.Style.BackColor = Color.Red;
@@ -241,7 +241,7 @@ namespace SyvaNex.Gui.UserPages
                                 }
                                 JSeqCon.JSCH_Set_TM_PickMode_TM(select_ID, moduleData.Module_Side, data);
                             }
-                            CellSet(ref cell, handle);
+                            CellSet(ref cell, choiceText);
                         }
                         break;
                     }
@@ -271,11 +271,11 @@ namespace SyvaNex.Gui.UserPages
                         }
                         oldData = data;
                         data = data >= 10 ? data - 8 : data;
-                        if (JTouchBox.Enum_Box(this, string.Empty, "0|1|10|11", ref data, ref handle, true))
+                        if (JTouchBox.Enum_Box(this, string.Empty, "0|1|10|11", ref data, ref choiceText, true))
                         {
                             // The place-mode code is taken from the chosen text. For example, the
                             // fourth entry becomes 11.
-                            data = int.Parse(handle);
+                            data = int.Parse(choiceText);
                             if (oldData != data)
                             {
                                 cell.Style.BackColor = Color.Red;
@@ -300,7 +300,7 @@ namespace SyvaNex.Gui.UserPages
                                 }
                                 JSeqCon.JSCH_Set_TM_PlaceMode_TM(select_ID, moduleData.Module_Side, data);
                             }
-                            CellSet(ref cell, handle);
+                            CellSet(ref cell, choiceText);
                         }
                         break;
                     }
@@ -320,224 +320,224 @@ namespace SyvaNex.Gui.UserPages
                 ((DataGridView)sender).ClearSelection();
                 return;
             }
-            string handle = string.Empty;
+            string choiceText = string.Empty;
             DataGridViewCell cell = ((DataGridView)sender).CurrentCell;
             int data = 0;
             int oldData;
             // The job number equals the grid row. This relies on the grid listing jobs in order,
             // starting from job 0.
-            int num = e.RowIndex;
+            int jobIndex = e.RowIndex;
             switch (e.ColumnIndex)
             {
                 case 0:
                     // Ext.ToInt turns the scheduler's boolean into 0 or 1, so the value lines up
                     // with the OFF|ON option indexes.
-                    data = Ext.ToInt(JSeqCon.JSCH_Get_Job_Signal_Start(num));
+                    data = Ext.ToInt(JSeqCon.JSCH_Get_Job_Signal_Start(jobIndex));
                     oldData = data;
                     // The option text goes through LanguageHelper, but selection is by index, so 0
                     // always means OFF and 1 always means ON.
-                    if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref handle, true))
+                    if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref choiceText, true))
                     {
                         if (oldData != data)
                         {
                             cell.Style.BackColor = Color.Red;
                             if (data == 0)
                             {
-                                JSeqCon.JSCH_Set_Job_Signal_Start(num, false);
+                                JSeqCon.JSCH_Set_Job_Signal_Start(jobIndex, false);
                             }
                             else
                             {
-                                JSeqCon.JSCH_Set_Job_Signal_Start(num, true);
+                                JSeqCon.JSCH_Set_Job_Signal_Start(jobIndex, true);
                             }
                         }
-                        CellSet(ref cell, handle);
+                        CellSet(ref cell, choiceText);
                     }
                     break;
                 case 1:
-                    data = Ext.ToInt(JSeqCon.JSCH_Get_Job_Signal_Cancel(num));
+                    data = Ext.ToInt(JSeqCon.JSCH_Get_Job_Signal_Cancel(jobIndex));
                     oldData = data;
-                    if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref handle, true))
+                    if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref choiceText, true))
                     {
                         if (oldData != data)
                         {
                             if (data == 0)
                             {
-                                JSeqCon.JSCH_Set_Job_Signal_Cancel(num, false);
+                                JSeqCon.JSCH_Set_Job_Signal_Cancel(jobIndex, false);
                             }
                             else
                             {
-                                JSeqCon.JSCH_Set_Job_Signal_Cancel(num, true);
+                                JSeqCon.JSCH_Set_Job_Signal_Cancel(jobIndex, true);
                             }
                         }
-                        CellSet(ref cell, handle);
+                        CellSet(ref cell, choiceText);
                     }
                     break;
                 case 2:
-                    data = Ext.ToInt(JSeqCon.JSCH_Get_Job_Signal_Continue(num));
+                    data = Ext.ToInt(JSeqCon.JSCH_Get_Job_Signal_Continue(jobIndex));
                     oldData = data;
-                    if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref handle, true))
+                    if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref choiceText, true))
                     {
                         if (oldData != data)
                         {
                             if (data == 0)
                             {
-                                JSeqCon.JSCH_Set_Job_Signal_Continue(num, false);
+                                JSeqCon.JSCH_Set_Job_Signal_Continue(jobIndex, false);
                             }
                             else
                             {
-                                JSeqCon.JSCH_Set_Job_Signal_Continue(num, true);
+                                JSeqCon.JSCH_Set_Job_Signal_Continue(jobIndex, true);
                             }
                         }
-                        CellSet(ref cell, handle);
+                        CellSet(ref cell, choiceText);
                     }
                     break;
                 case 3:
-                    data = Ext.ToInt(JSeqCon.JSCH_Get_Job_Signal_End(num));
+                    data = Ext.ToInt(JSeqCon.JSCH_Get_Job_Signal_End(jobIndex));
                     oldData = data;
-                    if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref handle, true))
+                    if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref choiceText, true))
                     {
                         if (oldData != data)
                         {
                             if (data == 0)
                             {
-                                JSeqCon.JSCH_Set_Job_Signal_End(num, false);
+                                JSeqCon.JSCH_Set_Job_Signal_End(jobIndex, false);
                             }
                             else
                             {
-                                JSeqCon.JSCH_Set_Job_Signal_End(num, true);
+                                JSeqCon.JSCH_Set_Job_Signal_End(jobIndex, true);
                             }
                         }
-                        CellSet(ref cell, handle);
+                        CellSet(ref cell, choiceText);
                     }
                     break;
                 case 4:
-                    data = Ext.ToInt(JSeqCon.JSCH_Get_Job_Signal_Finish(num));
+                    data = Ext.ToInt(JSeqCon.JSCH_Get_Job_Signal_Finish(jobIndex));
                     oldData = data;
-                    if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref handle, true))
+                    if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref choiceText, true))
                     {
                         if (oldData != data)
                         {
                             if (data == 0)
                             {
-                                JSeqCon.JSCH_Set_Job_Signal_Finish(num, false);
+                                JSeqCon.JSCH_Set_Job_Signal_Finish(jobIndex, false);
                             }
                             else
                             {
-                                JSeqCon.JSCH_Set_Job_Signal_Finish(num, true);
+                                JSeqCon.JSCH_Set_Job_Signal_Finish(jobIndex, true);
                             }
                         }
-                        CellSet(ref cell, handle);
+                        CellSet(ref cell, choiceText);
                     }
                     break;
                 case 5:
-                    data = Ext.ToInt(JSeqCon.JSCH_Get_Job_Signal_Pause(num));
+                    data = Ext.ToInt(JSeqCon.JSCH_Get_Job_Signal_Pause(jobIndex));
                     oldData = data;
-                    if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref handle, true))
+                    if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref choiceText, true))
                     {
                         if (oldData != data)
                         {
                             if (data == 0)
                             {
-                                JSeqCon.JSCH_Set_Job_Signal_Pause(num, false);
+                                JSeqCon.JSCH_Set_Job_Signal_Pause(jobIndex, false);
                             }
                             else
                             {
-                                JSeqCon.JSCH_Set_Job_Signal_Pause(num, true);
+                                JSeqCon.JSCH_Set_Job_Signal_Pause(jobIndex, true);
                             }
                         }
-                        CellSet(ref cell, handle);
+                        CellSet(ref cell, choiceText);
                     }
                     break;
                 case 6:
-                    data = Ext.ToInt(JSeqCon.JSCH_Get_Job_Signal_Abort(num));
+                    data = Ext.ToInt(JSeqCon.JSCH_Get_Job_Signal_Abort(jobIndex));
                     oldData = data;
-                    if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref handle, true))
+                    if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref choiceText, true))
                     {
                         if (oldData != data)
                         {
                             if (data == 0)
                             {
-                                JSeqCon.JSCH_Set_Job_Signal_Abort(num, false);
+                                JSeqCon.JSCH_Set_Job_Signal_Abort(jobIndex, false);
                             }
                             else
                             {
-                                JSeqCon.JSCH_Set_Job_Signal_Abort(num, true);
+                                JSeqCon.JSCH_Set_Job_Signal_Abort(jobIndex, true);
                             }
                         }
-                        CellSet(ref cell, handle);
+                        CellSet(ref cell, choiceText);
                     }
                     break;
                 case 7:
-                    data = Ext.ToInt(JSeqCon.JSCH_Get_Job_Signal_Urgent(num));
+                    data = Ext.ToInt(JSeqCon.JSCH_Get_Job_Signal_Urgent(jobIndex));
                     oldData = data;
-                    if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref handle, true))
+                    if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref choiceText, true))
                     {
                         if (oldData != data)
                         {
                             if (data == 0)
                             {
-                                JSeqCon.JSCH_Set_Job_Signal_Urgent(num, false);
+                                JSeqCon.JSCH_Set_Job_Signal_Urgent(jobIndex, false);
                             }
                             else
                             {
-                                JSeqCon.JSCH_Set_Job_Signal_Urgent(num, true);
+                                JSeqCon.JSCH_Set_Job_Signal_Urgent(jobIndex, true);
                             }
                         }
-                        CellSet(ref cell, handle);
+                        CellSet(ref cell, choiceText);
                     }
                     break;
                 case 8:
                     // The tag value is read as an int, not a bool. It is handed to the OFF|ON box
                     // as an index, so a stored value outside 0 and 1 has no matching option.
-                    data = JSeqCon.JSCH_Get_Job_Using_Tag(num);
+                    data = JSeqCon.JSCH_Get_Job_Using_Tag(jobIndex);
                     oldData = data;
-                    if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref handle, true))
+                    if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref choiceText, true))
                     {
                         if (oldData != data)
                         {
                             // The tag is written back as the raw index rather than a boolean.
-                            JSeqCon.JSCH_Set_Job_Using_Tag(num, data);
+                            JSeqCon.JSCH_Set_Job_Using_Tag(jobIndex, data);
                         }
-                        CellSet(ref cell, handle);
+                        CellSet(ref cell, choiceText);
                     }
                     break;
                 case 9:
-                    data = Ext.ToInt(JSeqCon.JSCH_Get_Job_Signal_FirstIn(num));
+                    data = Ext.ToInt(JSeqCon.JSCH_Get_Job_Signal_FirstIn(jobIndex));
                     oldData = data;
-                    if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref handle, true))
+                    if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref choiceText, true))
                     {
                         if (oldData != data)
                         {
                             if (data == 0)
                             {
-                                JSeqCon.JSCH_Set_Job_Signal_FirstIn(num, false);
+                                JSeqCon.JSCH_Set_Job_Signal_FirstIn(jobIndex, false);
                             }
                             else
                             {
-                                JSeqCon.JSCH_Set_Job_Signal_FirstIn(num, true);
+                                JSeqCon.JSCH_Set_Job_Signal_FirstIn(jobIndex, true);
                             }
                         }
-                        CellSet(ref cell, handle);
+                        CellSet(ref cell, choiceText);
                     }
                     break;
 
                 case 10:
-                    data = Ext.ToInt(JSeqCon.JSCH_Get_Job_Signal_LastIn(num));
+                    data = Ext.ToInt(JSeqCon.JSCH_Get_Job_Signal_LastIn(jobIndex));
                     oldData = data;
-                    if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref handle, true))
+                    if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref choiceText, true))
                     {
                         if (oldData != data)
                         {
                             if (data == 0)
                             {
-                                JSeqCon.JSCH_Set_Job_Signal_LastIn(num, false);
+                                JSeqCon.JSCH_Set_Job_Signal_LastIn(jobIndex, false);
                             }
                             else
                             {
-                                JSeqCon.JSCH_Set_Job_Signal_LastIn(num, true);
+                                JSeqCon.JSCH_Set_Job_Signal_LastIn(jobIndex, true);
                             }
                         }
-                        CellSet(ref cell, handle);
+                        CellSet(ref cell, choiceText);
                     }
                     break;
 
@@ -557,7 +557,7 @@ namespace SyvaNex.Gui.UserPages
                 ((DataGridView)sender).ClearSelection();
                 return;
             }
-            string handle = string.Empty;            
+            string choiceText = string.Empty;            
             DataGridViewCell cell = ((DataGridView)sender).CurrentCell;
             int data = 0;
             int oldData;
@@ -597,7 +597,7 @@ namespace SyvaNex.Gui.UserPages
                             break;
                         }
                         oldData = data;
-                        if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref handle, true))
+                        if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref choiceText, true))
                         {
                             if (oldData != data)
                             {
@@ -647,7 +647,7 @@ namespace SyvaNex.Gui.UserPages
                                     }
                                 }
                             }
-                            CellSet(ref cell, handle);
+                            CellSet(ref cell, choiceText);
                         }
                         break;
                     }
@@ -674,7 +674,7 @@ namespace SyvaNex.Gui.UserPages
                             break;
                         }
                         oldData = data;
-                        if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref handle, true))
+                        if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref choiceText, true))
                         {
                             if (oldData != data)
                             {
@@ -724,7 +724,7 @@ namespace SyvaNex.Gui.UserPages
                                     }
                                 }
                             }
-                            CellSet(ref cell, handle);
+                            CellSet(ref cell, choiceText);
                         }
                         break;
                     }
@@ -749,7 +749,7 @@ namespace SyvaNex.Gui.UserPages
                             break;
                         }
                         oldData = data;
-                        if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref handle, true))
+                        if (JTouchBox.Enum_Box(this, string.Empty, LanguageHelper.GetString("OFF|ON", "OFF|ON"), ref data, ref choiceText, true))
                         {
                             if (oldData != data)
                             {
@@ -788,7 +788,7 @@ namespace SyvaNex.Gui.UserPages
                                     }
                                 }
                             }
-                            CellSet(ref cell, handle);
+                            CellSet(ref cell, choiceText);
                         }
                         break;
                     }
@@ -820,9 +820,9 @@ namespace SyvaNex.Gui.UserPages
                                 }
                             }
                             // The cell text is rebuilt from the number, because Analog_Box does
-                            // not fill handle.
-                            handle = time_Data.ToString();
-                            CellSet(ref cell, handle);
+                            // not fill choiceText.
+                            choiceText = time_Data.ToString();
+                            CellSet(ref cell, choiceText);
                         }
                     }
                     break;
@@ -847,8 +847,8 @@ namespace SyvaNex.Gui.UserPages
                                     JSeqCon.JSCH_Set_PM_Process_End_Time(moduleData.Module_Side, time_Data);
                                 }
                             }
-                            handle = time_Data.ToString();
-                            CellSet(ref cell, handle);
+                            choiceText = time_Data.ToString();
+                            CellSet(ref cell, choiceText);
                         }
                     }
                     break;
@@ -873,8 +873,8 @@ namespace SyvaNex.Gui.UserPages
                                     JSeqCon.JSCH_Set_PM_Process_Remain_Time(moduleData.Module_Side, time_Data);
                                 }
                             }
-                            handle = time_Data.ToString();
-                            CellSet(ref cell, handle);
+                            choiceText = time_Data.ToString();
+                            CellSet(ref cell, choiceText);
                         }
                     }
                     break; 

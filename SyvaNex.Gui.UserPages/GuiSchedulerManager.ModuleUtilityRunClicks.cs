@@ -474,17 +474,17 @@ namespace SyvaNex.Gui.UserPages {
                 case 12:
                     // Entry 0 is the "-" placeholder, and entries 1 to N list the PMs. For
                     // example, two PMs named A and B give the list "-|PM1(A)|PM2(B)".
-                    List<string> m_ENUM = new List<string> {
+                    List<string> pmChoices = new List<string> {
                         "-"
                     };
-                    for (int I_INDEX = 0; I_INDEX < JSeqCon.JSCH_Get_PM_Count(); I_INDEX++) {
-                        m_ENUM.Add(string.Format("PM{0}({1})", I_INDEX + 1, JSeqCon.JSCH_Get_PM_Module_Name(I_INDEX)));
+                    for (int pm = 0; pm < JSeqCon.JSCH_Get_PM_Count(); pm++) {
+                        pmChoices.Add(string.Format("PM{0}({1})", pm + 1, JSeqCon.JSCH_Get_PM_Module_Name(pm)));
                     }
                     // The stored PM index is shifted by +1 to line up with the list. A stored 0
                     // selects "PM1(...)", and a stored -1 selects "-".
                     i = AlmeLor.JSeqCon.JSCH_Get_Util_PM_Inline_In_Side() + 1;
                     ii = i;
-                    if (JTouchBox.Enum_Box(this, string.Empty, string.Join("|", m_ENUM), ref i, ref s, true)) {
+                    if (JTouchBox.Enum_Box(this, string.Empty, string.Join("|", pmChoices), ref i, ref s, true)) {
                         if (ii != i) {
                             c.Style.BackColor = Color.Red;
                         }
@@ -497,16 +497,16 @@ namespace SyvaNex.Gui.UserPages {
                 case 13:
                     // The out-side list is built the same way as the in-side list, with "-" at
                     // index 0.
-                    List<string> m_ENUM_2 = new List<string> {
+                    List<string> outSidePmChoices = new List<string> {
                         "-"
                     };
-                    for (int i2 = 0; i2 < JSeqCon.JSCH_Get_PM_Count(); i2++) {
-                        m_ENUM_2.Add(string.Format("PM{0}({1})", i2 + 1, JSeqCon.JSCH_Get_PM_Module_Name(i2)));
+                    for (int pm = 0; pm < JSeqCon.JSCH_Get_PM_Count(); pm++) {
+                        outSidePmChoices.Add(string.Format("PM{0}({1})", pm + 1, JSeqCon.JSCH_Get_PM_Module_Name(pm)));
                     }
                     // The same +1 and -1 mapping is used here, so -1 stands for "-".
                     i = AlmeLor.JSeqCon.JSCH_Get_Util_PM_Inline_Out_Side() + 1;
                     ii = i;
-                    if (JTouchBox.Enum_Box(this, string.Empty, string.Join("|", m_ENUM_2), ref i, ref s, true)) {
+                    if (JTouchBox.Enum_Box(this, string.Empty, string.Join("|", outSidePmChoices), ref i, ref s, true)) {
                         if (ii != i) {
                             c.Style.BackColor = Color.Red;
                         }
@@ -570,13 +570,13 @@ namespace SyvaNex.Gui.UserPages {
             try {
                 // The loop assumes that rows 0 to m_PM_NUMBER-1 of the grid are the PMs in side
                 // order. The row index doubles as the module side.
-                for (int I_INDEX = 0; I_INDEX < m_PM_NUMBER; I_INDEX++) {
+                for (int pm = 0; pm < m_PM_NUMBER; pm++) {
                     // The interlock flag is inverted relative to its label: false means the PM is
                     // allowed for this cassette, and true means it is denied.
-                    if (!AlmeLor.JSeqCon.JSCH_Get_PM_Run_Intlk_CM(I_INDEX, int.Parse(m_RUNINTLKS_ListBox.SelectItem.DataSource.ID))) {
-                        m_RUNINTLKS_GridView.Rows[I_INDEX].Cells[0].Value = LanguageHelper.GetString("允许", "ALLOW");
+                    if (!AlmeLor.JSeqCon.JSCH_Get_PM_Run_Intlk_CM(pm, int.Parse(m_RUNINTLKS_ListBox.SelectItem.DataSource.ID))) {
+                        m_RUNINTLKS_GridView.Rows[pm].Cells[0].Value = LanguageHelper.GetString("允许", "ALLOW");
                     } else {
-                        m_RUNINTLKS_GridView.Rows[I_INDEX].Cells[0].Value = LanguageHelper.GetString("拒绝", "DENY");
+                        m_RUNINTLKS_GridView.Rows[pm].Cells[0].Value = LanguageHelper.GetString("拒绝", "DENY");
                     }
                 }
             } catch (Exception ex) {

@@ -21,7 +21,7 @@ namespace SyvaNex.Gui.UserPages
             {
                 string text = string.Empty;
                 string name = string.Empty;
-                string text2 = string.Empty;
+                string rowLabel = string.Empty;
                 m_Monitor2_GridView.SuspendLayout();
                 // Checking both counts means a grid with columns but no rows is rebuilt from
                 // scratch. Columns.Clear and Rows.Clear run before anything is added, so a rebuild
@@ -58,41 +58,41 @@ namespace SyvaNex.Gui.UserPages
                     m_Monitor2_GridView.RowHeadersWidth = 150;
                     for (int i = 0; i < m_CM_NUMBER; i++)
                     {
-                        text2 = "CM" + (i + 1);
+                        rowLabel = "CM" + (i + 1);
                         // The type code passed to JSCH_Get_Module_Name differs from the row order:
                         // CM is 0, PM is 3, TM is 2 and BM is 1. These codes must match the
                         // Module_Type cases in the refresh switches below.
                         name = JSeqCon.JSCH_Get_Module_Name(0, i);
                         m_Monitor2_GridView.Rows.Add(new DataGridViewRow());
-                        m_Monitor2_GridView.Rows[i].HeaderCell.Value = text2 + "[" + name + "]";
+                        m_Monitor2_GridView.Rows[i].HeaderCell.Value = rowLabel + "[" + name + "]";
                         m_Monitor2_GridView.Rows[i].MinimumHeight = 30;
                     }
                     // Row index j is offset by m_CM_NUMBER, so the side index is j - m_CM_NUMBER.
                     // With 2 CMs and 3 PMs, rows 2..4 become PM1..PM3 with sides 0..2.
                     for (int j = m_CM_NUMBER; j < m_CM_NUMBER + m_PM_NUMBER; j++)
                     {
-                        text2 = "PM" + (j - m_CM_NUMBER + 1);
+                        rowLabel = "PM" + (j - m_CM_NUMBER + 1);
                         name = JSeqCon.JSCH_Get_Module_Name(3, j - m_CM_NUMBER);
                         m_Monitor2_GridView.Rows.Add(new DataGridViewRow());
-                        m_Monitor2_GridView.Rows[j].HeaderCell.Value = text2 + "[" + name + "]";
+                        m_Monitor2_GridView.Rows[j].HeaderCell.Value = rowLabel + "[" + name + "]";
                         m_Monitor2_GridView.Rows[j].MinimumHeight = 30;
                     }
                     // TM rows start after all CM and PM rows. With 2 CMs, 3 PMs and 1 TM, row 5
                     // becomes TM1 with side 0.
                     for (int k = m_CM_NUMBER + m_PM_NUMBER; k < m_CM_NUMBER + m_PM_NUMBER + m_TM_NUMBER; k++)
                     {
-                        text2 = "TM" + (k - m_CM_NUMBER - m_PM_NUMBER + 1);
+                        rowLabel = "TM" + (k - m_CM_NUMBER - m_PM_NUMBER + 1);
                         name = JSeqCon.JSCH_Get_Module_Name(2, k - m_CM_NUMBER - m_PM_NUMBER);
                         m_Monitor2_GridView.Rows.Add(new DataGridViewRow());
-                        m_Monitor2_GridView.Rows[k].HeaderCell.Value = text2 + "[" + name + "]";
+                        m_Monitor2_GridView.Rows[k].HeaderCell.Value = rowLabel + "[" + name + "]";
                         m_Monitor2_GridView.Rows[k].MinimumHeight = 30;
                     }
                     for (int l = m_CM_NUMBER + m_PM_NUMBER + m_TM_NUMBER; l < m_CM_NUMBER + m_PM_NUMBER + m_TM_NUMBER + m_BM_NUMBER; l++)
                     {
-                        text2 = "BM" + (l - m_CM_NUMBER - m_PM_NUMBER - m_TM_NUMBER + 1);
+                        rowLabel = "BM" + (l - m_CM_NUMBER - m_PM_NUMBER - m_TM_NUMBER + 1);
                         name = JSeqCon.JSCH_Get_Module_Name(1, l - m_CM_NUMBER - m_PM_NUMBER - m_TM_NUMBER);
                         m_Monitor2_GridView.Rows.Add(new DataGridViewRow());
-                        m_Monitor2_GridView.Rows[l].HeaderCell.Value = text2 + "[" + name + "]";
+                        m_Monitor2_GridView.Rows[l].HeaderCell.Value = rowLabel + "[" + name + "]";
                         m_Monitor2_GridView.Rows[l].MinimumHeight = 30;
                     }
                 }
@@ -202,13 +202,13 @@ namespace SyvaNex.Gui.UserPages
                     {
                         m_Monitor2_GridView.Rows[m].Cells[2].Value = text;
                     }
-                    // Only process modules (type 3) have process times. For other types, num stays
-                    // 0.0 and the cell is set to an empty string, so 0 is never shown for modules
-                    // without times.
-                    double num = 0.0;
+                    // Only process modules (type 3) have process times. For other types,
+                    // startTime, endTime and remainTime stay 0.0 and each cell is set to an empty
+                    // string, so 0 is never shown for modules without times.
+                    double startTime = 0.0;
                     if (module.Module_Type == 3)
                     {
-                        num = JSeqCon.JSCH_Get_PM_Process_Start_Time(module.Module_Side);
+                        startTime = JSeqCon.JSCH_Get_PM_Process_Start_Time(module.Module_Side);
                     }
                     if (module.Module_Type == 0 || module.Module_Type == 1 || module.Module_Type == 2)
                     {
@@ -218,16 +218,16 @@ namespace SyvaNex.Gui.UserPages
                     {
                         // The time is shown as the raw double from ToString, using the current
                         // culture, with no unit or rounding added.
-                        text = num.ToString();
+                        text = startTime.ToString();
                     }
                     if (m_Monitor2_GridView.Rows[m].Cells[3].Value == null || m_Monitor2_GridView.Rows[m].Cells[3].Value.ToString() != text)
                     {
                         m_Monitor2_GridView.Rows[m].Cells[3].Value = text;
                     }
-                    double num2 = 0.0;
+                    double endTime = 0.0;
                     if (module.Module_Type == 3)
                     {
-                        num2 = JSeqCon.JSCH_Get_PM_Process_End_Time(module.Module_Side);
+                        endTime = JSeqCon.JSCH_Get_PM_Process_End_Time(module.Module_Side);
                     }
                     if (module.Module_Type == 0 || module.Module_Type == 1 || module.Module_Type == 2)
                     {
@@ -235,16 +235,16 @@ namespace SyvaNex.Gui.UserPages
                     }
                     else
                     {
-                        text = num2.ToString();
+                        text = endTime.ToString();
                     }
                     if (m_Monitor2_GridView.Rows[m].Cells[4].Value == null || m_Monitor2_GridView.Rows[m].Cells[4].Value.ToString() != text)
                     {
                         m_Monitor2_GridView.Rows[m].Cells[4].Value = text;
                     }
-                    double num3 = 0.0;
+                    double remainTime = 0.0;
                     if (module.Module_Type == 3)
                     {
-                        num3 = JSeqCon.JSCH_Get_PM_Process_Remain_Time(module.Module_Side);
+                        remainTime = JSeqCon.JSCH_Get_PM_Process_Remain_Time(module.Module_Side);
                     }
                     if (module.Module_Type == 0 || module.Module_Type == 1 || module.Module_Type == 2)
                     {
@@ -252,7 +252,7 @@ namespace SyvaNex.Gui.UserPages
                     }
                     else
                     {
-                        text = num3.ToString();
+                        text = remainTime.ToString();
                     }
                     if (m_Monitor2_GridView.Rows[m].Cells[5].Value == null || m_Monitor2_GridView.Rows[m].Cells[5].Value.ToString() != text)
                     {

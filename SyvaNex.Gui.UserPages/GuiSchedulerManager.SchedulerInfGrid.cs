@@ -25,10 +25,10 @@ namespace SyvaNex.Gui.UserPages
             {
                 #region 扫描调度器流程信息
 
-                // Name and Group are reused for every row in all four grids, and each row
-                // overwrites both before they are read.
-                string Name = string.Empty;
-                string Group = string.Empty;
+                // moduleName and rowLabel are reused for every row in all four grids, and each
+                // row overwrites both before they are read.
+                string moduleName = string.Empty;
+                string rowLabel = string.Empty;
 
                 // All four grids are suspended together so the rebuild and the label refresh lay
                 // out once, when the matching ResumeLayout calls run at the end.
@@ -71,15 +71,15 @@ namespace SyvaNex.Gui.UserPages
                     {
                         // Groups are numbered from one, so for i = 0 the header reads "CM1[" +
                         // name + "]".
-                        Group = "CM" + (i + 1).ToString();
+                        rowLabel = "CM" + (i + 1).ToString();
                         // The first argument picks the module type. The shown calls use 0 for CM,
                         // 1 for BM, 2 for TM and 3 for PM, which is not the order of the regions
                         // in this method.
-                        Name = AlmeLor.JSeqCon.JSCH_Get_Module_Name(0, i);
+                        moduleName = AlmeLor.JSeqCon.JSCH_Get_Module_Name(0, i);
                         // Rows were cleared just above, so the row added here sits at index i, and
                         // Rows[i] on the next line refers to it.
                         m_CM_Inf_GridView.Rows.Add(new DataGridViewRow());
-                        m_CM_Inf_GridView.Rows[i].HeaderCell.Value = Group + "[" + Name + "]";
+                        m_CM_Inf_GridView.Rows[i].HeaderCell.Value = rowLabel + "[" + moduleName + "]";
                         m_CM_Inf_GridView.Rows[i].MinimumHeight = 30;   //调整行高
                     }
                 }
@@ -89,8 +89,7 @@ namespace SyvaNex.Gui.UserPages
                 {
                     for (int j = 0; j < m_CM_Inf_GridView.Columns.Count; j++)
                     {
-                        // The fallback passed to GetString is the key itself, so a missing
-                        // translation shows the raw key instead of an empty cell.
+                        // Both languages show the step name itself.
                         if (j == 0) m_CM_Inf_GridView.Rows[i].Cells[j].Value = SyvaNex.Gui.MainTool.LanguageHelper.GetString("HAND_OFF_IN", "HAND_OFF_IN");
                         else if (j == 1 ) m_CM_Inf_GridView.Rows[i].Cells[j].Value = SyvaNex.Gui.MainTool.LanguageHelper.GetString("HAND_OFF_OUT", "HAND_OFF_OUT");
                         else if (j == 2) m_CM_Inf_GridView.Rows[i].Cells[j].Value = SyvaNex.Gui.MainTool.LanguageHelper.GetString("READY", "READY");
@@ -135,11 +134,11 @@ namespace SyvaNex.Gui.UserPages
                     m_TM_Inf_GridView.RowHeadersWidth = 150;
                     for (int i = 0; i < m_TM_NUMBER; i++)
                     {
-                        Group = "TM" + (i + 1).ToString();
+                        rowLabel = "TM" + (i + 1).ToString();
                         // Type index 2 is used for TM here, not 1.
-                        Name = AlmeLor.JSeqCon.JSCH_Get_Module_Name(2, i);
+                        moduleName = AlmeLor.JSeqCon.JSCH_Get_Module_Name(2, i);
                         m_TM_Inf_GridView.Rows.Add(new DataGridViewRow());
-                        m_TM_Inf_GridView.Rows[i].HeaderCell.Value = Group + "[" + Name + "]";
+                        m_TM_Inf_GridView.Rows[i].HeaderCell.Value = rowLabel + "[" + moduleName + "]";
                         m_TM_Inf_GridView.Rows[i].MinimumHeight = 30;   //调整行高
                     }
                 }
@@ -198,11 +197,11 @@ namespace SyvaNex.Gui.UserPages
                     m_PM_Inf_GridView.RowHeadersWidth = 150;
                     for (int i = 0; i < m_PM_NUMBER; i++)
                     {
-                        Group = "PM" + (i + 1).ToString();
+                        rowLabel = "PM" + (i + 1).ToString();
                         // Type index 3 is used for PM.
-                        Name = AlmeLor.JSeqCon.JSCH_Get_Module_Name(3, i);
+                        moduleName = AlmeLor.JSeqCon.JSCH_Get_Module_Name(3, i);
                         m_PM_Inf_GridView.Rows.Add(new DataGridViewRow());
-                        m_PM_Inf_GridView.Rows[i].HeaderCell.Value = Group + "[" + Name + "]";
+                        m_PM_Inf_GridView.Rows[i].HeaderCell.Value = rowLabel + "[" + moduleName + "]";
                         m_PM_Inf_GridView.Rows[i].MinimumHeight = 30;   //调整行高
                     }
                 }
@@ -250,11 +249,11 @@ namespace SyvaNex.Gui.UserPages
                     m_BM_Inf_GridView.RowHeadersWidth = 150;
                     for (int i = 0; i < m_BM_NUMBER; i++)
                     {
-                        Group = "BM" + (i + 1).ToString();
+                        rowLabel = "BM" + (i + 1).ToString();
                         // Type index 1 is used for BM, although BM is the last region here.
-                        Name = AlmeLor.JSeqCon.JSCH_Get_Module_Name(1, i);
+                        moduleName = AlmeLor.JSeqCon.JSCH_Get_Module_Name(1, i);
                         m_BM_Inf_GridView.Rows.Add(new DataGridViewRow());
-                        m_BM_Inf_GridView.Rows[i].HeaderCell.Value = Group + "[" + Name + "]";
+                        m_BM_Inf_GridView.Rows[i].HeaderCell.Value = rowLabel + "[" + moduleName + "]";
                         m_BM_Inf_GridView.Rows[i].MinimumHeight = 30;   //调整行高
                     }
                 }

@@ -22,8 +22,6 @@ namespace SyvaNex.Gui.UserPages
         {
             try
             {
-                string tempStr0 = string.Empty;
-                string tempStr1 = string.Empty;
                 m_UTILITY_GridView.SuspendLayout();
                 // Rebuild only when the grid is empty in either dimension. Later calls reuse the
                 // existing rows, so the row indexes below must stay in step with the 17 rows added
@@ -31,7 +29,7 @@ namespace SyvaNex.Gui.UserPages
                 if (m_UTILITY_GridView.Columns.Count == 0 || m_UTILITY_GridView.Rows.Count == 0)
                 {
                     GridViewInit(ref m_UTILITY_GridView);
-                    // Clears any columns left by GridViewInit so that index 0 is always the single
+                    // Clears any columns from an earlier build so that index 0 is always the single
                     // value column.
                     m_UTILITY_GridView.Columns.Clear();
                     m_UTILITY_GridView.Columns.Add(new DataGridViewTextBoxColumn());
@@ -180,11 +178,11 @@ namespace SyvaNex.Gui.UserPages
                 if (InSide < 0)
                     m_UTILITY_GridView.Rows[12].Cells[0].Value = string.Format("-");
                 else
-                    m_UTILITY_GridView.Rows[12].Cells[0].Value = string.Format("PM{0}({1})", InSide + 1, JSeqCon.JSCH_Get_PM_Module_Name(InSide).ToString());
+                    m_UTILITY_GridView.Rows[12].Cells[0].Value = string.Format("PM{0}({1})", InSide + 1, JSeqCon.JSCH_Get_PM_Module_Name(InSide));
                 if (OutSide < 0)
                     m_UTILITY_GridView.Rows[13].Cells[0].Value = string.Format("-");
                 else
-                    m_UTILITY_GridView.Rows[13].Cells[0].Value = string.Format("PM{0}({1})", OutSide + 1, JSeqCon.JSCH_Get_PM_Module_Name(OutSide).ToString());
+                    m_UTILITY_GridView.Rows[13].Cells[0].Value = string.Format("PM{0}({1})", OutSide + 1, JSeqCon.JSCH_Get_PM_Module_Name(OutSide));
 
                 iValue = JSeqCon.JSCH_Get_Util_Job_Stop_When_PM_Pause_DeadLock();
                 switch (iValue)
@@ -230,8 +228,8 @@ namespace SyvaNex.Gui.UserPages
         {
             try
             {
-                string tempStr0 = string.Empty;
-                string tempStr1 = string.Empty;
+                string moduleName = string.Empty;
+                string rowLabel = string.Empty;
                 m_RUNINTLKS_GridView.SuspendLayout();
                 // The list box is suspended with the grid so both update in one layout pass.
                 m_RUNINTLKS_ListBox.SuspendLayout();
@@ -249,12 +247,12 @@ namespace SyvaNex.Gui.UserPages
                     // with the module name, e.g. i = 0 gives "PM1[name]".
                     for (int i = 0; i < m_PM_NUMBER; i++)
                     {
-                        tempStr1 = "PM" + (i + 1).ToString();
-                        tempStr0 = JSeqCon.JSCH_Get_PM_Module_Name(i);
+                        rowLabel = "PM" + (i + 1).ToString();
+                        moduleName = JSeqCon.JSCH_Get_PM_Module_Name(i);
                         m_RUNINTLKS_GridView.Rows.Add(new DataGridViewRow());
                         // Rows[i] is valid here only because the rows were cleared above and one
                         // is added per loop pass.
-                        m_RUNINTLKS_GridView.Rows[i].HeaderCell.Value = tempStr1 + "[" + tempStr0 + "]";
+                        m_RUNINTLKS_GridView.Rows[i].HeaderCell.Value = rowLabel + "[" + moduleName + "]";
                         m_RUNINTLKS_GridView.Rows[i].MinimumHeight = 30;
                     }
                     m_RUNINTLKS_ListBox.ClearItem();
@@ -286,8 +284,6 @@ namespace SyvaNex.Gui.UserPages
         {
             try
             {
-                string tempStr0 = string.Empty;
-                string tempStr1 = string.Empty;
                 m_INCHINTLKS_GridView.SuspendLayout();
                 m_INCHINTLKS_ListBox.SuspendLayout();
                 if (m_INCHINTLKS_GridView.Columns.Count == 0 || m_INCHINTLKS_GridView.Rows.Count == 0)

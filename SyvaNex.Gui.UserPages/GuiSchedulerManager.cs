@@ -189,26 +189,26 @@ namespace SyvaNex.Gui.UserPages
 			{
 				// Fixed buffer of 6 cassette modules by 3 size slots; m_CM_NUMBER must not exceed
 				// 6 or the loop below indexes past it.
-				int[,] array = new int[6, 3];
-				int[] array2 = new int[6];
+				int[,] waferSizes = new int[6, 3];
+				int[] waferTypes = new int[6];
 				// Both static lists are cleared together so they stay index-aligned; they are
 				// shared by every instance of this page.
 				Support_Wafer_Size_List.Clear();
 				Support_Wafer_Inch_List.Clear();
-				JSeqCon.JModule_Get_CM_Wafer_Size(array, array2);
+				JSeqCon.JModule_Get_CM_Wafer_Size(waferSizes, waferTypes);
 				for (int i = 0; i < m_CM_NUMBER; i++)
 				{
 					for (int j = 0; j < 3; j++)
 					{
 						// A zero slot means no size there, and repeats across cassettes are
 						// skipped, so each size appears once in order of first discovery.
-						if (array[i, j] != 0 && !Support_Wafer_Size_List.Contains(array[i, j]))
+						if (waferSizes[i, j] != 0 && !Support_Wafer_Size_List.Contains(waferSizes[i, j]))
 						{
-							Support_Wafer_Size_List.Add(array[i, j]);
+							Support_Wafer_Size_List.Add(waferSizes[i, j]);
 							// Each size code maps to one bit so sizes can be combined into a mask;
 							// e.g. codes 3 and 8 give 4 | 64 = 68. Codes other than those listed
 							// add no bit, which leaves the two lists different lengths.
-							switch (array[i, j])
+							switch (waferSizes[i, j])
 							{
 							case 1:
 								Support_Wafer_Inch_List.Add(1);
