@@ -619,13 +619,13 @@ namespace SyvaNex.Gui.UserPages
 
         private void GridLineWidthXToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int iGridNum = m_chart.ChartAreas[0].AxisX.MajorGrid.LineWidth;
+            int width = m_chart.ChartAreas[0].AxisX.MajorGrid.LineWidth;
             // The entered width is limited to 1 through 999999. The box starts at the current
-            // width, and iGridNum takes the entered one only when the box is confirmed.
-            if (JTouchBox.Digital_Box(this, string.Empty, 1, 999999, ref iGridNum, true))
+            // width, and width takes the entered one only when the box is confirmed.
+            if (JTouchBox.Digital_Box(this, string.Empty, 1, 999999, ref width, true))
             {
-                m_chart.ChartAreas[0].AxisX.MajorGrid.LineWidth = iGridNum;
-                m_dataPollItemInfo.settingInfo.gridLineWidthX = iGridNum;
+                m_chart.ChartAreas[0].AxisX.MajorGrid.LineWidth = width;
+                m_dataPollItemInfo.settingInfo.gridLineWidthX = width;
             }
         }
 
@@ -641,11 +641,11 @@ namespace SyvaNex.Gui.UserPages
 
         private void GridLineWidthYToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int iGridNum = m_chart.ChartAreas[0].AxisY.MajorGrid.LineWidth;
-            if (JTouchBox.Digital_Box(this, string.Empty, 1, 999999, ref iGridNum, true))
+            int width = m_chart.ChartAreas[0].AxisY.MajorGrid.LineWidth;
+            if (JTouchBox.Digital_Box(this, string.Empty, 1, 999999, ref width, true))
             {
-                m_chart.ChartAreas[0].AxisY.MajorGrid.LineWidth = iGridNum;
-                m_dataPollItemInfo.settingInfo.gridLineWidthY = iGridNum;
+                m_chart.ChartAreas[0].AxisY.MajorGrid.LineWidth = width;
+                m_dataPollItemInfo.settingInfo.gridLineWidthY = width;
             }
         }
 
