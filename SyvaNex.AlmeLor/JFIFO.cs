@@ -549,17 +549,7 @@ namespace SyvaNex.AlmeLor
 
                 // A zero timeout makes this a non-blocking test. A busy channel is skipped for the
                 // next index rather than waited on.
-                bool owned;
-                try
-                {
-                    owned = monitor.WaitOne(0);
-                }
-                catch (AbandonedMutexException)
-                {
-                    // A holder that ended without releasing the mutex still hands it over.
-                    owned = true;
-                }
-                if (owned)
+                if (JSeqCon.JMutex_Try_Lock(monitor))
                 {
                     break;
                 }

@@ -505,6 +505,23 @@ namespace SyvaNex.AlmeLor
             return -1;
         }
 
+        /// <summary>
+        /// Takes the mutex if it is free at once. A mutex abandoned by a holder that ended without
+        /// releasing it makes WaitOne throw AbandonedMutexException, but the wait still took it,
+        /// so that counts as taken.
+        /// </summary>
+        internal static bool JMutex_Try_Lock(Mutex mutex)
+        {
+            try
+            {
+                return mutex.WaitOne(0, false);
+            }
+            catch (AbandonedMutexException)
+            {
+                return true;
+            }
+        }
+
         public static Mutex JFunction_Create_Locker(int Func_Point)
         {
             // The mutex name comes from the function name, so every process running the same
@@ -513,17 +530,7 @@ namespace SyvaNex.AlmeLor
             Mutex tMutex = new Mutex(false, tMutexName);
             // A zero timeout makes this a try-acquire: the caller either owns the mutex at once or
             // gets null.
-            bool owned;
-            try
-            {
-                owned = tMutex.WaitOne(0, false);
-            }
-            catch (AbandonedMutexException)
-            {
-                // A holder that ended without releasing the mutex still hands it over.
-                owned = true;
-            }
-            if (owned)
+            if (JMutex_Try_Lock(tMutex))
             {
                 return tMutex;
             }
@@ -540,17 +547,7 @@ namespace SyvaNex.AlmeLor
         {
             string tMutexName = "JPROC_" + JFunction_Get_Name();
             Mutex tMutex = new Mutex(false, tMutexName);
-            bool owned;
-            try
-            {
-                owned = tMutex.WaitOne(0, false);
-            }
-            catch (AbandonedMutexException)
-            {
-                // A holder that ended without releasing the mutex still hands it over.
-                owned = true;
-            }
-            if (owned)
+            if (JMutex_Try_Lock(tMutex))
             {
                 // The caller owns the returned mutex and must release and close it.
                 return tMutex;

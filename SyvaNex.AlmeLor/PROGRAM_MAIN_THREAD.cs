@@ -164,18 +164,8 @@ namespace SyvaNex.AlmeLor
         }
         public bool RUN_MUTEX_LOCK()
         {
-            // A mutex abandoned by another owner makes WaitOne throw AbandonedMutexException; the
-            // wait still takes the mutex, so that counts as locked.
-            bool res;
-            try
-            {
-                res = _psem_lock.WaitOne(0);
-            }
-            catch (AbandonedMutexException)
-            {
-                // The exception still grants ownership of the mutex to this thread.
-                res = true;
-            }
+            // A mutex abandoned by another owner counts as locked (see JMutex_Try_Lock).
+            bool res = JSeqCon.JMutex_Try_Lock(_psem_lock);
             if (false == res)
             {
                 JSeqCon.JSystem_Log(LOG_TYPE.LOG_ERROR, "PROGRAM_MAIN_THREAD 进入临界区失败.[错误信息:" + JStr.JStr_Get_SysErrMsg() + "]");
