@@ -264,7 +264,7 @@ namespace SyvaNex.AlmeLor
                     if ((DateTime.Now.TimeOfDay.TotalSeconds - mStartTime) >= 10.0)
                     {
                         JPrint.JPrint_Red(m_data.Function_Name, "管道:" + Pipe_Name + " 等待失败,取消写入! " + "[指令:" + Write_Command + "]");
-                        // This return leaves the mutex acquired above still owned.
+                        monitor.ReleaseMutex();
                         return false;
                     }
                     else if (ms_Wait_Count % 20 == 0)
@@ -325,10 +325,11 @@ namespace SyvaNex.AlmeLor
 
         /// <summary>
         /// Request and reply exchange capped by size. The command goes out NUL-terminated, replies
-        /// are collected until a read comes back short of a whole chunk (the server then waits for
-        /// the acknowledgement), the server closes its end or at least Read_Max_Count bytes are
-        /// buffered, and then "&lt;OK&gt;" is sent. Reads use their own mutex cache but the same
-        /// mutex names as writes, so a read and a write on one name exclude each other.
+        /// are collected until a read comes back short of a whole chunk or ends with '&gt;' (the
+        /// server then waits for the acknowledgement), the server closes its end or at least
+        /// Read_Max_Count bytes are buffered, and then "&lt;OK&gt;" is sent. Reads use their own
+        /// mutex cache but the same mutex names as writes, so a read and a write on one name
+        /// exclude each other.
         /// </summary>
         public bool JFIFO_Read(string Pipe_Name, string Read_Command, out string Read_Data_String, int Read_Max_Count)
         {
@@ -373,8 +374,8 @@ namespace SyvaNex.AlmeLor
                         stream.Write(readBuffer, 0, bytesRead);
                         // The cap is only checked after each whole 512-byte chunk, so the result
                         // can exceed Read_Max_Count by up to 511 bytes. Example: a cap of 600
-                        // stops after 1024 bytes.
-                        if (stream.Length >= Read_Max_Count || bytesRead < readBuffer.Length)
+                        // stops after 1024 bytes. A chunk that ends with the reply's '>' ends it.
+                        if (stream.Length >= Read_Max_Count || bytesRead < readBuffer.Length || readBuffer[bytesRead - 1] == (byte)FIFO_ETX)
                             break;
                     }
 
@@ -572,6 +573,7 @@ namespace SyvaNex.AlmeLor
                 
                 //释放Mutex
                 monitor.ReleaseMutex();
+                pipeClient.Close();
 
                 return false;
             }
@@ -581,6 +583,7 @@ namespace SyvaNex.AlmeLor
 
                 //释放Mutex
                 monitor.ReleaseMutex();
+                pipeClient.Close();
 
                 return false;
 
@@ -588,30 +591,41 @@ namespace SyvaNex.AlmeLor
                 
   
 
+            try
+            {
             // 写入数据到管道
-            byte[] buffer = System.Text.Encoding.ASCII.GetBytes(Read_Command + "\0");
+            byte[] buffer = System.Text.Encoding.UTF8.GetBytes(Read_Command + "\0");
             pipeClient.Write(buffer, 0, buffer.Length);
 
             // 读取管道中的数据
             byte[] readBytes = new byte[READ_MAX_COUNT];
             StringBuilder stringBuilder = new StringBuilder();
             int readBytesCount = pipeClient.Read(readBytes, 0, readBytes.Length);
-            stringBuilder.Append(System.Text.Encoding.ASCII.GetString(readBytes, 0, readBytesCount));
-            // Reading continues only while a read fills the whole buffer. A reply that is an exact
-            // multiple of 512 bytes therefore costs one more read, which waits for more data.
-            while (readBytesCount == READ_MAX_COUNT)
+            stringBuilder.Append(System.Text.Encoding.UTF8.GetString(readBytes, 0, readBytesCount));
+            // Reading continues only while a read fills the whole buffer and does not end with
+            // the reply's '>', so a reply of exactly 512 bytes needs no further read.
+            while (readBytesCount == READ_MAX_COUNT && readBytes[readBytesCount - 1] != (byte)FIFO_ETX)
             {
                 readBytesCount = pipeClient.Read(readBytes, 0, readBytes.Length);
-                stringBuilder.Append(System.Text.Encoding.ASCII.GetString(readBytes, 0, readBytesCount));
+                stringBuilder.Append(System.Text.Encoding.UTF8.GetString(readBytes, 0, readBytesCount));
             }
 
             lp_Read_Data = stringBuilder.ToString();
 
             // 写入数据到管道
-            byte[] applyBuffer = System.Text.Encoding.ASCII.GetBytes("<OK>");
+            byte[] applyBuffer = System.Text.Encoding.UTF8.GetBytes("<OK>");
             pipeClient.Write(applyBuffer, 0, applyBuffer.Length);
-            monitor.ReleaseMutex();
-            pipeClient.Close();
+            }
+            catch (Exception ex)
+            {
+                JPrint.JPrint_Red(m_data.Function_Name, "管道:" + Pipe_Name + " 读取失败,取消读取! " + "[指令:" + Read_Command + "]" + " - " + "[错误信息:" + ex.Message + "]");
+                return false;
+            }
+            finally
+            {
+                monitor.ReleaseMutex();
+                pipeClient.Close();
+            }
 
             return true;
         }
@@ -753,7 +767,7 @@ namespace SyvaNex.AlmeLor
                     while ((bytesRead = pipeClient.Read(readBuffer, 0, readBuffer.Length)) > 0)
                     {
                         stream.Write(readBuffer, 0, bytesRead);
-                        if (stream.Length >= Read_Max_Count || bytesRead < readBuffer.Length)
+                        if (stream.Length >= Read_Max_Count || bytesRead < readBuffer.Length || readBuffer[bytesRead - 1] == (byte)FIFO_ETX)
                             break;
                     }
 
@@ -1069,11 +1083,7 @@ namespace SyvaNex.AlmeLor
         #endregion
 
         #region Engine Ghost 通信函数
-        /// <summary>
-        /// Read_Data is a value parameter here, so the unframed reply is discarded and callers only
-        /// learn success or failure.
-        /// </summary>
-        public bool JFIFO_Engine_Read_G(string Head, string Pos, string Type, int Point, string Param, string Read_Data, int Read_Max_Count)
+        public bool JFIFO_Engine_Read_G(string Head, string Pos, string Type, int Point, string Param, out string Read_Data, int Read_Max_Count)
         {
             StringBuilder SendBuilder = new StringBuilder();
 

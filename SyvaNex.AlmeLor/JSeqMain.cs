@@ -239,8 +239,7 @@ namespace SyvaNex.AlmeLor
                 {
                     powerOnFlag = true;
                 }
-                // The second argument of Load_Sequence is passed powerOnFlag, not manualFlag.
-                if (Load_Sequence(ref sequenceArgvList, powerOnFlag) == false)
+                if (Load_Sequence(ref sequenceArgvList, manualFlag) == false)
                 {
                     // When started by hand, a failed load goes back to the prompt. Argument-driven
                     // runs exit instead.

@@ -256,8 +256,12 @@ namespace SyvaNex.AlmeLor
                 Dw_Read_Bytes = Read_Size;
                 JFIFO.JFIFO_Read_Trim(Buf, Read_Size, out RecvParam);
 
-                if (Read_Size >= READ_MAX_COUNT)
+                // As in the pool thread, a full read that does not end the message is followed by
+                // more reads, and the whole message is trimmed at once.
+                if (Read_Size >= READ_MAX_COUNT && Buf[Read_Size - 1] != 0 && Buf[Read_Size - 1] != (byte)JFIFO.FIFO_ETX)
                 {
+                    System.IO.MemoryStream message = new System.IO.MemoryStream();
+                    message.Write(Buf, 0, Read_Size);
                     while (Read_Size >= READ_MAX_COUNT)
                     {
                         Array.Clear(Buf_Add, 0, READ_MAX_COUNT);
@@ -265,9 +269,12 @@ namespace SyvaNex.AlmeLor
                         if (Read_Size == 0)
                             break;
 
-                        RecvParam = RecvParam + Encoding.Default.GetString(Buf_Add, 0, Read_Size);
+                        message.Write(Buf_Add, 0, Read_Size);
                         Dw_Read_Bytes = Dw_Read_Bytes + Read_Size;
+                        if (Buf_Add[Read_Size - 1] == 0 || Buf_Add[Read_Size - 1] == (byte)JFIFO.FIFO_ETX)
+                            break;
                     }
+                    JFIFO.JFIFO_Read_Trim(message.ToArray(), (int)message.Length, out RecvParam);
                 }
                 #endregion
 

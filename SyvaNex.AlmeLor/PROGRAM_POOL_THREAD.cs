@@ -16,8 +16,8 @@ namespace SyvaNex.AlmeLor
     public class PROGRAM_POOL_THREAD : JThread
     {
         /// <summary>
-        /// Reads come in chunks of this size. A read that fills the buffer is taken to mean more
-        /// data follows.
+        /// Reads come in chunks of this size. A read that fills the buffer and does not end the
+        /// message is taken to mean more data follows.
         /// </summary>
         const int READ_MAX_COUNT = 512;
         const string FIFO_ANSWER_ERROR = "<ER>";
@@ -131,10 +131,13 @@ namespace SyvaNex.AlmeLor
                 dw_read_bytes = Read_Size;
                 JFIFO.JFIFO_Read_Trim(Buf, Read_Size, out RecvParam);
 
-                // A full 512-byte first read is followed by more reads until one comes back short
-                // or empty. A message of exactly 512 bytes therefore costs one extra read.
-                if (Read_Size >= READ_MAX_COUNT)
+                // A full 512-byte read that does not end the message (the client ends it with '>'
+                // or a NUL) is followed by more reads until one ends it or comes back short or
+                // empty. The whole message is then trimmed at once.
+                if (Read_Size >= READ_MAX_COUNT && Buf[Read_Size - 1] != 0 && Buf[Read_Size - 1] != (byte)JFIFO.FIFO_ETX)
                 {
+                    MemoryStream message = new MemoryStream();
+                    message.Write(Buf, 0, Read_Size);
                     while (Read_Size >= READ_MAX_COUNT)
                     {
                         Array.Clear(Buf_Add, 0, READ_MAX_COUNT);
@@ -142,9 +145,12 @@ namespace SyvaNex.AlmeLor
                         if (Read_Size == 0)
                             break;
 
-                        RecvParam = RecvParam + Encoding.Default.GetString(Buf_Add, 0, Read_Size);
+                        message.Write(Buf_Add, 0, Read_Size);
                         dw_read_bytes = dw_read_bytes + Read_Size;
+                        if (Buf_Add[Read_Size - 1] == 0 || Buf_Add[Read_Size - 1] == (byte)JFIFO.FIFO_ETX)
+                            break;
                     }
+                    JFIFO.JFIFO_Read_Trim(message.ToArray(), (int)message.Length, out RecvParam);
                 }
                 #endregion
 

@@ -31,11 +31,12 @@ namespace SyvaNex.Examples
         }
 
         /// <summary>
-        /// EVTP and EVTW: prints the event with the run status that the last RUN published.
+        /// EVTP and EVTW: prints the event with the run status that the last RUN published and
+        /// whether the function was started by hand.
         /// </summary>
         public override void JProgram_Event_Code(string Evt_Param)
         {
-            JPrint.JPrint_Cyan(FUNCTION_NAME, $"EVENT {Evt_Param} [run status:{JFunction_Get_Run_Status()}]");
+            JPrint.JPrint_Cyan(FUNCTION_NAME, $"EVENT {Evt_Param} [run status:{JFunction_Get_Run_Status()}] [manual:{JFunction_Get_Manual_Flag(FUNCTION_POINT)}]");
         }
 
         static void Main(string[] args)

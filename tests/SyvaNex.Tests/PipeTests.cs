@@ -23,11 +23,14 @@ namespace SyvaNex.Tests
         [Fact]
         public void Starts_From_Arguments_Or_A_Typed_Name_And_Refuses_A_Bad_Count()
         {
-            using (var byArgs = new Sample($"\"\" \"-1:ARGS_{Id}:1:1\" 0"))
+            // A power-on index does not make the start a manual one; a typed name does.
+            using (var byArgs = new Sample($"\"\" \"-1:ARGS_{Id}:1:1\" 1"))
             using (var typed = new Sample("", $"typed_{Id}"))
             {
-                Assert.True(client.JFIFO_Function_Wait($"ARGS_{Id}", "", ""));
-                Assert.True(client.JFIFO_Function_Wait($"TYPED_{Id}", "", ""));
+                Assert.True(client.JFIFO_Function_Send_Event($"ARGS_{Id}", "start", ""));
+                Assert.True(byArgs.Shows("[manual:False]"));
+                Assert.True(client.JFIFO_Function_Send_Event($"TYPED_{Id}", "start", ""));
+                Assert.True(typed.Shows("[manual:True]"));
             }
             using (var bad = new Sample("one two"))
             {
@@ -48,6 +51,11 @@ namespace SyvaNex.Tests
                 Assert.True(client.JFIFO_Function_Run(name, "DO_LAMP_GREEN=ON", "3&7&"));
                 Assert.True(sample.Shows("MAIN DO_LAMP_GREEN: OFF -> ON [parents:3&7&]"));
                 Assert.True(sample.RunStatus(client, name, FUNC_STATUS.SYS_SUCCESS));
+
+                // A command of exactly one 512-byte chunk, its NUL included, is answered.
+                string parents = new string('1', 512 - "<RUN|DO_LAMP_GREEN=OFF|>".Length - 1);
+                var run = Task.Run(() => client.JFIFO_Function_Run(name, "DO_LAMP_GREEN=OFF", parents));
+                Assert.True(run.Wait(10000) && run.Result);
             }
         }
 
@@ -68,7 +76,7 @@ namespace SyvaNex.Tests
         public void Pool_Replies_With_The_Pool_Code_Answer()
         {
             string name = $"POOL_{Id}";
-            using (Sample.Of(name))
+            using (var sample = Sample.Of(name))
             {
                 // A client that connects and goes away without a word leaves both pipes serving.
                 foreach (string pipe in new[] { name, $"{name}[0]" })
@@ -79,7 +87,43 @@ namespace SyvaNex.Tests
                 Assert.Equal("LOT0001", lot);
                 Assert.True(client.JFIFO_Function_Pool(name, "SI_RECIPE_NAME", "", out string recipe, 1));
                 Assert.Equal("DEFAULT", recipe);
+
+                // A request of exactly one 512-byte chunk, its NUL included, is answered.
+                string parents = new string('1', 512 - "<POOL|SI_LOT_ID|>".Length - 1);
+                var pool = Task.Run(() => client.JFIFO_Function_Pool(name, "SI_LOT_ID", parents, out _, 1));
+                Assert.True(pool.Wait(10000) && pool.Result);
+                // Values longer than a chunk, of exactly a chunk and not in ASCII come back whole.
+                foreach (string value in new[] { new string('R', 600), new string('R', 510), "配方-A" })
+                {
+                    Assert.True(client.JFIFO_Function_Run(name, "SI_RECIPE_NAME=" + value, ""));
+                    Assert.True(sample.Shows($"-> {value} ["));
+                    var answer = Task.Run(() => { client.JFIFO_Function_Pool(name, "SI_RECIPE_NAME", "", out string read, 1); return read; });
+                    Assert.True(answer.Wait(10000));
+                    Assert.Equal(value, answer.Result);
+                }
             }
+        }
+
+        [Fact]
+        public void Client_Reads_An_Engine_Reply_And_Fails_Cleanly_When_A_Pool_Pipe_Drops()
+        {
+            using (var engine = new NamedPipeServerStream("JFIFO_STARTUP_ENGINE_G", PipeDirection.InOut))
+            {
+                byte[] reply = Encoding.UTF8.GetBytes("<A|1>");
+                Task.Run(() => { engine.WaitForConnection(); engine.Read(new byte[512], 0, 512); engine.Write(reply, 0, reply.Length); engine.Read(new byte[8], 0, 8); });
+                Assert.True(client.JFIFO_Engine_Read_G("H", "P", "T", 1, "X", out string read, 512));
+                Assert.Equal("A|1", read);
+            }
+
+            // The server takes the request and goes away; the second call finds the channel free.
+            for (int i = 0; i < 2; i++)
+                using (var gone = new NamedPipeServerStream($"JFIFO_DROP_{Id}[0]", PipeDirection.InOut))
+                {
+                    Task.Run(() => { gone.WaitForConnection(); gone.Read(new byte[512], 0, 512); gone.Disconnect(); });
+                    var pool = Task.Run(() => client.JFIFO_Function_Pool($"DROP_{Id}", "SI_LOT_ID", "", out _, 1));
+                    Assert.True(pool.Wait(10000));
+                    Assert.False(pool.Result);
+                }
         }
 
         [Fact]
