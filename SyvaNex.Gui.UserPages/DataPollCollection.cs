@@ -482,7 +482,6 @@ namespace SyvaNex.Gui.UserPages
         private void FreshChart()
         {
             string result = string.Empty;
-            List<double> pollitem_value_list = new List<double>();
             while (true)
             {
                 if (SystemPara.ExitFlag)
@@ -496,7 +495,9 @@ namespace SyvaNex.Gui.UserPages
                 if (!IsHandleCreated)
                     continue;
 
-                pollitem_value_list.Clear();
+                // Each pass fills a list of its own, so the UI callback of an earlier pass keeps its
+                // values.
+                List<double> pollitem_value_list = new List<double>();
                 DateTime nowtime = DateTime.Now;      //获取时间
                 //获取数据
                 for (int i = 0; i < m_chart.Series.Count; i++)
@@ -542,7 +543,8 @@ namespace SyvaNex.Gui.UserPages
                     // Chart collections are touched only on the UI thread. BeginInvoke does not
                     // wait, so sampling keeps its period while the chart redraws.
                     Monitor.Enter(m_startingLocker);
-                    for (int i = 0; i < m_chart.Series.Count; i++)
+                    // Series added after this pass was sampled get no point from it.
+                    for (int i = 0; i < m_chart.Series.Count && i < pollitem_value_list.Count; i++)
                     {
                         Series series = m_chart.Series[i];
                         DataPollItem iteminfo = m_startingPollItemInfoList[i];
@@ -635,7 +637,9 @@ namespace SyvaNex.Gui.UserPages
                 }));
 
                 //数据自动存储
-                DataAutoSave();
+                // The save reads and clears the chart, so it runs on the UI thread like every
+                // other change to the chart, after the points of this pass.
+                BeginInvoke(new Action(DataAutoSave));
             }
         }
         #endregion
@@ -649,8 +653,6 @@ namespace SyvaNex.Gui.UserPages
             if ((DateTime.Now - m_startTime).TotalSeconds >= m_dataPollItemInfo.settingInfo.fileInterval * 60 ||
                 (DateTime.Now - m_startFirstTime).TotalSeconds >= m_dataPollItemInfo.settingInfo.Duration * 60)
             {
-                // The chart is read from the sampling thread, so the lock keeps the UI callback
-                // from appending points meanwhile.
                 Monitor.Enter(m_startingLocker);
                 List<string> result_list = new List<string>();
                 //添加标题
@@ -713,8 +715,7 @@ namespace SyvaNex.Gui.UserPages
                 m_startTime = DateTime.Now;
                 if ((DateTime.Now - m_startFirstTime).TotalSeconds >= m_dataPollItemInfo.settingInfo.Duration * 60)
                 {
-                    // Invoke waits for the UI thread, so the stop completes before the next
-                    // sampling pass.
+                    // The save already runs on the UI thread, so Invoke stops at once.
                     this.Invoke(new Action(() => 
                     {
                         m_StopBtn_Click(null, null);
