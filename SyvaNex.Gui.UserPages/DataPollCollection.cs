@@ -638,8 +638,13 @@ namespace SyvaNex.Gui.UserPages
 
                 //数据自动存储
                 // The save reads and clears the chart, so it runs on the UI thread like every
-                // other change to the chart, after the points of this pass.
-                BeginInvoke(new Action(DataAutoSave));
+                // other change to the chart, after the points of this pass; a pass still queued
+                // when sampling stops saves nothing.
+                BeginInvoke(new Action(() =>
+                {
+                    if (m_startFreshFlag)
+                        DataAutoSave();
+                }));
             }
         }
         #endregion
