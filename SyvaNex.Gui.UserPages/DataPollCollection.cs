@@ -542,6 +542,10 @@ namespace SyvaNex.Gui.UserPages
                 {
                     // Chart collections are touched only on the UI thread. BeginInvoke does not
                     // wait, so sampling keeps its period while the chart redraws.
+                    // A pass still queued when sampling stops draws and saves nothing, so Stop and
+                    // Clear leave the chart as they set it.
+                    if (!m_startFreshFlag)
+                        return;
                     Monitor.Enter(m_startingLocker);
                     // Series added after this pass was sampled get no point from it.
                     for (int i = 0; i < m_chart.Series.Count && i < pollitem_value_list.Count; i++)
@@ -634,16 +638,10 @@ namespace SyvaNex.Gui.UserPages
                         this.m_chart.ChartAreas[0].AxisX.ScaleView.Scroll(ScrollType.First);
                     }
 
-                }));
-
-                //数据自动存储
-                // The save reads and clears the chart, so it runs on the UI thread like every
-                // other change to the chart, after the points of this pass; a pass still queued
-                // when sampling stops saves nothing.
-                BeginInvoke(new Action(() =>
-                {
-                    if (m_startFreshFlag)
-                        DataAutoSave();
+                    //数据自动存储
+                    // The save reads and clears the chart, so it runs here on the UI thread after
+                    // the points of this pass.
+                    DataAutoSave();
                 }));
             }
         }
