@@ -325,7 +325,7 @@ namespace SyvaNex.AlmeLor
 
         /// <summary>
         /// Request and reply exchange capped by size. The command goes out NUL-terminated, replies
-        /// are collected until a read comes back short of a whole chunk or ends with '&gt;' (the
+        /// are collected until a read comes back short of a whole chunk or ends the reply (the
         /// server then waits for the acknowledgement), the server closes its end or at least
         /// Read_Max_Count bytes are buffered, and then "&lt;OK&gt;" is sent. Reads use their own
         /// mutex cache but the same mutex names as writes, so a read and a write on one name
@@ -374,8 +374,8 @@ namespace SyvaNex.AlmeLor
                         stream.Write(readBuffer, 0, bytesRead);
                         // The cap is only checked after each whole 512-byte chunk, so the result
                         // can exceed Read_Max_Count by up to 511 bytes. Example: a cap of 600
-                        // stops after 1024 bytes. A chunk that ends with the reply's '>' ends it.
-                        if (stream.Length >= Read_Max_Count || bytesRead < readBuffer.Length || readBuffer[bytesRead - 1] == (byte)FIFO_ETX)
+                        // stops after 1024 bytes. A chunk that ends the reply ends the reading.
+                        if (stream.Length >= Read_Max_Count || bytesRead < readBuffer.Length || JFIFO_Read_End(readBuffer, bytesRead))
                             break;
                     }
 
@@ -602,9 +602,9 @@ namespace SyvaNex.AlmeLor
             StringBuilder stringBuilder = new StringBuilder();
             int readBytesCount = pipeClient.Read(readBytes, 0, readBytes.Length);
             stringBuilder.Append(System.Text.Encoding.UTF8.GetString(readBytes, 0, readBytesCount));
-            // Reading continues only while a read fills the whole buffer and does not end with
-            // the reply's '>', so a reply of exactly 512 bytes needs no further read.
-            while (readBytesCount == READ_MAX_COUNT && readBytes[readBytesCount - 1] != (byte)FIFO_ETX)
+            // Reading continues only while a read fills the whole buffer and does not end the
+            // reply, so a reply of exactly 512 bytes needs no further read.
+            while (readBytesCount == READ_MAX_COUNT && !JFIFO_Read_End(readBytes, readBytesCount))
             {
                 readBytesCount = pipeClient.Read(readBytes, 0, readBytes.Length);
                 stringBuilder.Append(System.Text.Encoding.UTF8.GetString(readBytes, 0, readBytesCount));
@@ -767,7 +767,7 @@ namespace SyvaNex.AlmeLor
                     while ((bytesRead = pipeClient.Read(readBuffer, 0, readBuffer.Length)) > 0)
                     {
                         stream.Write(readBuffer, 0, bytesRead);
-                        if (stream.Length >= Read_Max_Count || bytesRead < readBuffer.Length || readBuffer[bytesRead - 1] == (byte)FIFO_ETX)
+                        if (stream.Length >= Read_Max_Count || bytesRead < readBuffer.Length || JFIFO_Read_End(readBuffer, bytesRead))
                             break;
                     }
 
@@ -928,6 +928,15 @@ namespace SyvaNex.AlmeLor
                 // number of trailing characters.
                 Read_Target_String = Read_Target_String.Remove(i);
             }
+        }
+
+        /// <summary>
+        /// A chunk whose last byte is a NUL terminator or '&gt;' ends its message, so no further
+        /// read is made for it even when the chunk fills the buffer.
+        /// </summary>
+        public static bool JFIFO_Read_End(byte[] Read_Chunk, int Read_Size)
+        {
+            return Read_Chunk[Read_Size - 1] == 0 || Read_Chunk[Read_Size - 1] == (byte)FIFO_ETX;
         }
         #endregion
 

@@ -258,7 +258,7 @@ namespace SyvaNex.AlmeLor
 
                 // As in the pool thread, a full read that does not end the message is followed by
                 // more reads, and the whole message is trimmed at once.
-                if (Read_Size >= READ_MAX_COUNT && Buf[Read_Size - 1] != 0 && Buf[Read_Size - 1] != (byte)JFIFO.FIFO_ETX)
+                if (Read_Size >= READ_MAX_COUNT && !JFIFO.JFIFO_Read_End(Buf, Read_Size))
                 {
                     System.IO.MemoryStream message = new System.IO.MemoryStream();
                     message.Write(Buf, 0, Read_Size);
@@ -271,7 +271,7 @@ namespace SyvaNex.AlmeLor
 
                         message.Write(Buf_Add, 0, Read_Size);
                         Dw_Read_Bytes = Dw_Read_Bytes + Read_Size;
-                        if (Buf_Add[Read_Size - 1] == 0 || Buf_Add[Read_Size - 1] == (byte)JFIFO.FIFO_ETX)
+                        if (JFIFO.JFIFO_Read_End(Buf_Add, Read_Size))
                             break;
                     }
                     JFIFO.JFIFO_Read_Trim(message.ToArray(), (int)message.Length, out RecvParam);

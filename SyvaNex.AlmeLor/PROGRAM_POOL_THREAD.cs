@@ -134,7 +134,7 @@ namespace SyvaNex.AlmeLor
                 // A full 512-byte read that does not end the message (the client ends it with '>'
                 // or a NUL) is followed by more reads until one ends it or comes back short or
                 // empty. The whole message is then trimmed at once.
-                if (Read_Size >= READ_MAX_COUNT && Buf[Read_Size - 1] != 0 && Buf[Read_Size - 1] != (byte)JFIFO.FIFO_ETX)
+                if (Read_Size >= READ_MAX_COUNT && !JFIFO.JFIFO_Read_End(Buf, Read_Size))
                 {
                     MemoryStream message = new MemoryStream();
                     message.Write(Buf, 0, Read_Size);
@@ -147,7 +147,7 @@ namespace SyvaNex.AlmeLor
 
                         message.Write(Buf_Add, 0, Read_Size);
                         dw_read_bytes = dw_read_bytes + Read_Size;
-                        if (Buf_Add[Read_Size - 1] == 0 || Buf_Add[Read_Size - 1] == (byte)JFIFO.FIFO_ETX)
+                        if (JFIFO.JFIFO_Read_End(Buf_Add, Read_Size))
                             break;
                     }
                     JFIFO.JFIFO_Read_Trim(message.ToArray(), (int)message.Length, out RecvParam);
